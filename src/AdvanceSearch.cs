@@ -1,0 +1,189 @@
+using BrightIdeasSoftware;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Data;
+using System.Windows.Forms;
+using System.Data.SQLite;
+
+namespace CDRDataAnalysis
+{
+    public partial class AdvanceSearch : Form
+    {
+        private void AdvanceSearch_Load(object sender, EventArgs e)
+        {
+            DataTable allDataTable = new DataTable();
+            try
+            {
+                resultsList = new List<DataTable>();
+                if (SearchKeys.Count == 0)
+                {
+                    MessageBox.Show((string)DecodeString(13782), (string)DecodeString(3078));
+                }
+                label3.Text = (string)DecodeString(78896);
+                if (searchType == (string)DecodeString(12752))
+                {
+                    foreach (string keyValue in SearchKeys)
+                    {
+                        try
+                        {
+                            DataTable keyTable = new DataTable();
+                            sqlCommand = cdrDataBase_conn.CreateCommand();
+                            string tableName = keyValue.Replace((string)DecodeString(12830), "");
+                            string query = "";
+                            if (searchValueCheckBox.Checked || searchValue != "")
+                            {
+                                query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78988) + searchValue + DecodeString(19504);
+                            }
+                            else
+                            {
+                                string enteredValue = searchValueTextBox.Text;
+                                query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78930) + enteredValue + DecodeString(78978);
+                            }
+                            if (dateFilterCheckBox.Checked)
+                            {
+                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString((string)DecodeString(13098));
+                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString((string)DecodeString(13098));
+                                query = query + DecodeString(78454) + fromDate + DecodeString(13194) + toDate + DecodeString(494);
+                            }
+                            query = query + DecodeString(32186);
+                            sqlCommand.CommandText = query;
+                            SQLiteDataReader dataReader = sqlCommand.ExecuteReader();
+                            keyTable.Load(dataReader);
+                            resultsList.Add(keyTable);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    allDataTable = MergeTables(resultsList);
+                }
+                else if (searchType == (string)DecodeString(39364))
+                {
+                    foreach (string item in SearchKeys)
+                    {
+                        try
+                        {
+                            DataTable keyTable = new DataTable();
+                            sqlCommand = cdrDataBase_conn.CreateCommand();
+                            string tableName = item.Replace((string)DecodeString(21722), "");
+                            string query = "";
+                            if (secondSearchValue != "")
+                            {
+                                query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79208) + secondSearchValue + DecodeString(19504);
+                            }
+                            else
+                            {
+                                string enteredValue = secondSearchValueTextBox.Text;
+                                query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79164) + enteredValue + DecodeString(6734);
+                            }
+                            if (dateFilterCheckBox.Checked)
+                            {
+                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString((string)DecodeString(13098));
+                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString((string)DecodeString(13098));
+                                query = query + DecodeString(78454) + fromDate + DecodeString(13194) + toDate + DecodeString(494);
+                            }
+                            query = query + DecodeString(79246);
+                            sqlCommand.CommandText = query;
+                            SQLiteDataReader dataReader = sqlCommand.ExecuteReader();
+                            keyTable.Load(dataReader);
+                            resultsList.Add(keyTable);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    allDataTable = MergeTables(resultsList);
+                }
+                else if (searchType == (string)DecodeString(38954))
+                {
+                    if (eTNoContent == "")
+                    {
+                        eTNoContent = DecodeString(74946) + eNoContent.Text + DecodeString(74946);
+                    }
+                    foreach (string item in SearchKeys)
+                    {
+                        try
+                        {
+                            DataTable keyTable = new DataTable();
+                            sqlCommand = cdrDataBase_conn.CreateCommand();
+                            string tableName = item.Replace((string)DecodeString(21916), "");
+                            string query = "";
+                            if (thirdSearchMode != (string)DecodeString(78880))
+                            {
+                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79674) + thirdSearchValueTextBox.Text + DecodeString(6734);
+                            }
+                            else if (thirdSearchValue != "")
+                            {
+                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79654) + thirdSearchValue;
+                            }
+                            else
+                            {
+                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79608) + eTNoContent + DecodeString(6734);
+                            }
+                            if (dateFilterCheckBox.Checked)
+                            {
+                                Application.DoEvents();
+                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString((string)DecodeString(13098));
+                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString((string)DecodeString(13098));
+                                query = query + DecodeString(78454) + fromDate + DecodeString(13194) + toDate + DecodeString(494);
+                            }
+                            query = query + DecodeString(79734);
+                            sqlCommand.CommandText = query;
+                            SQLiteDataReader dataReader = sqlCommand.ExecuteReader();
+                            keyTable.Load(dataReader);
+                            resultsList.Add(keyTable);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    allDataTable = MergeTables(resultsList);
+                }
+                applicationSearchedlist.Clear();
+                if (keytype == (string)DecodeString(6960))
+                {
+                    applicationSearchedlist.ShowGroups = false;
+                    applicationSearchedlist.ShowItemCountOnGroups = false;
+                }
+                try
+                {
+                    DataColumnCollection columns = allDataTable.Columns;
+                    int dataColumnCount = columns.Count;
+                    for (int j = 0; j < dataColumnCount; j++)
+                    {
+                        string columnValue = columns[j].ToString();
+                        try
+                        {
+                            string columnHeader = columnValue.ToString();
+                            OLVColumn titleColumns = new OLVColumn();
+                            titleColumns.Width = 100;
+                            titleColumns.AspectName = columnHeader;
+                            titleColumns.Text = columnHeader;
+                            titleColumns.IsEditable = true;
+                            Color headerColor = Color.FromArgb(100, 150, 75);
+                            titleColumns.HeaderForeColor = headerColor;
+                            titleColumns.AutoCompleteEditor = true;
+                            titleColumns.Searchable = true;
+                            applicationSearchedlist.Columns.Add(titleColumns);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    applicationSearchedlist.SetObjects(allDataTable.Rows);
+                }
+                catch
+                {
+                }
+            }
+            catch
+            {
+            }
+            if (allDataTable != null)
+            {
+                label3.Text = allDataTable.Rows.Count.ToString() + DecodeString(79770);
+            }
+        }
+    }
+}

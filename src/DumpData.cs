@@ -1,0 +1,298 @@
+using GMap.NET;
+using GMap.NET.WindowsForms;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using SkinFramework;
+using BrightIdeasSoftware;
+
+namespace CDRDataAnalysis
+{
+	public partial class DumpData : Form
+	{
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(DumpData));
+			this.mainPanel = new SplitContainer();
+			this.configureAndTypeCmb = new System.Windows.Forms.ComboBox();
+			this.formaterView = new FastObjectListView();
+			this.nameColumn = new OLVColumn();
+			this.cutColumn = new OLVColumn();
+			this.stepColumn = new OLVColumn();
+			this.visibleColumn = new OLVColumn();
+			this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+			this.removeMarkerToolStripMenuItem = new ToolStripMenuItem();
+			this.restoreToolStripMenuItem = new ToolStripMenuItem();
+			this.fitInMapToolStripMenuItem = new ToolStripMenuItem();
+			this.centerToolStripMenuItem = new ToolStripMenuItem();
+			this.restoreBtn = new System.Windows.Forms.Button();
+			this.senderCutTxt = new System.Windows.Forms.TextBox();
+			this.carrierLbl = new System.Windows.Forms.Label();
+			this.senderCutLbl = new System.Windows.Forms.Label();
+			this.exportStepLbl = new System.Windows.Forms.Label();
+			this.serverTxt = new System.Windows.Forms.TextBox();
+			this.exportStepTxt = new System.Windows.Forms.TextBox();
+			this.serverLbl = new System.Windows.Forms.LinkLabel();
+			this.msisdnLbl = new System.Windows.Forms.LinkLabel();
+			this.groupCmb = new System.Windows.Forms.ComboBox();
+			this.msisdnCmb = new System.Windows.Forms.ComboBox();
+			this.zoomTr = new System.Windows.Forms.TrackBar();
+			this.formaterMap = new GMapControl();
+			this.progressLbl = new System.Windows.Forms.Label();
+			this.dataBtn = new System.Windows.Forms.Button();
+			this.skinningManager = new SkinningManager();
+			this.mainPanel.Panel1.SuspendLayout();
+			this.mainPanel.Panel2.SuspendLayout();
+			this.mainPanel.SuspendLayout();
+			((ISupportInitialize)this.formaterView).BeginInit();
+			this.contextMenuStrip1.SuspendLayout();
+			((ISupportInitialize)this.zoomTr).BeginInit();
+			base.SuspendLayout();
+			this.mainPanel.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			this.mainPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.mainPanel.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+			this.mainPanel.Location = new Point(8, 8);
+			this.mainPanel.Name = "mainpanel";
+			this.mainPanel.Panel1.Controls.Add(this.configureAndTypeCmb);
+			this.mainPanel.Panel1.Controls.Add(this.formaterView);
+			this.mainPanel.Panel1.Controls.Add(this.restoreBtn);
+			this.mainPanel.Panel1.Controls.Add(this.senderCutTxt);
+			this.mainPanel.Panel1.Controls.Add(this.carrierLbl);
+			this.mainPanel.Panel1.Controls.Add(this.senderCutLbl);
+			this.mainPanel.Panel1.Controls.Add(this.exportStepLbl);
+			this.mainPanel.Panel1.Controls.Add(this.serverTxt);
+			this.mainPanel.Panel1.Controls.Add(this.exportStepTxt);
+			this.mainPanel.Panel1.Controls.Add(this.serverLbl);
+			this.mainPanel.Panel1.Controls.Add(this.msisdnLbl);
+			this.mainPanel.Panel1.Controls.Add(this.groupCmb);
+			this.mainPanel.Panel1.Controls.Add(this.msisdnCmb);
+			this.mainPanel.Panel2.Controls.Add(this.zoomTr);
+			this.mainPanel.Panel2.Controls.Add(this.formaterMap);
+			this.mainPanel.Size = new Size(848, 576);
+			this.mainPanel.SplitterDistance = 243;
+			this.mainPanel.TabIndex = 0;
+			this.configureAndTypeCmb.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.configureAndTypeCmb.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.configureAndTypeCmb.FormattingEnabled = true;
+			this.configureAndTypeCmb.Items.AddRange(new object[]
+			{
+				"Option 1",
+				"Option 2"
+			});
+			this.configureAndTypeCmb.Location = new Point(128, 112);
+			this.configureAndTypeCmb.Name = "configureAndtypeCmb";
+			this.configureAndTypeCmb.Size = new Size(96, 21);
+			this.configureAndTypeCmb.TabIndex = 42;
+			this.formaterView.AllColumns.Add(this.nameColumn);
+			this.formaterView.AllColumns.Add(this.cutColumn);
+			this.formaterView.AllColumns.Add(this.stepColumn);
+			this.formaterView.AllColumns.Add(this.visibleColumn);
+			this.formaterView.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			this.formaterView.CellEditUseWholeCell = false;
+			this.formaterView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[]
+			{
+				this.nameColumn,
+				this.cutColumn,
+				this.stepColumn,
+				this.visibleColumn
+			});
+			this.formaterView.ContextMenuStrip = this.contextMenuStrip1;
+			this.formaterView.Cursor = System.Windows.Forms.Cursors.Default;
+			this.formaterView.FullRowSelect = true;
+			this.formaterView.GridLines = true;
+			this.formaterView.HighlightBackgroundColor = Color.Empty;
+			this.formaterView.HighlightForegroundColor = Color.Empty;
+			this.formaterView.Location = new Point(0, 208);
+			this.formaterView.Name = "formaterView";
+			this.formaterView.ShowGroups = false;
+			this.formaterView.Size = new Size(240, 368);
+			this.formaterView.TabIndex = 21;
+			this.formaterView.UseCompatibleStateImageBehavior = false;
+			this.formaterView.View = System.Windows.Forms.View.Details;
+			this.formaterView.VirtualMode = true;
+			this.nameColumn.AspectName = "Name";
+			this.nameColumn.Text = "Name";
+			this.cutColumn.AspectName = "Cut";
+			this.cutColumn.Text = "Cut";
+			this.stepColumn.AspectName = "IsTryIcon";
+			this.stepColumn.Text = "Step";
+			this.visibleColumn.AspectName = "On";
+			this.visibleColumn.Text = "Visible";
+			this.contextMenuStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.removeMarkerToolStripMenuItem
+			});
+			this.contextMenuStrip1.Name = "contextMenuStrip1";
+			this.contextMenuStrip1.Size = new Size(135, 26);
+			this.removeMarkerToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+			{
+				this.restoreToolStripMenuItem,
+				this.fitInMapToolStripMenuItem,
+				this.centerToolStripMenuItem
+			});
+			this.removeMarkerToolStripMenuItem.Image = (Image)componentResourceManager.GetObject("removeMarkerToolStripMenuItem.Image");
+			this.removeMarkerToolStripMenuItem.Name = "removeMarkerToolStripMenuItem";
+			this.removeMarkerToolStripMenuItem.Size = new Size(134, 22);
+			this.removeMarkerToolStripMenuItem.Text = "Remove Marker";
+			this.restoreToolStripMenuItem.Image = (Image)componentResourceManager.GetObject("restoretoolStripMenuItem1.Image");
+			this.restoreToolStripMenuItem.Name = "restoretoolStripMenuItem1";
+			this.restoreToolStripMenuItem.Size = new Size(107, 22);
+			this.restoreToolStripMenuItem.Text = "Restore";
+			this.restoreToolStripMenuItem.Click += new EventHandler(this.restoreToolStripMenuItem_Click);
+			this.fitInMapToolStripMenuItem.Image = (Image)componentResourceManager.GetObject("fitinmaptoolStripMenuItem2.Image");
+			this.fitInMapToolStripMenuItem.Name = "fitinmaptoolStripMenuItem2";
+			this.fitInMapToolStripMenuItem.Size = new Size(107, 22);
+			this.fitInMapToolStripMenuItem.Text = "Fit in map";
+			this.fitInMapToolStripMenuItem.Click += new EventHandler(this.fitInMapToolStripMenuItem_Click);
+			this.centerToolStripMenuItem.Image = (Image)componentResourceManager.GetObject("centertoolStripMenuItem.Image");
+			this.centerToolStripMenuItem.Name = "centertoolStripMenuItem";
+			this.centerToolStripMenuItem.Size = new Size(107, 22);
+			this.centerToolStripMenuItem.Text = "Center";
+			this.centerToolStripMenuItem.Click += new EventHandler(this.centerToolStripMenuItem_Click);
+			this.restoreBtn.Location = new Point(88, 152);
+			this.restoreBtn.Name = "restorebtn";
+			this.restoreBtn.Size = new Size(75, 32);
+			this.restoreBtn.TabIndex = 20;
+			this.restoreBtn.Text = "Restore";
+			this.restoreBtn.UseVisualStyleBackColor = true;
+			this.restoreBtn.Click += new EventHandler(this.restoreBtn_Click);
+			this.senderCutTxt.Location = new Point(72, 112);
+			this.senderCutTxt.Name = "senderCutTxt";
+			this.senderCutTxt.Size = new Size(48, 20);
+			this.senderCutTxt.TabIndex = 18;
+			this.senderCutTxt.Text = "18";
+			this.senderCutTxt.TextChanged += new EventHandler(this.senderCutTxt_TextChanged);
+			this.carrierLbl.AutoSize = true;
+			this.carrierLbl.Location = new Point(8, 112);
+			this.carrierLbl.Name = "carreirLbl";
+			this.carrierLbl.Size = new Size(58, 13);
+			this.carrierLbl.TabIndex = 17;
+			this.carrierLbl.Text = "Carreir(-)";
+			this.senderCutLbl.AutoSize = true;
+			this.senderCutLbl.Location = new Point(8, 80);
+			this.senderCutLbl.Name = "senderCutLbl";
+			this.senderCutLbl.Size = new Size(22, 13);
+			this.senderCutLbl.TabIndex = 16;
+			this.senderCutLbl.Text = "Cut";
+			this.exportStepLbl.AutoSize = true;
+			this.exportStepLbl.Location = new Point(136, 80);
+			this.exportStepLbl.Name = "exportStepLbl";
+			this.exportStepLbl.Size = new Size(31, 13);
+			this.exportStepLbl.TabIndex = 15;
+			this.exportStepLbl.Text = "Step";
+			this.serverTxt.Location = new Point(176, 80);
+			this.serverTxt.Name = "serverTxt";
+			this.serverTxt.Size = new Size(56, 20);
+			this.serverTxt.TabIndex = 13;
+			this.exportStepTxt.Location = new Point(72, 80);
+			this.exportStepTxt.Name = "exportStep";
+			this.exportStepTxt.Size = new Size(48, 20);
+			this.exportStepTxt.TabIndex = 12;
+			this.serverLbl.AutoSize = true;
+			this.serverLbl.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+			this.serverLbl.Location = new Point(8, 16);
+			this.serverLbl.Name = "serverlbl";
+			this.serverLbl.Size = new Size(42, 13);
+			this.serverLbl.TabIndex = 11;
+			this.serverLbl.TabStop = true;
+			this.serverLbl.Text = "Server";
+			this.msisdnLbl.AutoSize = true;
+			this.msisdnLbl.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+			this.msisdnLbl.Location = new Point(8, 48);
+			this.msisdnLbl.Name = "msisdnlbl";
+			this.msisdnLbl.Size = new Size(48, 13);
+			this.msisdnLbl.TabIndex = 10;
+			this.msisdnLbl.TabStop = true;
+			this.msisdnLbl.Text = "Msisdns";
+			this.groupCmb.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.groupCmb.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.groupCmb.FormattingEnabled = true;
+			this.groupCmb.Location = new Point(72, 48);
+			this.groupCmb.Name = "groupCmb";
+			this.groupCmb.Size = new Size(160, 21);
+			this.groupCmb.TabIndex = 9;
+			this.msisdnCmb.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.msisdnCmb.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.msisdnCmb.FormattingEnabled = true;
+			this.msisdnCmb.Location = new Point(72, 16);
+			this.msisdnCmb.Name = "msisdn";
+			this.msisdnCmb.Size = new Size(160, 21);
+			this.msisdnCmb.TabIndex = 8;
+			this.zoomTr.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			this.zoomTr.Location = new Point(0, 531);
+			this.zoomTr.Name = "zoomTr";
+			this.zoomTr.Size = new Size(600, 45);
+			this.zoomTr.TabIndex = 1;
+			this.zoomTr.TickStyle = TickStyle.TopLeft;
+			this.zoomTr.ValueChanged += new EventHandler(this.zoomTr_ValueChanged);
+			this.formaterMap.AutoScroll = true;
+			this.formaterMap.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.formaterMap.BackColor = SystemColors.Control;
+			this.formaterMap.Bearing = 0f;
+			this.formaterMap.CanDragMap = true;
+			this.formaterMap.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.formaterMap.EmptyTileColor = Color.Red;
+			this.formaterMap.GrayScaleMode = false;
+			this.formaterMap.HelperLineOption = HelperLineOptions.DontShow;
+			this.formaterMap.LevelsKeepInMemmory = 5;
+			this.formaterMap.Location = new Point(0, 0);
+			this.formaterMap.MarkersEnabled = true;
+			this.formaterMap.MaxZoom = 24;
+			this.formaterMap.MinZoom = 1;
+			this.formaterMap.MouseWheelZoomEnabled = true;
+			this.formaterMap.MouseWheelZoomType = MouseWheelZoomType.MousePositionAndCenter;
+			this.formaterMap.Name = "formaterMap";
+			this.formaterMap.NegativeMode = false;
+			this.formaterMap.PolygonsEnabled = true;
+			this.formaterMap.RetryLoadTile = 0;
+			this.formaterMap.RoutesEnabled = true;
+			this.formaterMap.ScaleMode = ScaleModes.Integer;
+			this.formaterMap.SelectedAreaFillColor = Color.FromArgb(33, 65, 105, 225);
+			this.formaterMap.ShowTileGridLines = false;
+			this.formaterMap.Size = new Size(599, 574);
+			this.formaterMap.TabIndex = 0;
+			this.formaterMap.Zoom = 9.0;
+			this.formaterMap.OnMapZoomChanged += new MapZoomChanged(this.formaterMap_OnMapZoomChanged);
+			this.progressLbl.AutoSize = true;
+			this.progressLbl.Location = new Point(8, 592);
+			this.progressLbl.Name = "progresslbl";
+			this.progressLbl.Size = new Size(107, 13);
+			this.progressLbl.TabIndex = 41;
+			this.progressLbl.Text = "number of objectss";
+			this.dataBtn.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
+			this.dataBtn.Location = new Point(352, 600);
+			this.dataBtn.Name = "databtn";
+			this.dataBtn.Size = new Size(75, 32);
+			this.dataBtn.TabIndex = 23;
+			this.dataBtn.Text = "Generate";
+			this.dataBtn.UseVisualStyleBackColor = true;
+			this.dataBtn.Click += new EventHandler(this.dataBtn_Click);
+			this.skinningManager.DefaultSkin = DefaultSkin.Office2007Silver;
+			this.skinningManager.ParentForm = this;
+			base.AutoScaleDimensions = new SizeF(6f, 13f);
+			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			base.ClientSize = new Size(860, 648);
+			base.Controls.Add(this.mainPanel);
+			base.Controls.Add(this.progressLbl);
+			base.Controls.Add(this.dataBtn);
+			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.MaximizeBox = false;
+			base.Name = "formater";
+			base.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "PushPin Dumpe";
+			base.Load += new EventHandler(this.DumpData_Load);
+			this.mainPanel.Panel1.ResumeLayout(false);
+			this.mainPanel.Panel1.PerformLayout();
+			this.mainPanel.Panel2.ResumeLayout(false);
+			this.mainPanel.Panel2.PerformLayout();
+			this.mainPanel.ResumeLayout(false);
+			((ISupportInitialize)this.formaterView).EndInit();
+			this.contextMenuStrip1.ResumeLayout(false);
+			((ISupportInitialize)this.zoomTr).EndInit();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}

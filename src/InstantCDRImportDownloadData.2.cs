@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace CDRDataAnalysis
+{
+    public partial class InstantCDRImportDownloadData : Form
+    {
+    }
+}

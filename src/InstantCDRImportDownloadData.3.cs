@@ -1,0 +1,301 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Windows.Forms;
+
+namespace CDRDataAnalysis
+{
+    public partial class InstantCDRImportDownloadData : Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadMaxCallData(object sender, DoWorkEventArgs doWorkEventArgs)
+        {
+            try
+            {
+                if (MaxCallTableName != "")
+                {
+                    dG6qnAtSsG = new DataTable();
+                    if (InvokeRequired)
+                    {
+                        Invoke((MethodInvoker)delegate
+                        {
+                            KXOapMlni1.Style = ProgressBarStyle.Marquee;
+                            KXOapMlni1.MarqueeAnimationSpeed = 30;
+                        });
+                    }
+                    else
+                    {
+                        KXOapMlni1.Style = ProgressBarStyle.Marquee;
+                        KXOapMlni1.MarqueeAnimationSpeed = 30;
+                    }
+                    try
+                    {
+                        SQLiteTransaction transaction = tempcdrDataBase_conn.BeginTransaction();
+                        u5VqDoIbP7 = tempcdrDataBase_conn.CreateCommand();
+                        string tableName = "[" + (MaxCallTableName ?? "").Replace("]", "]]") + "]";
+                        string sql = "";
+                        if (MVkqJWKk0w == "46M")
+                        {
+                            sql = "SELECT * FROM " + tableName;
+                        }
+                        else if (MVkqJWKk0w == "47M")
+                        {
+                            sql = "SELECT * FROM " + tableName;
+                        }
+                        else if (MVkqJWKk0w == "48M")
+                        {
+                            sql = "SELECT * FROM " + tableName;
+                        }
+                        else if (MVkqJWKk0w == "58M")
+                        {
+                            sql = "SELECT * FROM " + tableName;
+                        }
+                        else if (MVkqJWKk0w == "59M")
+                        {
+                            sql = "SELECT * FROM " + tableName;
+                        }
+                        try
+                        {
+                            u5VqDoIbP7.CommandText = sql;
+                            SQLiteDataReader reader = u5VqDoIbP7.ExecuteReader();
+                            dG6qnAtSsG = new DataTable();
+                            dG6qnAtSsG.Load(reader);
+                        }
+                        catch
+                        {
+                        }
+                        if (dG6qnAtSsG != null)
+                        {
+                            if (InvokeRequired)
+                            {
+                                Invoke((MethodInvoker)delegate
+                                {
+                                    KXOapMlni1.Maximum = dG6qnAtSsG.Rows.Count;
+                                });
+                            }
+                            else
+                            {
+                                KXOapMlni1.Maximum = dG6qnAtSsG.Rows.Count;
+                            }
+                            if (MVkqJWKk0w == "59M")
+                            {
+                                DataTable dataTable = new DataTable();
+                                try
+                                {
+                                    int i = 0;
+                                    dataTable.Columns.Add("CDR_UN_NUMBER", typeof(string));
+                                    dataTable.Columns.Add("INTEGER_NAME", typeof(int));
+                                    dataTable.Columns.Add("CALL_START_TIME_4", typeof(string));
+                                    dataTable.Columns.Add("CALL_TIME", typeof(string));
+                                    dataTable.Columns.Add("TEST_1", typeof(string));
+                                    foreach (DataRow mCDRDATA in dG6qnAtSsG.Rows)
+                                    {
+                                        i++;
+                                        if (InvokeRequired)
+                                        {
+                                            Invoke((MethodInvoker)delegate
+                                            {
+                                                KXOapMlni1.Value = i;
+                                            });
+                                        }
+                                        else
+                                        {
+                                            KXOapMlni1.Value = i;
+                                        }
+                                        object[] array = new object[5];
+                                        GetIMEIUsedNumber(mCDRDATA["CDR_UN_NUMBER"].ToString());
+                                        array[0] = mCDRDATA["CDR_UN_NUMBER"];
+                                        array[1] = mCDRDATA["INTEGER_NAME"];
+                                        array[2] = mCDRDATA["CALL_START_TIME_4"];
+                                        array[3] = aShqZ8fRUp[0];
+                                        array[4] = aShqZ8fRUp[1];
+                                        dataTable.Rows.Add(array);
+                                    }
+                                }
+                                catch
+                                {
+                                }
+                                dG6qnAtSsG = dataTable;
+                            }
+                            if (MVkqJWKk0w == "48M")
+                            {
+                                int j = 0;
+                                DataTable dataTable3 = new DataTable();
+                                dataTable3.Columns.Add("MSISDN_1", typeof(string));
+                                dataTable3.Columns.Add("INTEGER_NAME", typeof(int));
+                                dataTable3.Columns.Add("CONNECT_TYPE", typeof(string));
+                                dataTable3.Columns.Add("CALL_START", typeof(string));
+                                dataTable3.Columns.Add("CALL_SECOND", typeof(string));
+                                dataTable3.Columns.Add("LAC", typeof(string));
+                                dataTable3.Columns.Add("CI", typeof(string));
+                                dataTable3.Columns.Add("BTS_TYPENAME", typeof(string));
+                                foreach (DataRow mCDRDATA3 in dG6qnAtSsG.Rows)
+                                {
+                                    object[] array3 = new object[8];
+                                    j++;
+                                    if (InvokeRequired)
+                                    {
+                                        Invoke((MethodInvoker)delegate
+                                        {
+                                            KXOapMlni1.Value = j;
+                                        });
+                                    }
+                                    else
+                                    {
+                                        KXOapMlni1.Value = j;
+                                    }
+                                    try
+                                    {
+                                        array3[0] = mCDRDATA3["MSISDN_1"];
+                                        array3[1] = mCDRDATA3["INTEGER_NAME"];
+                                        if (mCDRDATA3["CONNECT_TYPE"].ToString() != "")
+                                        {
+                                            int connectType = Convert.ToInt32(mCDRDATA3["CONNECT_TYPE"].ToString());
+                                            array3[2] = TimeSpan.FromSeconds(connectType).ToString();
+                                        }
+                                        else
+                                        {
+                                            array3[2] = "";
+                                        }
+                                        if (mCDRDATA3["CALL_START"].ToString() != "")
+                                        {
+                                            int callStart = Convert.ToInt32(mCDRDATA3["CALL_START"].ToString());
+                                            array3[3] = TimeSpan.FromSeconds(callStart).ToString();
+                                        }
+                                        else
+                                        {
+                                            array3[3] = "";
+                                        }
+                                        if (mCDRDATA3["CALL_SECOND"].ToString() != "")
+                                        {
+                                            int seconds = Convert.ToInt32(mCDRDATA3["CALL_SECOND"].ToString());
+                                            array3[4] = TimeSpan.FromSeconds(seconds).ToString();
+                                        }
+                                        else
+                                        {
+                                            array3[4] = "";
+                                        }
+                                        if (mCDRDATA3["LAC"].ToString() != "")
+                                        {
+                                            int num7 = Convert.ToInt32(mCDRDATA3["LAC"].ToString());
+                                            array3[5] = TimeSpan.FromSeconds(num7).ToString();
+                                        }
+                                        else
+                                        {
+                                            array3[5] = "";
+                                        }
+                                        if (mCDRDATA3["CI"].ToString() != "")
+                                        {
+                                            int num6 = Convert.ToInt32(mCDRDATA3["CI"].ToString());
+                                            array3[6] = TimeSpan.FromSeconds(num6).ToString();
+                                        }
+                                        else
+                                        {
+                                            array3[6] = "";
+                                        }
+                                        array3[7] = mCDRDATA3["BTS_TYPENAME"];
+                                        dataTable3.Rows.Add(array3);
+                                    }
+                                    catch
+                                    {
+                                    }
+                                }
+                                dG6qnAtSsG = dataTable3;
+                            }
+                        }
+                        transaction.Commit();
+                    }
+                    catch
+                    {
+                    }
+                    if (InvokeRequired)
+                    {
+                        Invoke(new MethodInvoker(ypmaaK0MEc));
+                    }
+                }
+            }
+            catch
+            {
+            }
+            if (InvokeRequired)
+            {
+                Invoke(new MethodInvoker(mQfaqVClJX));
+            }
+            else if (dG6qnAtSsG != null)
+            {
+                string text2 = string.Empty;
+                try
+                {
+                    FileStream fileStream = null;
+                    int num = 0;
+                    DateTime now = DateTime.Now;
+                    string text = now.ToString("yyyy_MM_dd");
+                    fileStream = new FileStream(Q1PqaXCiOs + "\\mCDRNoData_" + MVkqJWKk0w + text + ".csv", FileMode.CreateNew);
+                    StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default, 512);
+                    try
+                    {
+                        foreach (DataColumn column in dG6qnAtSsG.Columns)
+                        {
+                            text2 = text2 + "\"" + column + "\"";
+                            if (num != dG6qnAtSsG.Columns.Count - 1)
+                            {
+                                text2 = text2 + ",";
+                            }
+                            num++;
+                        }
+                        streamWriter.WriteLine(text2);
+                        streamWriter.Flush();
+                        foreach (DataRow row in dG6qnAtSsG.Rows)
+                        {
+                            text2 = "";
+                            object[] value = row.ItemArray;
+                            num = 0;
+                            foreach (object arg in value)
+                            {
+                                text2 = text2 + "\"" + arg.ToString().Replace(",", "") + "\"";
+                                if (num != value.Count() - 1)
+                                {
+                                    text2 = text2 + ",";
+                                }
+                                num++;
+                            }
+                            streamWriter.WriteLine(text2);
+                            streamWriter.Flush();
+                        }
+                        streamWriter.Close();
+                        dN1aiG9yRT.Text = MVkqJWKk0w + " 无批次IMEI详单数据已保存为";
+                        MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");
+                    }
+                    finally
+                    {
+                        if (streamWriter != null)
+                        {
+                            ((IDisposable)streamWriter).Dispose();
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+            if (InvokeRequired)
+            {
+                Invoke((MethodInvoker)delegate
+                {
+                    KXOapMlni1.Style = ProgressBarStyle.Continuous;
+                    KXOapMlni1.MarqueeAnimationSpeed = 0;
+                });
+            }
+            else
+            {
+                KXOapMlni1.Style = ProgressBarStyle.Continuous;
+                KXOapMlni1.MarqueeAnimationSpeed = 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,250 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Excel;
+using Microsoft.Win32;
+using GMap.NET;
+using Microsoft.VisualBasic.FileIO;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+namespace CDRDataAnalysis
+{
+    public partial class Tools : Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Tools()
+        {
+            this.InitializeComponent();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Tools_Load(object sender, EventArgs e)
+        {
+            this.OpenConnection();
+            this.LoadMCCMNC();
+            this.LoadISD();
+            this.LoadMSC();
+            this.LoadMarketing();
+            this.LoadLRN();
+            this.LoadRTO();
+            this.LoadPoliceStation();
+            this.LoadPincode();
+            this.LoadHandSet();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadHandSet()
+        {
+            try
+            {
+                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                cmd.CommandText = "Select * from Handset";
+                SQLiteDataReader dr = cmd.ExecuteReader();
+                DataTable dataTable = new DataTable();
+                dataTable.Load(dr);
+                DataColumnCollection dataColumnCollection = dataTable.Columns;
+                int fieldCount = dataColumnCollection.Count;
+                int i = 0;
+                while (i < fieldCount)
+                {
+                    OLVColumn idC = new OLVColumn();
+                    string appid = "";
+                    appid = dataColumnCollection[i].ToString();
+                    if (appid.Contains("Is24hrServices"))
+                    {
+                        idC.Width = 50;
+                    }
+                    else
+                    {
+                        idC.Width = 200;
+                    }
+                    idC.AspectName = appid;
+                    idC.Text = appid;
+                    idC.IsVisible = true;
+                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
+                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.Hideable = true;
+                    idC.UseInitialLetterForGroup = true;
+                    this.WxPlhL0fG8.Columns.Add(idC);
+                    i++;
+                }
+                this.WxPlhL0fG8.SetObjects(dataTable.Rows);
+            }
+            catch (Exception)
+            {
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadPincode()
+        {
+            try
+            {
+                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                cmd.CommandText = "Select * from Pincode_Record";
+                SQLiteDataReader dr = cmd.ExecuteReader();
+                DataTable dataTable = new DataTable();
+                dataTable.Load(dr);
+                DataColumnCollection dataColumnCollection = dataTable.Columns;
+                int fieldCount = dataColumnCollection.Count;
+                int i = 0;
+                while (i < fieldCount)
+                {
+                    OLVColumn idC = new OLVColumn();
+                    string appid = "";
+                    appid = dataColumnCollection[i].ToString();
+                    if (appid.Contains("Is24hrServices"))
+                    {
+                        idC.Width = 50;
+                    }
+                    else
+                    {
+                        idC.Width = 200;
+                    }
+                    idC.AspectName = appid;
+                    idC.Text = appid;
+                    idC.IsVisible = true;
+                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
+                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.Hideable = true;
+                    idC.UseInitialLetterForGroup = true;
+                    this.cUmldI17LR.Columns.Add(idC);
+                    i++;
+                }
+                this.cUmldI17LR.SetObjects(dataTable.Rows);
+            }
+            catch (Exception)
+            {
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadPoliceStation()
+        {
+            try
+            {
+                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                cmd.CommandText = "Select * from PolStation_Record";
+                SQLiteDataReader dr = cmd.ExecuteReader();
+                DataTable dataTable = new DataTable();
+                dataTable.Load(dr);
+                DataColumnCollection dataColumnCollection = dataTable.Columns;
+                int fieldCount = dataColumnCollection.Count;
+                int i = 0;
+                while (i < fieldCount)
+                {
+                    OLVColumn idC = new OLVColumn();
+                    string appid = "";
+                    appid = dataColumnCollection[i].ToString();
+                    if (appid.Contains("Is24hrServices"))
+                    {
+                        idC.Width = 50;
+                    }
+                    else
+                    {
+                        idC.Width = 200;
+                    }
+                    idC.AspectName = appid;
+                    idC.Text = appid;
+                    idC.IsVisible = true;
+                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
+                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.Hideable = true;
+                    idC.UseInitialLetterForGroup = true;
+                    this.nSdljWBPMr.Columns.Add(idC);
+                    i++;
+                }
+                this.nSdljWBPMr.SetObjects(dataTable.Rows);
+            }
+            catch (Exception)
+            {
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadRTO()
+        {
+            try
+            {
+                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                cmd.CommandText = "Select * from RTO_Record";
+                SQLiteDataReader dr = cmd.ExecuteReader();
+                DataTable dataTable = new DataTable();
+                dataTable.Load(dr);
+                DataColumnCollection dataColumnCollection = dataTable.Columns;
+                int fieldCount = dataColumnCollection.Count;
+                int i = 0;
+                while (i < fieldCount)
+                {
+                    OLVColumn idC = new OLVColumn();
+                    string appid = "";
+                    appid = dataColumnCollection[i].ToString();
+                    if (appid.Contains("Is24hrServices"))
+                    {
+                        idC.Width = 50;
+                    }
+                    else
+                    {
+                        idC.Width = 200;
+                    }
+                    idC.AspectName = appid;
+                    idC.Text = appid;
+                    idC.IsVisible = true;
+                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
+                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.Hideable = true;
+                    idC.UseInitialLetterForGroup = true;
+                    this.C3Hl9ZKhdF.Columns.Add(idC);
+                    i++;
+                }
+                this.C3Hl9ZKhdF.SetObjects(dataTable.Rows);
+            }
+            catch (Exception)
+            {
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadLRN()
+        {
+            try
+            {
+                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                cmd.CommandText = "Select * from Lrn";
+                SQLiteDataReader dr = cmd.ExecuteReader();
+                DataTable dataTable = new DataTable();
+                dataTable.Load(dr);
+                DataColumnCollection dataColumnCollection = dataTable.Columns;
+                int fieldCount = dataColumnCollection.Count;
+                int i = 0;
+                while (i < fieldCount)
+                {
+                    OLVColumn idC = new OLVColumn();
+                    string appid = "";
+                    appid = dataColumnCollection[i].ToString();
+                    if (appid.Contains("Is24hrServices"))
+                    {
+                        idC.Width = 50;
+                    }
+                    else
+                    {
+                        idC.Width = 200;
+                    }
+                    idC.AspectName = appid;
+                    idC.Text = appid;
+                    idC.IsVisible = true;
+                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
+                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.Hideable = true;
+                    idC.UseInitialLetterForGroup = true;
+                    this.ABWlQQdNOV.Columns.Add(idC);
+                    i++;
+                }
+                this.ABWlQQdNOV.SetObjects(dataTable.Rows);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+    }
+}
