@@ -200,7 +200,7 @@ namespace CDRDataAnalysis
             //
             // toDatePicker
             //
-            this.toDatePicker.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+            this.toDatePicker.CustomFormat = "yyyy-MM-dd";
             this.toDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.toDatePicker.Location = new System.Drawing.Point(61, 382);
             this.toDatePicker.Name = "toDatePicker";

@@ -235,7 +235,7 @@ namespace CDRDataAnalysis
                     int num = 0;
                     DateTime now = DateTime.Now;
                     string text = now.ToString("yyyy_MM_dd");
-                    fileStream = new FileStream(Q1PqaXCiOs + "\\mCDRNoData_" + MVkqJWKk0w + text + ".csv", FileMode.CreateNew);
+                    fileStream = new FileStream(Path.Combine(Q1PqaXCiOs, "mCDRNoData_" + MVkqJWKk0w + text + ".csv"), FileMode.CreateNew);
                     StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default, 512);
                     try
                     {

@@ -10,6 +10,29 @@ namespace CDRDataAnalysis
 {
     public partial class LawAndActs : Form
     {
+        private SQLiteConnection MFbSdwjnn5;
+
+        public LawAndActs()
+        {
+            InitializeComponent();
+        }
+
+        private void LawAndActs_Load(object sender, EventArgs e)
+        {
+            MFbSdwjnn5 = Databases.Open("LawDatabase");
+            ICA();
+            MVA();
+            FAA();
+            JJA();
+            POA();
+            TPA();
+        }
+
+        private void LawAndActs_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            MFbSdwjnn5.Close();
+        }
+
         public void ICA()
         {
             DataTable table = new DataTable();
@@ -52,7 +75,7 @@ namespace CDRDataAnalysis
                 }
 
 
-                FTtkY9uUMP.SetObjects(table.AsDataView());
+                FTtkY9uUMP.SetObjects(table.DefaultView);
             }
             catch (Exception)
             {
@@ -99,7 +122,7 @@ namespace CDRDataAnalysis
                     dDZkZ1wZax.AllColumns.Add(column);
                 }
 
-                dDZkZ1wZax.SetObjects(table.AsDataView());
+                dDZkZ1wZax.SetObjects(table.DefaultView);
             }
             catch (Exception)
             {
@@ -147,7 +170,7 @@ namespace CDRDataAnalysis
                     pAbkaFWAND.AllColumns.Add(column);
                 }
 
-                pAbkaFWAND.SetObjects(table.AsDataView());
+                pAbkaFWAND.SetObjects(table.DefaultView);
             }
             catch (Exception)
             {
@@ -195,7 +218,7 @@ namespace CDRDataAnalysis
                     HQekqbk3RV.AllColumns.Add(column);
                 }
 
-                HQekqbk3RV.SetObjects(table.AsDataView());
+                HQekqbk3RV.SetObjects(table.DefaultView);
             }
             catch (Exception)
             {
@@ -243,7 +266,7 @@ namespace CDRDataAnalysis
                     s6ekT8pB82.AllColumns.Add(column);
                 }
 
-                s6ekT8pB82.SetObjects(table.AsDataView());
+                s6ekT8pB82.SetObjects(table.DefaultView);
             }
             catch (Exception)
             {
@@ -291,7 +314,7 @@ namespace CDRDataAnalysis
                     OcRk8ysN75.AllColumns.Add(column);
                 }
 
-                OcRk8ysN75.SetObjects(table.AsDataView());
+                OcRk8ysN75.SetObjects(table.DefaultView);
             }
             catch (Exception)
             {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
-using Excel;
 using Microsoft.Win32;
 using GMap.NET;
 using Microsoft.VisualBasic.FileIO;

@@ -1,8 +1,72 @@
 using System.Windows.Forms;
+using System.Data;
+using System.Data.SQLite;
+using System.Drawing;
+using BrightIdeasSoftware;
 
 namespace CDRDataAnalysis
 {
     public partial class Tools : Form
     {
+        private SQLiteConnection F9swCdvXGV;
+
+        public void OpenConnection()
+        {
+            this.F9swCdvXGV = Databases.Open("ReferenceDatabase");
+        }
+
+        public void LoadMCCMNC()
+        {
+            this.LoadTable(this.mccMncList, "MCCMNC");
+        }
+
+        public void LoadISD()
+        {
+            this.LoadTable(this.isdList, "ISD");
+        }
+
+        public void LoadMSC()
+        {
+            this.LoadTable(this.mscList, "MSC");
+        }
+
+        public void LoadMarketing()
+        {
+            this.LoadTable(this.marketingList, "Marketing");
+        }
+
+        // the loaders of Tools.2.cs, for the tables they don't name
+        private void LoadTable(FastObjectListView list, string table)
+        {
+            try
+            {
+                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                cmd.CommandText = "Select * from " + table;
+                DataTable dataTable = new DataTable();
+                dataTable.Load(cmd.ExecuteReader());
+                foreach (DataColumn column in dataTable.Columns)
+                {
+                    OLVColumn idC = new OLVColumn();
+                    idC.Width = 200;
+                    idC.AspectName = column.ColumnName;
+                    idC.Text = column.ColumnName;
+                    idC.IsVisible = true;
+                    idC.HeaderForeColor = Color.FromArgb(100, 150, 75);
+                    idC.Hideable = true;
+                    idC.UseInitialLetterForGroup = true;
+                    list.Columns.Add(idC);
+                }
+                list.SetObjects(dataTable.Rows);
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        private void Tools_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (this.F9swCdvXGV != null)
+                this.F9swCdvXGV.Close();
+        }
     }
 }

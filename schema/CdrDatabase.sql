@@ -1,0 +1,1 @@
+-- CDR database: the importer (MultipleImportData) creates one CDR_<name> table per file and its companions.

@@ -1,0 +1,70 @@
+namespace CDRDataAnalysis
+{
+    partial class LawAndActs
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.tabControl = new System.Windows.Forms.TabControl();
+            this.FTtkY9uUMP = new BrightIdeasSoftware.FastObjectListView();
+            this.dDZkZ1wZax = new BrightIdeasSoftware.FastObjectListView();
+            this.pAbkaFWAND = new BrightIdeasSoftware.FastObjectListView();
+            this.HQekqbk3RV = new BrightIdeasSoftware.FastObjectListView();
+            this.s6ekT8pB82 = new BrightIdeasSoftware.FastObjectListView();
+            this.OcRk8ysN75 = new BrightIdeasSoftware.FastObjectListView();
+            this.tabControl.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl
+            // 
+            this.AddPage("ICA", this.FTtkY9uUMP);
+            this.AddPage("MVA", this.dDZkZ1wZax);
+            this.AddPage("FAA", this.pAbkaFWAND);
+            this.AddPage("JJA", this.HQekqbk3RV);
+            this.AddPage("POA", this.s6ekT8pB82);
+            this.AddPage("TPA", this.OcRk8ysN75);
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl.Name = "tabControl";
+            this.tabControl.TabIndex = 0;
+            // 
+            // LawAndActs
+            // 
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.Controls.Add(this.tabControl);
+            this.Name = "LawAndActs";
+            this.Text = "Law and Acts";
+            this.Load += new System.EventHandler(this.LawAndActs_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.LawAndActs_FormClosed);
+            this.tabControl.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private void AddPage(string text, BrightIdeasSoftware.FastObjectListView list)
+        {
+            System.Windows.Forms.TabPage page = new System.Windows.Forms.TabPage(text);
+            list.Dock = System.Windows.Forms.DockStyle.Fill;
+            list.FullRowSelect = true;
+            list.Name = text;
+            page.Controls.Add(list);
+            this.tabControl.TabPages.Add(page);
+        }
+
+        private System.Windows.Forms.TabControl tabControl;
+        private BrightIdeasSoftware.FastObjectListView FTtkY9uUMP;
+        private BrightIdeasSoftware.FastObjectListView dDZkZ1wZax;
+        private BrightIdeasSoftware.FastObjectListView pAbkaFWAND;
+        private BrightIdeasSoftware.FastObjectListView HQekqbk3RV;
+        private BrightIdeasSoftware.FastObjectListView s6ekT8pB82;
+        private BrightIdeasSoftware.FastObjectListView OcRk8ysN75;
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CDRDataAnalysis.Tests
+{
+    public class ImportTests
+    {
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        static void Pump(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); !done() && DateTime.Now < end; Thread.Sleep(10))
+                Application.DoEvents();
+            Assert.True(done());
+        }
+
+        static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Unique("j7_"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        static void Exec(string db, string sql)
+        {
+            using (SQLiteConnection conn = Databases.Open(db))
+            using (SQLiteCommand command = conn.CreateCommand())
+            {
+                command.CommandText = sql;
+                command.ExecuteNonQuery();
+            }
+        }
+
+        static string[] Column(string sql)
+        {
+            using (SQLiteConnection conn = Databases.Open("CdrDatabase"))
+            using (SQLiteCommand command = conn.CreateCommand())
+            {
+                command.CommandText = sql;
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    return Enumerable.Range(0, int.MaxValue).TakeWhile(i => reader.Read()).Select(i => string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(c => reader[c].ToString()))).ToArray();
+            }
+        }
+
+        // Imports the file through the window's Import button; returns the file's node.
+        static treeFileInfo Import(string path, Action<MultipleImportData> before = null)
+        {
+            using (MultipleImportData form = new MultipleImportData())
+            {
+                form.Show();
+                form.AddFiles(new[] { path });
+                before?.Invoke(form);
+                Call(form, "btnImport_Click", null, EventArgs.Empty);
+                var worker = Field<System.ComponentModel.BackgroundWorker>(form, "importWorker");
+                Pump(() => !worker.IsBusy && Field<Button>(form, "btnImport").Enabled);
+                treeFileInfo node = (treeFileInfo)Field<TreeView>(form, "treeFiles").Nodes[0];
+                form.Close();
+                return node;
+            }
+        }
+
+        [Fact]
+        public void Import_FillsTableAndCompanions()
+        {
+            Exec("ReferenceDatabase", "DELETE FROM SERIES WHERE SERIES='9990'; INSERT INTO SERIES VALUES ('9990','J7 Circle');" +
+                "DELETE FROM SUBSYSTEM WHERE SUBSCRIBER='J7SUB'; INSERT INTO SUBSYSTEM VALUES ('J7SUB','J7KEY','J7 Sub Circle');");
+            string name = Unique("imp"), path = Path.Combine(TempDir(), name + ".csv");
+            File.WriteAllLines(path, new[]
+            {
+                "Calling Number,Called Number,Call Type,Duration,Subscriber,Cell ID,CDR Date Time,Time,IMEI,Extra",
+                "919990012345,9123456789,Voice Outgoing,60,J7SUB,C1,05/01/2024,10:20:30,IMEI1,x",
+                ",9990054321,Voice Incoming,30,J7SUB,C2,05/01/2024,11:00:00,IMEI1,y",
+                "",
+                "9990011111,\"9123456789\",SMS Outgoing,0,OTHER,C1,2024-01-06,12:00:00,IMEI2,z"
+            });
+            treeFileInfo node = Import(path);
+            string t = "CDR_" + name;
+
+            Assert.Equal("Completed", node.Text);
+            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 00:00:00|2024-01-05 10:20:30|0|J7SUB|J7KEY|J7 Sub Circle|x",
+                "111111111|9990054321|Voice Incoming|2024-01-05 00:00:00|2024-01-05 11:00:00|0|J7SUB|J7KEY|J7 Sub Circle|y",
+                "9990011111|9123456789|SMS Outgoing|2024-01-06 00:00:00|2024-01-06 12:00:00|0|OTHER|||z" },
+                Column("SELECT CALLINGNUMBER, CALLEDNUMBER, CALLTYPE, CDRDATETIME, FILENAME, FILEKEY, SUBSCRIBER, CIRCLEKEY, CIRCLE, EXTRA FROM '" + t + "' ORDER BY rowid"));
+            Assert.Equal(new[] { "J7 Circle|9990012345|1|0|2024-01-05 10:20:30", "|111111111|0|0|2024-01-05 11:00:00", "J7 Circle|9990011111|0|0|2024-01-06 12:00:00" },
+                Column("SELECT CIRCLE, NUMBER, VOICEOUT, SMSIN, CALLDATETIME FROM '" + t + "_CALLINGSUMMARY' ORDER BY rowid"));
+            Assert.Equal(new[] { "|9123456789|60", "J7 Circle|9990054321|30", "|9123456789|0" }, Column("SELECT CIRCLE, NUMBER, DURATION FROM '" + t + "_CALLEDDETAIL' ORDER BY rowid"));
+            Assert.Equal(new[] { "C1|9990012345", "C2|111111111", "C1|9990011111" }, Column("SELECT CELLID, NUMBER FROM '" + t + "_CELL' ORDER BY rowid"));
+            Assert.Equal(new[] { "J7SUB|9990012345|Voice Outgoing" }, Column("SELECT SUBSCRIBER, NUMBER, CALLTYPE FROM '" + t + "_SUBSCRIBER' WHERE rowid=1"));
+            foreach (string companion in new[] { "_CALLEDSUMMARY", "_CALLINGDETAIL", "_SUBSCRIBER" })
+                Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + companion + "'")[0]);
+            using (SQLiteConnection conn = Databases.Open("CdrDatabase"))
+                Assert.Contains(t, Databases.CdrTables(conn));
+        }
+
+        [Fact]
+        public void Import_StopsWhenAsked_AndReadsPipeSeparatedFiles()
+        {
+            string name = Unique("stop"), path = Path.Combine(TempDir(), name + ".txt");
+            File.WriteAllLines(path, new[] { "A Party|B Party|Type|Date|Call Time" }
+                .Concat(Enumerable.Range(1, 6).Select(i => "98765000" + i + "0|9123456789|Voice Incoming|2024-02-0" + i + "|08:00:00")));
+            treeFileInfo node = Import(path, form =>
+            {
+                Label label = Field<Label>(form, "labelcompleted");
+                label.TextChanged += (s, e) => { if (label.Text == "Completed (2)") Call(form, "btnStop_Click", null, EventArgs.Empty); };
+            });
+
+            Assert.Equal("Stopped", node.Text);
+            Assert.Equal(7, node.RecordCount);
+            Assert.Equal(new[] { "9876500010|2024-02-01 00:00:00|2024-02-01 08:00:00", "9876500020|2024-02-02 00:00:00|2024-02-02 08:00:00" },
+                Column("SELECT CALLINGNUMBER, CDRDATETIME, FILENAME FROM 'CDR_" + name + "' ORDER BY rowid"));
+        }
+
+        // Runs the wizard's Call button on a new CDR table for the operator; returns the CSV's lines.
+        static string[] Download(string op, string columns, params string[] rows)
+        {
+            string table = Unique("CDR_w" + op + "_"), dir = TempDir();
+            Exec("CdrDatabase", "CREATE TABLE '" + table + "' (" + columns + ");" + string.Concat(rows.Select(r => "INSERT INTO '" + table + "' VALUES (" + r + ");")));
+            using (InstantCDRImportDownloadData form = new InstantCDRImportDownloadData())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtDownloadPath").Text = dir;
+                Field<ComboBox>(form, "cboCDROperator").SelectedItem = op;
+                Field<ComboBox>(form, "cboTableType").SelectedItem = table;
+                Assert.True(Field<TableLayoutPanel>(form, "tableLayoutPanel1").Enabled);
+                Call(form, "btnCall_Click", null, EventArgs.Empty);
+                Pump(() => Directory.GetFiles(dir).Length == 1 && !Field<System.ComponentModel.BackgroundWorker>(form, "downloadWorker").IsBusy);
+                form.Close();
+            }
+            string file = Directory.GetFiles(dir).Single();
+            Assert.Equal("mCDRNoData_" + op + DateTime.Now.ToString("yyyy_MM_dd") + ".csv", Path.GetFileName(file));
+            return File.ReadAllLines(file);
+        }
+
+        [Fact]
+        public void Wizard59M_WritesCallCountsAndImeis()
+        {
+            string[] lines = Download("59M", "CDR_UN_NUMBER, INTEGER_NAME, CALL_START_TIME_4, IMEI",
+                "'9876543210','5','2024-01-05 10:00','IMEI1'", "'9876543210','7','2024-01-05 11:00','IMEI2'", "'9123456789','3','2024,01,06','IMEI1'");
+            Assert.Equal(new[]
+            {
+                "\"CDR_UN_NUMBER\",\"INTEGER_NAME\",\"CALL_START_TIME_4\",\"CALL_TIME\",\"TEST_1\"",
+                "\"9876543210\",\"5\",\"2024-01-05 10:00\",\"2\",\"IMEI1 IMEI2\"",
+                "\"9876543210\",\"7\",\"2024-01-05 11:00\",\"2\",\"IMEI1 IMEI2\"",
+                "\"9123456789\",\"3\",\"20240106\",\"1\",\"IMEI1\""
+            }, lines);
+        }
+
+        [Fact]
+        public void Wizard48M_ConvertsSecondsAndSkipsBadRows()
+        {
+            string[] lines = Download("48M", "MSISDN_1, INTEGER_NAME, CONNECT_TYPE, CALL_START, CALL_SECOND, LAC, CI, BTS_TYPENAME",
+                "'9876543210','2','60','3600','75','','5','GSM'", "'9123456789','1','x','0','0','0','0','LTE'", "'9000000000','4','','','','','','3G'");
+            Assert.Equal(new[]
+            {
+                "\"MSISDN_1\",\"INTEGER_NAME\",\"CONNECT_TYPE\",\"CALL_START\",\"CALL_SECOND\",\"LAC\",\"CI\",\"BTS_TYPENAME\"",
+                "\"9876543210\",\"2\",\"00:01:00\",\"01:00:00\",\"00:01:15\",\"\",\"00:00:05\",\"GSM\"",
+                "\"9000000000\",\"4\",\"\",\"\",\"\",\"\",\"\",\"3G\""
+            }, lines);
+        }
+    }
+}

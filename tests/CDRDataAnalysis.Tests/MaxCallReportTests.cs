@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using GMap.NET.WindowsForms;
+using Microsoft.Glee.GraphViewerGdi;
+using Xunit;
+
+namespace CDRDataAnalysis.Tests
+{
+    public class MaxCallReportTests
+    {
+        const string S = "9000000000", A = "9111111111", B = "9222222222", C = "9333333333";
+        readonly string table = "CDR_MC" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string cell = "MC" + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        static void Exec(SQLiteConnection conn, string sql)
+        {
+            SQLiteCommand command = conn.CreateCommand();
+            command.CommandText = sql;
+            command.ExecuteNonQuery();
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)typeof(MaxCallReport).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Call(MaxCallReport report, string handler, params object[] args)
+        {
+            typeof(MaxCallReport).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
+        }
+
+        // Pumps messages until the report's worker has built Maintable and nothing is queued.
+        static void Wait(MaxCallReport report)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            do
+                Application.DoEvents();
+            while ((Field<BackgroundWorker>(report, "worker").IsBusy || Field<DataTable>(report, "Maintable") == null || Field<bool>(report, "again")) && sw.ElapsedMilliseconds < 20000);
+            Application.DoEvents();
+            Assert.False(Field<BackgroundWorker>(report, "worker").IsBusy);
+        }
+
+        static string[] Row(ObjectListView list, string number)
+        {
+            object model = list.FilteredObjects.Cast<DataRow>().Single(r => (string)r["Number"] == number);
+            return list.Columns.Cast<OLVColumn>().Select(c => c.Text + "=" + c.GetStringValue(model)).ToArray();
+        }
+
+        // A small CDR table of subscriber S: A called 3 times and calling once, B and C calling once.
+        MaxCallReport Open()
+        {
+            SQLiteConnection conn = Databases.Open("CdrDatabase");
+            Exec(conn, "CREATE TABLE " + table + " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, CALLTYPE TEXT, DURATION TEXT, CELLID TEXT, CDRDATETIME TEXT)");
+            Exec(conn, "INSERT INTO " + table + " VALUES ('" + S + "','" + A + "','Voice Outgoing','60','" + cell + "1','2024-01-01 10:00:00'),"
+                + "('" + S + "','" + A + "','Voice Outgoing','30','" + cell + "2','2024-01-02 11:00:00'),"
+                + "('" + A + "','" + S + "','Voice Incoming','45','" + cell + "1','2024-01-03 12:00:00'),"
+                + "('" + S + "','" + A + "','SMS Outgoing','0','" + cell + "1','2024-01-03 13:00:00'),"
+                + "('" + B + "','" + S + "','Voice Incoming','100','" + cell + "2','2024-01-05 09:00:00'),"
+                + "('" + C + "','" + S + "','SMS Incoming','0','" + cell + "3','2024-02-01 08:00:00')");
+            MaxCallReport report = new MaxCallReport { CdrConnection = conn, TableName = table, OpenCaseTableList = Databases.CdrTables(conn) };
+            report.MaxCallTableName = table;
+            report.keytype = "CDR";
+            report.Show();
+            Wait(report);
+            return report;
+        }
+
+        [Fact]
+        public void SummaryCountsCallsToAndFromAndDurationsPerContact()
+        {
+            using (MaxCallReport report = Open())
+            {
+                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                Assert.Equal(new[] { A, B, C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
+                Assert.Equal(new[] { "Number=" + A, "Count=4", "ده به=3", "گرفتی از=1", "Duration=135", "CallType=Voice Outgoing, Voice Incoming, SMS Outgoing", "Date=2024-01-03" }, Row(list, A));
+                Assert.Equal(new[] { "Number=" + B, "Count=1", "ده به=0", "گرفتی از=1", "Duration=100", "CallType=Voice Incoming", "Date=2024-01-05" }, Row(list, B));
+                Assert.Contains("3", Field<Label>(report, "XmQ8golG9G").Text);
+            }
+        }
+
+        [Fact]
+        public void ChoosingAContactFillsItsCallsMarkersAndGraph()
+        {
+            using (SQLiteConnection reference = Databases.Open("ReferenceDatabase"))
+                Exec(reference, "INSERT INTO CELLSITE VALUES ('" + cell + "1', 28.6, 77.2, 'Delhi'), ('" + cell + "2', 19.0, 72.8, 'Mumbai')");
+            using (MaxCallReport report = Open())
+            {
+                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                list.SelectedObject = list.FilteredObjects.Cast<DataRow>().First();
+                Call(report, "HD1TJF3GZe");
+                Assert.Equal(4, Field<FastObjectListView>(report, "rxj8AdpEYd").GetItemCount());
+                GMapControl map = Field<GMapControl>(report, "ERI8z987lb");
+                Assert.Equal(new[] { cell + "1", cell + "2" }, map.Overlays.SelectMany(o => o.Markers).Select(m => (string)m.Tag).OrderBy(t => t));
+                Assert.Equal(4, Field<GViewer>(report, "S2D8GbxcU3").Graph.NodeCount);
+                Assert.Equal(S, Field<GViewer>(report, "S2D8GbxcU3").Graph.Nodes[0].Id);
+            }
+        }
+
+        [Fact]
+        public void PeriodAndCallTypeNarrowTheSummary()
+        {
+            using (MaxCallReport report = Open())
+            {
+                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                Field<DateTimePicker>(report, "xuy8WBJXIl").Value = Field<DateTimePicker>(report, "XLk8Hv4RWp").Value = new DateTime(2024, 1, 2);
+                Field<DateTimePicker>(report, "s5Y841QcdD").Value = Field<DateTimePicker>(report, "FMA8PNNQxG").Value = new DateTime(2024, 1, 5, 8, 0, 0);
+                Call(report, "PVpTMGvVo1");
+                Wait(report);
+                Assert.Equal(new[] { "Number=" + A, "Count=3", "ده به=2", "گرفتی از=1", "Duration=75", "CallType=Voice Outgoing, Voice Incoming, SMS Outgoing", "Date=2024-01-03" }, Row(list, A));
+                Assert.Equal(1, list.GetItemCount());
+
+                Call(report, "efQT4kwvrC");
+                Wait(report);
+                Assert.Equal(3, list.GetItemCount());
+
+                ComboBox type = Field<ComboBox>(report, "tJy8MB1qYj");
+                type.SelectedIndex = type.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("SMS"));
+                Wait(report);
+                Assert.Equal(new[] { A, C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
+            }
+        }
+
+        [Fact]
+        public void GetCallInfoReadsTheCallerTable()
+        {
+            using (MaxCallReport report = Open())
+            {
+                Assert.Equal("MaxCall_Called_" + table, report.MaxCallTableName);
+                report.GetCallInfo(B);
+                Assert.Equal(new object[] { 1L, "Voice Incoming", 40L, 1L }, Field<object[]>(report, "srr8RRHQH8"));
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Xunit;
+
+namespace CDRDataAnalysis.Tests
+{
+    public class ReferenceAndExportTests
+    {
+        static void Exec(SQLiteConnection conn, string sql)
+        {
+            SQLiteCommand command = conn.CreateCommand();
+            command.CommandText = sql;
+            command.ExecuteNonQuery();
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        static string[] Cells(ObjectListView list, int row)
+        {
+            object model = list.FilteredObjects.Cast<object>().ElementAt(row);
+            return list.Columns.Cast<OLVColumn>().Select(c => c.GetStringValue(model)).ToArray();
+        }
+
+        [Fact]
+        public void ToolsListsEveryReferenceTable()
+        {
+            string[] tables = { "MCCMNC", "ISD", "MSC", "Marketing", "Lrn", "RTO_Record", "PolStation_Record", "Pincode_Record", "Handset" };
+            string[] lists = { "mccMncList", "isdList", "mscList", "marketingList", "ABWlQQdNOV", "C3Hl9ZKhdF", "nSdljWBPMr", "cUmldI17LR", "WxPlhL0fG8" };
+            using (SQLiteConnection conn = Databases.Open("ReferenceDatabase"))
+            {
+                foreach (string table in tables)
+                {
+                    Exec(conn, "DELETE FROM " + table);
+                    SQLiteCommand columns = conn.CreateCommand();
+                    columns.CommandText = "SELECT * FROM " + table;
+                    int count;
+                    using (SQLiteDataReader reader = columns.ExecuteReader())
+                        count = reader.FieldCount;
+                    Exec(conn, "INSERT INTO " + table + " VALUES (" + string.Join(",", Enumerable.Range(0, count).Select(i => "'" + table + i + "'")) + ")");
+                }
+            }
+            using (Tools tools = new Tools())
+            {
+                tools.Show();
+                for (int i = 0; i < tables.Length; i++)
+                {
+                    FastObjectListView list = Field<FastObjectListView>(tools, lists[i]);
+                    Assert.Equal(1, list.GetItemCount());
+                    string[] cells = Cells(list, 0);
+                    Assert.Equal(tables[i] + "0", cells[0]);
+                    Assert.Equal(tables[i] + (cells.Length - 1), cells.Last());
+                }
+            }
+        }
+
+        [Fact]
+        public void LawAndActsListsJoinBoqWithItsHeader()
+        {
+            using (SQLiteConnection conn = Databases.Open("LawDatabase"))
+            {
+                Exec(conn, "DELETE FROM BOQ");
+                Exec(conn, "DELETE FROM BOQDATA_HEADER");
+                Exec(conn, "INSERT INTO BOQ VALUES ('1','F','B','R1','Theft','2','Nos','10','T','9')");
+                Exec(conn, "INSERT INTO BOQ VALUES ('2','F','B','R2','Orphan','1','Nos','10','T','8')");
+                Exec(conn, "INSERT INTO BOQDATA_HEADER VALUES ('9','u2a','2b','2c','2d','3a','3cd4')");
+            }
+            using (LawAndActs law = new LawAndActs())
+            {
+                law.Show();
+                string[] lists = { "FTtkY9uUMP", "dDZkZ1wZax", "pAbkaFWAND", "HQekqbk3RV", "s6ekT8pB82", "OcRk8ysN75" };
+                string[] last = { "u2a", "2b", "2c", "2d", "3a", "3cd4" };
+                for (int i = 0; i < lists.Length; i++)
+                {
+                    FastObjectListView list = Field<FastObjectListView>(law, lists[i]);
+                    Assert.Equal(1, list.GetItemCount());
+                    string[] cells = Cells(list, 0);
+                    Assert.Equal("1", cells[0]);
+                    Assert.Equal(last[i], cells.Last());
+                }
+            }
+        }
+
+        [Fact]
+        public void ExportWindowWritesTheChosenTableSortedAndLimited()
+        {
+            string table = "CDR_EXPORT" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (SQLiteConnection conn = Databases.Open("CdrDatabase"))
+            {
+                Exec(conn, "CREATE TABLE " + table + " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, DURATION TEXT, CDRDATETIME TEXT)");
+                Exec(conn, "INSERT INTO " + table + " VALUES ('1','300','61','2024-01-03 10:00:00'),('1','100','120','2024-01-01 10:00:00'),('1','200','5','2024-01-02 10:00:00')");
+            }
+            using (ImportData window = new ImportData())
+            {
+                window.Show();
+                Field<ComboBox>(window, "comboBoxSort").SelectedItem = "CALLEDNUMBER";
+                Field<ComboBox>(window, "comboBoxPrecision").SelectedIndex = 1;
+                Field<TextBox>(window, "textBoxLimit").Text = "2";
+                string[] lines = File.ReadAllLines(window.ExportTable(table, Path.GetTempPath()));
+                Assert.Equal(new[] { "CALLINGNUMBER\tCALLEDNUMBER\tDURATION\tCDRDATETIME", "1\t100\t2\t2024-01-01 10:00:00", "1\t200\t1\t2024-01-02 10:00:00" }, lines);
+
+                typeof(ImportData).GetMethod("buttonView_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { null, EventArgs.Empty });
+                DataRow row = Field<FastObjectListView>(window, "listFileInfo").Objects.Cast<DataRow>().Single(r => (string)r["TABLENAME"] == table);
+                Assert.Equal(new object[] { table, "3", "3", "186" }, row.ItemArray);
+            }
+        }
+
+        [Fact]
+        public void ListExportsHoldHeaderAndFilteredRowsAndClipboardTheSelection()
+        {
+            DataTable data = new DataTable();
+            data.Columns.Add("NUMBER");
+            data.Columns.Add("COUNT");
+            data.Rows.Add("9811", "3");
+            data.Rows.Add("9822", "1");
+            data.Rows.Add("7033", "2");
+            using (Form form = new Form())
+            {
+                FastObjectListView list = new FastObjectListView();
+                form.Controls.Add(list);
+                foreach (DataColumn c in data.Columns)
+                    list.AllColumns.Add(new OLVColumn { AspectName = c.ColumnName, Text = c.ColumnName, IsVisible = true });
+                list.SetObjects(data.Rows);
+                form.Show();
+                list.ModelFilter = TextMatchFilter.Prefix(list, "98");
+                string dir = Path.GetTempPath();
+                ExportData.ExportTo(list, "CSV", Path.Combine(dir, "list.csv"));
+                ExportData.ExportTo(list, "Text", Path.Combine(dir, "list.txt"));
+                ExportData.ExportTo(list, "Excel", Path.Combine(dir, "list.xls"));
+                Assert.Equal(new[] { "\"NUMBER\",\"COUNT\"", "\"9811\",\"3\"", "\"9822\",\"1\"" }, File.ReadAllLines(Path.Combine(dir, "list.csv")));
+                string[] text = { "NUMBER\tCOUNT", "9811\t3", "9822\t1" };
+                Assert.Equal(text, File.ReadAllLines(Path.Combine(dir, "list.txt")));
+                Assert.Equal(text, File.ReadAllLines(Path.Combine(dir, "list.xls")));
+
+                list.ModelFilter = null;
+                list.SelectedObjects = new[] { data.Rows[0], data.Rows[2] };
+                Assert.Equal("NUMBER\tCOUNT\r\n9811\t3\r\n7033\t2\r\n".Replace("\r\n", Environment.NewLine), ExportData.ToText(list, "\t", true));
+            }
+        }
+    }
+}
