@@ -91,9 +91,8 @@ namespace CDRDataAnalysis
         public AdvanceSearch()
         {
             InitializeComponent();
-            resultExportCsvMenuItem.Click += (s, e) => ExportData.Export(resultListView, "CSV");
-            resultExportTextMenuItem.Click += (s, e) => ExportData.Export(resultListView, "Text");
             Load += (s, e) => ShowCells();
+            startCellListView.HideSelection = endCellListView.HideSelection = false;
             EnableGroup(simNumberGroupBox);
         }
 

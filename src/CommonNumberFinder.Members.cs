@@ -66,9 +66,6 @@ namespace CDRDataAnalysis
         {
             InitializeComponent();
             listView_target.UseFiltering = true;
-            toolStripMenuItem_targetCsv.Click += (s, e) => ExportData.Export(listView_target, "CSV");
-            toolStripMenuItem_targetExcel.Click += (s, e) => ExportData.Export(listView_target, "Excel");
-            toolStripMenuItem_commonExcel.Click += (s, e) => ExportData.Export(listView_common, "Excel");
         }
 
         protected override void Dispose(bool disposing)

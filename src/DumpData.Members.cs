@@ -128,12 +128,19 @@ namespace CDRDataAnalysis
 			{
 				SQLiteCommand command = this.cdrDataBase_conn.CreateCommand();
 				command.CommandText = "SELECT DISTINCT CALLINGNUMBER FROM \"" + table + "\" WHERE CALLINGNUMBER <> ''";
-				using (SQLiteDataReader reader = command.ExecuteReader())
+				try
 				{
-					while (reader.Read())
+					using (SQLiteDataReader reader = command.ExecuteReader())
 					{
-						numbers.Add(reader[0].ToString());
+						while (reader.Read())
+						{
+							numbers.Add(reader[0].ToString());
+						}
 					}
+				}
+				catch (SQLiteException)
+				{
+					// a table without the CDR columns
 				}
 			}
 			this.msisdnCmb.Items.AddRange(numbers.ToArray());

@@ -167,9 +167,15 @@ namespace CDRDataAnalysis
                 {
                     SQLiteCommand command = cdrDataBase_conn.CreateCommand();
                     command.CommandText = "SELECT MIN(CDRDATETIME), MAX(CDRDATETIME) FROM \"" + node.Text + "\"";
-                    using (SQLiteDataReader reader = command.ExecuteReader())
-                        if (reader.Read() && !reader.IsDBNull(0))
-                            dates.AddRange(new[] { reader.GetString(0), reader.GetString(1) });
+                    try
+                    {
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                            if (reader.Read() && !reader.IsDBNull(0))
+                                dates.AddRange(new[] { reader[0].ToString(), reader[1].ToString() });
+                    }
+                    catch (SQLiteException)
+                    {
+                    }
                 }
             DateTime first, last;
             if (dates.Count > 0 && DateTime.TryParse(dates.Min(), out first) && DateTime.TryParse(dates.Max(), out last))
@@ -196,17 +202,24 @@ namespace CDRDataAnalysis
                 command.CommandText = "SELECT CALLEDNUMBER, CELLID FROM \"" + node.Text + "\" WHERE CDRDATETIME BETWEEN @s AND @e";
                 command.Parameters.AddWithValue("@s", start);
                 command.Parameters.AddWithValue("@e", end);
-                using (SQLiteDataReader reader = command.ExecuteReader())
-                    while (reader.Read())
-                    {
-                        string number = reader[0].ToString(), cell = reader[1].ToString();
-                        NumberTowers row;
-                        if (!numbers.TryGetValue(number, out row))
-                            numbers[number] = row = new NumberTowers { Number = number };
-                        row.Calls++;
-                        if (cell != "")
-                            row.Cells[cell] = (row.Cells.ContainsKey(cell) ? row.Cells[cell] : 0) + 1;
-                    }
+                try
+                {
+                    using (SQLiteDataReader reader = command.ExecuteReader())
+                        while (reader.Read())
+                        {
+                            string number = reader[0].ToString(), cell = reader[1].ToString();
+                            NumberTowers row;
+                            if (!numbers.TryGetValue(number, out row))
+                                numbers[number] = row = new NumberTowers { Number = number };
+                            row.Calls++;
+                            if (cell != "")
+                                row.Cells[cell] = (row.Cells.ContainsKey(cell) ? row.Cells[cell] : 0) + 1;
+                        }
+                }
+                catch (SQLiteException)
+                {
+                    // a table without the CDR columns
+                }
             }
             cellSites = CellSite.Load();
             towerOverlay.Markers.Clear();
@@ -214,17 +227,24 @@ namespace CDRDataAnalysis
             buttonApply_Click(sender, e);
         }
 
-        // Narrows the list to the numbers containing the first box, with at least the third box's count of calls or towers.
+        // Narrows the list to the numbers and cell ids containing the two boxes, with at least the third box's count of calls or towers.
         private void buttonApply_Click(object sender, EventArgs e)
         {
             int least;
             int.TryParse(textBoxOption3.Text, out least);
-            string part = textBoxOption1.Text;
+            string number = textBoxOption1.Text, cell = textBoxOption2.Text;
             bool towers = comboBoxOption.SelectedIndex == 1;
-            fastObjectListView.ModelFilter = new ModelFilter(o => ((NumberTowers)o).Number.Contains(part) && (towers ? ((NumberTowers)o).Towers : ((NumberTowers)o).Calls) >= least);
+            fastObjectListView.ModelFilter = new ModelFilter(o =>
+            {
+                NumberTowers row = (NumberTowers)o;
+                return row.Number.Contains(number) && (cell == "" || row.Cells.Keys.Any(k => k.Contains(cell))) && (towers ? row.Towers : row.Calls) >= least;
+            });
             labelStatusValue.Text = fastObjectListView.GetItemCount() + " / " + fastObjectListView.Objects.Cast<object>().Count();
-            if (fastObjectListView.SelectedObject != null)
-                fastObjectListView_SelectedIndexChanged(sender, e);
+            NumberTowers chosen = fastObjectListView.SelectedObject as NumberTowers;
+            if (chosen != null)
+                ShowTowers(new[] { chosen });
+            else if (towerOverlay.Markers.Count > 0)
+                ShowTowers(Shown());
         }
 
         private void fastObjectListView_SelectedIndexChanged(object sender, EventArgs e)

@@ -115,14 +115,20 @@ namespace CDRDataAnalysis
             {
                 SQLiteCommand command = cdrDataBase_conn.CreateCommand();
                 command.CommandText = "SELECT COUNT(*), COUNT(DISTINCT CALLEDNUMBER), TOTAL(DURATION) FROM [" + row["TABLENAME"].ToString().Replace("]", "]]") + "]";
-                using (SQLiteDataReader reader = command.ExecuteReader())
+                try
                 {
-                    if (reader.Read())
+                    using (SQLiteDataReader reader = command.ExecuteReader())
                     {
-                        row["ROWS"] = reader.GetValue(0).ToString();
-                        row["NUMBERS"] = reader.GetValue(1).ToString();
-                        row["DURATION"] = reader.GetValue(2).ToString();
+                        if (reader.Read())
+                        {
+                            row["ROWS"] = reader.GetValue(0).ToString();
+                            row["NUMBERS"] = reader.GetValue(1).ToString();
+                            row["DURATION"] = reader.GetValue(2).ToString();
+                        }
                     }
+                }
+                catch (SQLiteException)
+                {
                 }
             }
             listFileInfo.SetObjects(fileTable.Rows);

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using GMap.NET;
@@ -45,7 +46,7 @@ namespace CDRDataAnalysis
 
         private SQLiteConnection cdrDataBase_conn;
         private SQLiteCommand wfgTNp3WGI;
-        private DataTable Maintable;
+        private DataTable Maintable, dated;
         private object[] srr8RRHQH8 = new object[4];
         public string MaxCallTableName;
         public string keytype = "";
@@ -59,9 +60,11 @@ namespace CDRDataAnalysis
         public List<string> OpenCaseTableList { get; set; }
 
         private BackgroundWorker worker = new BackgroundWorker();
-        private bool ownConnection, again, refresh, filling;
-        // The options as read when a run starts: period ('yyyy-MM-dd HH:mm:ss' bounds), call type, number, top count, checked tables.
-        private string periodFrom, periodTo, typeFilter, numberFilter;
+        private bool ownConnection, again, refresh, reload, filling;
+        // The options as read when a run starts: period ('yyyy-MM-dd HH:mm:ss' bounds, 'HH:mm:ss' daily bounds), call type, number,
+        // direction (true: incoming only, false: outgoing only), top count, checked tables; home is the report's own table.
+        private string periodFrom, periodTo, dailyFrom, dailyTo, typeFilter, numberFilter, home;
+        private bool? direction;
         private int top;
         private List<string> tables = new List<string>();
         private const string Stamp = "yyyy-MM-dd HH:mm:ss";
@@ -69,15 +72,16 @@ namespace CDRDataAnalysis
         public MaxCallReport()
         {
             UniT9WO64h();
-            worker.DoWork += (s, e) => Work();
+            worker.DoWork += (s, e) => Work(((bool[])e.Argument)[0], ((bool[])e.Argument)[1]);
             worker.RunWorkerCompleted += backgroundWorker_RunWorkerCompleted;
             worker.RunWorkerCompleted += (s, e) =>
             {
                 rfnGZhwbBl.Visible = eXaGYelud0.Visible = false;
                 List<string> dates = Rows().Select(r => Cell(r, "CDRDATETIME")).Where(d => d != "").ToList();
                 DateTime first, last;
-                if (periodFrom == null && DateTime.TryParse(dates.Min(), out first) && DateTime.TryParse(dates.Max(), out last))
+                if (dated != CdrTable && DateTime.TryParse(dates.Min(), out first) && DateTime.TryParse(dates.Max(), out last))
                 {
+                    dated = CdrTable;
                     xuy8WBJXIl.Value = XLk8Hv4RWp.Value = first;
                     s5Y841QcdD.Value = FMA8PNNQxG.Value = last;
                 }
@@ -89,6 +93,9 @@ namespace CDRDataAnalysis
             vu5GDklEev.ValueChanged += (s, e) => ERI8z987lb.Zoom = vu5GDklEev.Value;
             foreach (RadioButton radio in new[] { aog81U16A7, eBr8xpbKfC, W708OYSuFG, j8u80AFl9u })
                 radio.CheckedChanged += (s, e) => { if (((RadioButton)s).Checked) Rerun(); };
+            ERTGFVVPC4.CheckedChanged += (s, e) => Rerun();
+            PjAGRnPKhK.CheckedChanged += (s, e) => Rerun();
+            wukGmVTC9Z.CheckedChanged += (s, e) => CheckTables(n => wukGmVTC9Z.Checked || BaseName(n.Text) == home);
             MIQ8vE5vNR.TextChanged += (s, e) => { if (QxO8L3HVEH.Checked) Rerun(); };
         }
 
@@ -148,18 +155,26 @@ namespace CDRDataAnalysis
             return i > 0 ? name.Substring(i) : name ?? "";
         }
 
+        private static bool Between(string value, string from, string to)
+        {
+            return from == null || string.CompareOrdinal(value, from) >= 0 && string.CompareOrdinal(value, to) <= 0;
+        }
+
         private IEnumerable<DataRow> Rows() { return CdrTable == null ? new DataRow[0] : CdrTable.Rows.Cast<DataRow>(); }
 
         // The CDR rows that pass the options.
         private IEnumerable<DataRow> Passing()
         {
-            return Rows().Where(r => (periodFrom == null || string.CompareOrdinal(Cell(r, "CDRDATETIME"), periodFrom) >= 0 && string.CompareOrdinal(Cell(r, "CDRDATETIME"), periodTo) <= 0)
-                && (typeFilter == null || Cell(r, "CALLTYPE").IndexOf(typeFilter, StringComparison.OrdinalIgnoreCase) >= 0)
-                && Contact(r).Contains(numberFilter ?? ""));
+            return Rows().Where(r =>
+            {
+                string at = Cell(r, "CDRDATETIME");
+                return Between(at, periodFrom, periodTo) && Between(at.Substring(Math.Min(11, at.Length)), dailyFrom, dailyTo) && (direction == null || Incoming(r) == direction)
+                    && (typeFilter == null || Cell(r, "CALLTYPE").IndexOf(typeFilter, StringComparison.OrdinalIgnoreCase) >= 0) && Contact(r).Contains(numberFilter ?? "");
+            });
         }
 
         // The one computation of the report: a row a contact (most calls first, at most count rows when count > 0).
-        public static DataTable Summarize(IEnumerable<DataRow> rows, int count)
+        private static DataTable Summarize(IEnumerable<DataRow> rows, int count)
         {
             DataTable table = new DataTable();
             table.Columns.Add("Number");
@@ -211,28 +226,29 @@ namespace CDRDataAnalysis
             }
         }
 
-        // DoWork: the rows of the checked tables when the table changed, the called / caller tables, then Maintable.
-        private void Work()
+        // DoWork: the rows of the checked tables (load), the called / caller tables (write), then Maintable.
+        private void Work(bool load, bool write)
         {
+            if (load)
+            {
+                DataTable rows = new DataTable();
+                foreach (string table in tables)
+                    try
+                    {
+                        DataTable part = new DataTable();
+                        using (SQLiteDataReader reader = Command("SELECT * FROM [" + table.Replace("]", "]]") + "]").ExecuteReader())
+                            part.Load(reader);
+                        rows.Merge(part, false, MissingSchemaAction.Add);
+                    }
+                    catch
+                    {
+                    }
+                CdrTable = rows;
+            }
             try
             {
-                if (CdrTable == null)
-                {
-                    DataTable rows = new DataTable();
-                    foreach (string table in tables)
-                        using (SQLiteDataReader reader = Command("SELECT * FROM [" + table.Replace("]", "]]") + "]").ExecuteReader())
-                        {
-                            DataTable part = new DataTable();
-                            part.Load(reader);
-                            rows.Merge(part, false, MissingSchemaAction.Add);
-                        }
-                    CdrTable = rows;
-                }
-                if (refresh)
-                {
-                    refresh = false;
+                if (write)
                     WriteMaxCallTables();
-                }
             }
             catch
             {
@@ -244,6 +260,7 @@ namespace CDRDataAnalysis
         {
             typeFilter = tJy8MB1qYj.SelectedIndex > 0 ? tJy8MB1qYj.Text : null;
             numberFilter = Tu88Knk4dY.Text.Trim();
+            direction = ERTGFVVPC4.Checked == PjAGRnPKhK.Checked ? (bool?)null : ERTGFVVPC4.Checked;
             RadioButton radio = new[] { eBr8xpbKfC, W708OYSuFG, j8u80AFl9u }.FirstOrDefault(r => r.Checked);
             if (!int.TryParse(QxO8L3HVEH.Checked ? MIQ8vE5vNR.Text : radio?.Text, out top)) top = 0;
             tables = bB889vwZnV.Nodes.Cast<TreeNode>().Where(n => n.Checked).Select(n => BaseName(n.Text)).ToList();
@@ -251,11 +268,12 @@ namespace CDRDataAnalysis
 
         private void Start()
         {
-            again = false;
+            bool[] job = { CdrTable == null || reload, refresh || reload };
+            again = refresh = reload = false;
             ReadOptions();
             rfnGZhwbBl.Visible = eXaGYelud0.Visible = true;
             eXaGYelud0.BringToFront();
-            worker.RunWorkerAsync();
+            worker.RunWorkerAsync(job);
         }
 
         // Every option runs the computation again (once the running one is done).
@@ -289,7 +307,7 @@ namespace CDRDataAnalysis
             if (contact == null || CdrTable == null) return;
             string number = contact["Number"].ToString();
             DataTable calls = CdrTable.Clone();
-            foreach (DataRow row in Passing().Where(r => Contact(r) == number))
+            foreach (DataRow row in Passing().Where(r => Contact(r) == number).OrderBy(r => Cell(r, "CDRDATETIME"), StringComparer.Ordinal))
                 calls.ImportRow(row);
             rxj8AdpEYd.Clear();
             foreach (DataColumn column in calls.Columns)
@@ -321,6 +339,7 @@ namespace CDRDataAnalysis
                     graph.AddEdge(subscriber, row["Count"].ToString(), row["Number"].ToString());
             graph.AddNode(number).Attr.Fillcolor = System.Drawing.Color.Gold;
             S2D8GbxcU3.Graph = graph;
+            if (VQxG8cW4KA.Checked) WEJ8YjQfAN.SelectedTab = v5L8Zt5AeA;
 
             srr8RRHQH8 = new object[4];
             GetCallInfo(number);
@@ -346,13 +365,14 @@ namespace CDRDataAnalysis
                 cdrDataBase_conn = Databases.Open("CdrDatabase");
                 ownConnection = true;
             }
-            string table = BaseName(string.IsNullOrEmpty(TableName) ? MaxCallTableName : TableName);
+            home = BaseName(string.IsNullOrEmpty(TableName) ? MaxCallTableName : TableName);
             if (MaxCallTableName == null || !MaxCallTableName.Contains("Called"))
-                MaxCallTableName = "MaxCall_Called_" + table;
+                MaxCallTableName = "MaxCall_Called_" + Regex.Replace(home, @"\W", "_");
             filling = true;
-            foreach (string name in (OpenCaseTableList ?? new List<string>()).Union(new[] { table }))
-                bB889vwZnV.Nodes.Add(name, name).Checked = BaseName(name) == table;
+            foreach (string name in (OpenCaseTableList ?? Databases.CdrTables(cdrDataBase_conn)).Union(new[] { home }))
+                bB889vwZnV.Nodes.Add(name, name).Checked = BaseName(name) == home;
             filling = false;
+            tJy8MB1qYj.SelectedIndex = 0;
             refresh = true;
             Start();
         }
@@ -371,31 +391,36 @@ namespace CDRDataAnalysis
             if (QxO8L3HVEH.Checked) Rerun();
         }
 
-        // Period: apply the from / to date and time, or clear it.
+        // Period: from / to date and time; Dates Only takes whole days, Times Only (Daily) the time range on every day (both: both).
         private void PVpTMGvVo1(object sender, EventArgs e)
         {
-            periodFrom = (xuy8WBJXIl.Value.Date + XLk8Hv4RWp.Value.TimeOfDay).ToString(Stamp);
-            periodTo = (s5Y841QcdD.Value.Date + FMA8PNNQxG.Value.TimeOfDay).ToString(Stamp);
+            bool dates = CBn86p68S7.Checked, times = KCD8p6KKE8.Checked;
+            DateTime from = xuy8WBJXIl.Value.Date + XLk8Hv4RWp.Value.TimeOfDay, to = s5Y841QcdD.Value.Date + FMA8PNNQxG.Value.TimeOfDay;
+            periodFrom = times && !dates ? null : (dates ? from.Date : from).ToString(Stamp);
+            periodTo = times && !dates ? null : (dates ? to.Date.AddDays(1).AddSeconds(-1) : to).ToString(Stamp);
+            dailyFrom = times ? from.ToString("HH:mm:ss") : null;
+            dailyTo = times ? to.ToString("HH:mm:ss") : null;
             Rerun();
         }
 
         private void efQT4kwvrC(object sender, EventArgs e)
         {
-            periodFrom = periodTo = null;
+            periodFrom = periodTo = dailyFrom = dailyTo = null;
             Rerun();
         }
 
         // Reset every option.
         private void o5oTuVfLrp(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            periodFrom = periodTo = null;
-            tJy8MB1qYj.SelectedIndex = -1;
+            CBn86p68S7.Checked = KCD8p6KKE8.Checked = ERTGFVVPC4.Checked = PjAGRnPKhK.Checked = false;
+            tJy8MB1qYj.SelectedIndex = 0;
             Tu88Knk4dY.Text = MIQ8vE5vNR.Text = "";
             aog81U16A7.Checked = true;
-            Rerun();
+            efQT4kwvrC(sender, e);
         }
 
-        private void uumTk54KRL(object sender, EventArgs e) { Rerun(); }
+        // Refresh: the checked tables read again.
+        private void uumTk54KRL(object sender, EventArgs e) { E5OTWOiy7M(sender, null); }
 
         private void G4NTPrSejV(object sender, EventArgs e) { Close(); }
 
@@ -403,35 +428,39 @@ namespace CDRDataAnalysis
         private void E5OTWOiy7M(object sender, TreeViewEventArgs e)
         {
             if (filling) return;
-            CdrTable = null;
-            refresh = true;
+            reload = true;
             Rerun();
         }
 
         // A table chosen by name: the report shows that table alone.
         private void X5BTSP4Psv(object sender, TreeViewEventArgs e)
         {
-            if (e.Action == TreeViewAction.Unknown) return;
-            filling = true;
-            foreach (TreeNode node in bB889vwZnV.Nodes)
-                node.Checked = node == e.Node;
-            filling = false;
-            E5OTWOiy7M(sender, e);
+            if (e.Action != TreeViewAction.Unknown) CheckTables(n => n == e.Node);
         }
 
-        private void Q0qTXmiAZs(object sender, EventArgs e) { ExportData.Export(zdV8EUnrRb, "Excel"); }
+        private void CheckTables(Func<TreeNode, bool> check)
+        {
+            filling = true;
+            foreach (TreeNode node in bB889vwZnV.Nodes)
+                node.Checked = check(node);
+            filling = false;
+            E5OTWOiy7M(null, null);
+        }
+
+        private void Q0qTXmiAZs(object sender, EventArgs e) { ExportData.CopyToClipboard(zdV8EUnrRb); }
         private void JjZTx5cLoc(object sender, EventArgs e) { ExportData.Export(zdV8EUnrRb, "CSV"); }
         private void Q3PTHeYun6(object sender, EventArgs e) { ExportData.Export(zdV8EUnrRb, "Text"); }
-        private void IQWTOeQ2hM(object sender, EventArgs e) { ExportData.Export(rxj8AdpEYd, "Excel"); }
+        private void IQWTOeQ2hM(object sender, EventArgs e) { ExportData.CopyToClipboard(rxj8AdpEYd); }
         private void Xe3T1KGqN0(object sender, EventArgs e) { ExportData.Export(rxj8AdpEYd, "CSV"); }
-        private void kEhTcQ4X8P(object sender, EventArgs e) { ExportData.Export(rxj8AdpEYd, "Text"); }
+        private void kEhTcQ4X8P(object sender, EventArgs e) { ExportData.Export(rxj8AdpEYd, "Excel"); }
 
+        // The contacts' menu: copy the number, the contact's views, select all, search the number, this contact only / all contacts.
         private void dYTTV5Uyj8(object sender, EventArgs e) { if (Chosen() != null) Clipboard.SetText(Chosen()); }
         private void k9vTic3Bv3(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = RTD8T50Kld; }
         private void MBuT6499Au(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = LYM88FCOpZ; }
         private void iQdTpaoF9o(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = v5L8Zt5AeA; }
         private void Fd0TLPBsNn(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = J0C8oEAU92; }
-        private void nMyTvUXkmX(object sender, EventArgs e) { }
+        private void nMyTvUXkmX(object sender, EventArgs e) { zdV8EUnrRb.SelectedObjects = zdV8EUnrRb.FilteredObjects.Cast<object>().ToList(); }
         private void z19T08gVvg(object sender, EventArgs e)
         {
             if (Chosen() == null) return;
@@ -440,6 +469,10 @@ namespace CDRDataAnalysis
             search.Show();
         }
         private void kw4TbTGW2C(object sender, EventArgs e) { Tu88Knk4dY.Text = Chosen() ?? ""; }
-        private void LC2T7NZAPP(object sender, EventArgs e) { zdV8EUnrRb.SelectedObjects = zdV8EUnrRb.FilteredObjects.Cast<object>().ToList(); }
+        private void LC2T7NZAPP(object sender, EventArgs e)
+        {
+            Tu88Knk4dY.Text = "";
+            aog81U16A7.Checked = true;
+        }
     }
 }

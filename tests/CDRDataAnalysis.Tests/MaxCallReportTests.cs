@@ -55,7 +55,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         // A small CDR table of subscriber S: A called 3 times and calling once, B and C calling once.
-        MaxCallReport Open()
+        MaxCallReport Open(string copy = null)
         {
             SQLiteConnection conn = Databases.Open("CdrDatabase");
             Exec(conn, "CREATE TABLE " + table + " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, CALLTYPE TEXT, DURATION TEXT, CELLID TEXT, CDRDATETIME TEXT)");
@@ -65,6 +65,8 @@ namespace CDRDataAnalysis.Tests
                 + "('" + S + "','" + A + "','SMS Outgoing','0','" + cell + "1','2024-01-03 13:00:00'),"
                 + "('" + B + "','" + S + "','Voice Incoming','100','" + cell + "2','2024-01-05 09:00:00'),"
                 + "('" + C + "','" + S + "','SMS Incoming','0','" + cell + "3','2024-02-01 08:00:00')");
+            if (copy != null)
+                Exec(conn, "CREATE TABLE " + copy + " AS SELECT * FROM " + table + " WHERE CALLTYPE LIKE 'Voice%'");
             MaxCallReport report = new MaxCallReport { CdrConnection = conn, TableName = table, OpenCaseTableList = Databases.CdrTables(conn) };
             report.MaxCallTableName = table;
             report.keytype = "CDR";
@@ -125,6 +127,48 @@ namespace CDRDataAnalysis.Tests
                 type.SelectedIndex = type.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("SMS"));
                 Wait(report);
                 Assert.Equal(new[] { A, C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
+            }
+        }
+
+        [Fact]
+        public void TopCountDirectionContactMenuAndReset()
+        {
+            using (MaxCallReport report = Open())
+            {
+                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                Field<RadioButton>(report, "QxO8L3HVEH").Checked = true;
+                Assert.True(Field<TextBox>(report, "MIQ8vE5vNR").Visible);
+                Field<TextBox>(report, "MIQ8vE5vNR").Text = "2";
+                Field<CheckBox>(report, "ERTGFVVPC4").Checked = true;
+                Wait(report);
+                Assert.Equal(new[] { A, B }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
+                Assert.Equal("Count=1", Row(list, A)[1]);
+
+                Call(report, "o5oTuVfLrp", null, null);
+                Wait(report);
+                Assert.Equal(3, list.GetItemCount());
+                list.SelectedObject = list.FilteredObjects.Cast<DataRow>().Last();
+                Call(report, "kw4TbTGW2C");
+                Wait(report);
+                Assert.Equal(new[] { C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
+            }
+        }
+
+        [Fact]
+        public void CheckedTablesMakeTheRowsAndChoosingOneByNameKeepsItAlone()
+        {
+            string copy = table + "_B";
+            using (MaxCallReport report = Open(copy))
+            {
+                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                TreeView tree = Field<TreeView>(report, "bB889vwZnV");
+                Assert.Equal(new[] { table }, tree.Nodes.Cast<TreeNode>().Where(n => n.Checked).Select(n => n.Text));
+                tree.Nodes[copy].Checked = true;
+                Wait(report);
+                Assert.Equal("Count=7", Row(list, A)[1]);
+                Call(report, "X5BTSP4Psv", tree, new TreeViewEventArgs(tree.Nodes[copy], TreeViewAction.ByMouse));
+                Wait(report);
+                Assert.Equal(new[] { A, B }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
             }
         }
 

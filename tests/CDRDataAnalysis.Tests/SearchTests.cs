@@ -84,7 +84,7 @@ namespace CDRDataAnalysis.Tests
             {
                 Assert.Equal(new[] { "2024-01-01 10:00:00", "2024-01-02 10:00:00", "2024-01-05 10:00:00" },
                     Col(Search(form, "simNumberRadioButton", "simNumberTextBox", "9000000001"), "CDRDATETIME"));
-                Assert.Equal(new[] { "9000000002" }, Col(Search(form, "containRadioButton", "simNumberTextBox", "000002"), "CALLINGNUMBER"));
+                Assert.Equal(new[] { "2024-01-02 10:00:00", "2024-01-03 10:00:00" }, Col(Search(form, "containRadioButton", "simNumberTextBox", "000002"), "CDRDATETIME"));
                 Assert.Equal(new[] { "9000000001", "9000000002", "9000000003" }, Col(Search(form, "calledNumberRadioButton", "calledNumberTextBox", "9800000001"), "CALLINGNUMBER"));
                 Assert.Equal(3, Search(form, "startCellRadioButton", "startCellTextBox", "C1").Count);
                 Assert.Single(Search(form, "endCellRadioButton", "endCellTextBox", "C3"));
