@@ -27,12 +27,12 @@ namespace CDRDataAnalysis
             // 
             // tabControl
             // 
-            this.AddPage("ICA", this.FTtkY9uUMP);
-            this.AddPage("MVA", this.dDZkZ1wZax);
-            this.AddPage("FAA", this.pAbkaFWAND);
-            this.AddPage("JJA", this.HQekqbk3RV);
-            this.AddPage("POA", this.s6ekT8pB82);
-            this.AddPage("TPA", this.OcRk8ysN75);
+            Tools.AddPage(this.tabControl, "ICA", this.FTtkY9uUMP);
+            Tools.AddPage(this.tabControl, "MVA", this.dDZkZ1wZax);
+            Tools.AddPage(this.tabControl, "FAA", this.pAbkaFWAND);
+            Tools.AddPage(this.tabControl, "JJA", this.HQekqbk3RV);
+            Tools.AddPage(this.tabControl, "POA", this.s6ekT8pB82);
+            Tools.AddPage(this.tabControl, "TPA", this.OcRk8ysN75);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Name = "tabControl";
             this.tabControl.TabIndex = 0;
@@ -47,16 +47,6 @@ namespace CDRDataAnalysis
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.LawAndActs_FormClosed);
             this.tabControl.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private void AddPage(string text, BrightIdeasSoftware.FastObjectListView list)
-        {
-            System.Windows.Forms.TabPage page = new System.Windows.Forms.TabPage(text);
-            list.Dock = System.Windows.Forms.DockStyle.Fill;
-            list.FullRowSelect = true;
-            list.Name = text;
-            page.Controls.Add(list);
-            this.tabControl.TabPages.Add(page);
         }
 
         private System.Windows.Forms.TabControl tabControl;

@@ -30,15 +30,15 @@ namespace CDRDataAnalysis
             // 
             // tabControl
             // 
-            this.AddPage("MCC/MNC", this.mccMncList);
-            this.AddPage("ISD", this.isdList);
-            this.AddPage("MSC", this.mscList);
-            this.AddPage("Marketing", this.marketingList);
-            this.AddPage("LRN", this.ABWlQQdNOV);
-            this.AddPage("RTO", this.C3Hl9ZKhdF);
-            this.AddPage("Police Stations", this.nSdljWBPMr);
-            this.AddPage("Pincodes", this.cUmldI17LR);
-            this.AddPage("Handsets", this.WxPlhL0fG8);
+            AddPage(this.tabControl, "MCC/MNC", this.mccMncList);
+            AddPage(this.tabControl, "ISD", this.isdList);
+            AddPage(this.tabControl, "MSC", this.mscList);
+            AddPage(this.tabControl, "Marketing", this.marketingList);
+            AddPage(this.tabControl, "LRN", this.ABWlQQdNOV);
+            AddPage(this.tabControl, "RTO", this.C3Hl9ZKhdF);
+            AddPage(this.tabControl, "Police Stations", this.nSdljWBPMr);
+            AddPage(this.tabControl, "Pincodes", this.cUmldI17LR);
+            AddPage(this.tabControl, "Handsets", this.WxPlhL0fG8);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Name = "tabControl";
             this.tabControl.TabIndex = 0;
@@ -55,14 +55,14 @@ namespace CDRDataAnalysis
             this.ResumeLayout(false);
         }
 
-        private void AddPage(string text, BrightIdeasSoftware.FastObjectListView list)
+        internal static void AddPage(System.Windows.Forms.TabControl tabControl, string text, BrightIdeasSoftware.FastObjectListView list)
         {
             System.Windows.Forms.TabPage page = new System.Windows.Forms.TabPage(text);
             list.Dock = System.Windows.Forms.DockStyle.Fill;
             list.FullRowSelect = true;
             list.Name = text;
             page.Controls.Add(list);
-            this.tabControl.TabPages.Add(page);
+            tabControl.TabPages.Add(page);
         }
 
         private System.Windows.Forms.TabControl tabControl;
