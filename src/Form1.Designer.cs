@@ -6,8 +6,13 @@ namespace CDRDataAnalysis
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
-                components.Dispose();
+            if (disposing)
+            {
+                if (components != null)
+                    components.Dispose();
+                BLGvLtBYfe.Dispose();
+                DadvisfotM.Dispose();
+            }
             base.Dispose(disposing);
         }
 

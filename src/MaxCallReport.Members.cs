@@ -304,7 +304,7 @@ namespace CDRDataAnalysis
         private void HD1TJF3GZe(object sender, EventArgs e)
         {
             DataRow contact = zdV8EUnrRb.SelectedObject as DataRow;
-            if (contact == null || CdrTable == null) return;
+            if (contact == null || CdrTable == null || zdV8EUnrRb.SelectedIndices.Count > 1) return;
             string number = contact["Number"].ToString();
             DataTable calls = CdrTable.Clone();
             foreach (DataRow row in Passing().Where(r => Contact(r) == number).OrderBy(r => Cell(r, "CDRDATETIME"), StringComparer.Ordinal))
@@ -366,7 +366,7 @@ namespace CDRDataAnalysis
                 ownConnection = true;
             }
             home = BaseName(string.IsNullOrEmpty(TableName) ? MaxCallTableName : TableName);
-            if (MaxCallTableName == null || !MaxCallTableName.Contains("Called"))
+            if (MaxCallTableName == null || !MaxCallTableName.StartsWith("MaxCall_Called_"))
                 MaxCallTableName = "MaxCall_Called_" + Regex.Replace(home, @"\W", "_");
             filling = true;
             foreach (string name in (OpenCaseTableList ?? Databases.CdrTables(cdrDataBase_conn)).Union(new[] { home }))

@@ -8,18 +8,15 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms.ToolTips;
 
 namespace GMap.NET
 {
     public struct PointLatLng
     {
-        public static readonly PointLatLng Empty = new PointLatLng();
         public PointLatLng(double lat, double lng) { Lat = lat; Lng = lng; }
         public double Lat { get; set; }
         public double Lng { get; set; }
-        public bool IsEmpty => Lat == 0 && Lng == 0;
         public static bool operator ==(PointLatLng a, PointLatLng b) => a.Lat == b.Lat && a.Lng == b.Lng;
         public static bool operator !=(PointLatLng a, PointLatLng b) => !(a == b);
         public override bool Equals(object o) => o is PointLatLng p && p == this;
@@ -51,23 +48,7 @@ namespace GMap.NET
     }
 
     public enum MouseWheelZoomType { MousePositionAndCenter, MousePositionWithoutCenter, ViewCenter }
-    public delegate void PositionChanged(PointLatLng point);
     public delegate void MapZoomChanged();
-}
-
-namespace GMap.NET.MapProviders
-{
-    public class GMapProvider { public string Name { get; protected set; } = "None"; }
-    public class GoogleMapProvider : GMapProvider
-    {
-        public static readonly GoogleMapProvider Instance = new GoogleMapProvider();
-        GoogleMapProvider() { Name = "GoogleMap"; }
-    }
-    public static class GMapProviders
-    {
-        public static readonly GMapProvider EmptyProvider = new GMapProvider();
-        public static readonly GoogleMapProvider GoogleMap = GoogleMapProvider.Instance;
-    }
 }
 
 namespace GMap.NET.WindowsForms
@@ -75,7 +56,6 @@ namespace GMap.NET.WindowsForms
     public enum HelperLineOptions { DontShow, ShowAlways, ShowOnModifierKey }
     public enum ScaleModes { Integer, Fractional }
     public enum MarkerTooltipMode { OnMouseOver, Never, Always }
-    public delegate void MarkerClick(GMapMarker item, MouseEventArgs e);
 
     public abstract class GMapMarker
     {
@@ -176,12 +156,8 @@ namespace GMap.NET.WindowsForms
         public ScaleModes ScaleMode { get; set; }
         public Color SelectedAreaFillColor { get; set; }
         public bool ShowTileGridLines { get; set; }
-        public bool ShowCenter { get; set; } = true;
-        public GMapProvider MapProvider { get; set; } = GMapProviders.EmptyProvider;
         public ObservableCollection<GMapOverlay> Overlays { get; } = new ObservableCollection<GMapOverlay>();
         public event MapZoomChanged OnMapZoomChanged;
-        public event PositionChanged OnPositionChanged;
-        public event MarkerClick OnMarkerClick;
 
         public double Zoom
         {
@@ -204,7 +180,6 @@ namespace GMap.NET.WindowsForms
                 if (value == position) return;
                 position = value;
                 Invalidate();
-                OnPositionChanged?.Invoke(value);
             }
         }
 
@@ -263,7 +238,6 @@ namespace GMap.NET.WindowsForms
             return rect.HasValue && SetZoomToFitRect(rect.Value);
         }
 
-        public void ReloadMap() => Invalidate();
 
         List<GMapMarker> Shown() => Overlays.Where(o => o.IsVisibile).SelectMany(o => o.Markers).Where(m => m.IsVisible).ToList();
 
@@ -288,12 +262,6 @@ namespace GMap.NET.WindowsForms
                     if (m.ToolTip != null && !string.IsNullOrEmpty(m.ToolTipText)
                         && (m.ToolTipMode == MarkerTooltipMode.Always || m.ToolTipMode == MarkerTooltipMode.OnMouseOver && m.IsMouseOver))
                         m.ToolTip.OnRender(g);
-            }
-            if (ShowCenter)
-            {
-                int cx = Width / 2, cy = Height / 2;
-                g.DrawLine(Pens.Red, cx - 5, cy, cx + 5, cy);
-                g.DrawLine(Pens.Red, cx, cy - 5, cx, cy + 5);
             }
         }
 
@@ -351,13 +319,6 @@ namespace GMap.NET.WindowsForms
             hover = over;
             Cursor = over != null ? Cursors.Hand : Cursors.Default;
             Invalidate();
-        }
-
-        protected override void OnMouseClick(MouseEventArgs e)
-        {
-            base.OnMouseClick(e);
-            GMapMarker m = dragged ? null : HitMarker(e.Location);
-            if (m != null) OnMarkerClick?.Invoke(m, e);
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)

@@ -25,8 +25,6 @@ namespace Microsoft.Glee.Drawing
         public Edge(Node source, Node target) { SourceNode = source; TargetNode = target; }
         public Node SourceNode { get; }
         public Node TargetNode { get; }
-        public string Source => SourceNode.Id;
-        public string Target => TargetNode.Id;
         public string LabelText { get; set; }
     }
 
@@ -34,13 +32,11 @@ namespace Microsoft.Glee.Drawing
     {
         readonly List<Node> nodes = new List<Node>();
         readonly List<Edge> edges = new List<Edge>();
-        public Graph() : this("") { }
         public Graph(string id) { Id = id; }
         public string Id { get; }
         public IList<Node> Nodes => nodes.AsReadOnly();
         public IList<Edge> Edges => edges.AsReadOnly();
         public int NodeCount => nodes.Count;
-        public int EdgeCount => edges.Count;
         public Node FindNode(string id) => nodes.Find(n => n.Id == id);
 
         public Node AddNode(string id)

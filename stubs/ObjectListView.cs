@@ -12,8 +12,6 @@ using System.Windows.Forms;
 
 namespace BrightIdeasSoftware
 {
-    public delegate object AspectGetterDelegate(object rowObject);
-
     public interface IModelFilter
     {
         bool Filter(object modelObject);
@@ -47,7 +45,6 @@ namespace BrightIdeasSoftware
                 regexes = this.texts.Select(MakeRegex).ToArray();
         }
 
-        public TextMatchFilter(ObjectListView olv, string text) : this(olv, Kind.Contains, new[] { text }) { }
 
         public ObjectListView ListView { get; set; }
 
@@ -98,25 +95,19 @@ namespace BrightIdeasSoftware
         public OLVColumn(string title, string aspectName) { Text = title; AspectName = aspectName; }
 
         public string AspectName { get; set; }
-        public AspectGetterDelegate AspectGetter { get; set; }
-        public string AspectToStringFormat { get; set; }
         public bool IsVisible { get; set; } = true;
         public Color HeaderForeColor { get; set; }
         public bool IsEditable { get; set; } = true;
-        public bool Groupable { get; set; } = true;
         public bool Searchable { get; set; } = true;
         public bool Sortable { get; set; } = true;
         public bool Hideable { get; set; } = true;
         public bool WordWrap { get; set; }
-        public bool FillsFreeSpace { get; set; }
         public bool UseInitialLetterForGroup { get; set; }
         public bool AutoCompleteEditor { get; set; } = true;
 
-        // AspectGetter wins; otherwise AspectName read from a DataRow, DataRowView or a public property/field of the model.
+        // AspectName read from a DataRow, DataRowView or a public property/field of the model.
         public object GetValue(object rowObject)
         {
-            if (AspectGetter != null)
-                return AspectGetter(rowObject);
             if (rowObject == null || string.IsNullOrEmpty(AspectName))
                 return null;
             DataRowView view = rowObject as DataRowView;
@@ -136,7 +127,7 @@ namespace BrightIdeasSoftware
             object value = GetValue(rowObject);
             if (value == null || value == DBNull.Value)
                 return "";
-            return string.IsNullOrEmpty(AspectToStringFormat) ? Convert.ToString(value) : string.Format(AspectToStringFormat, value);
+            return Convert.ToString(value);
         }
     }
 
@@ -220,15 +211,6 @@ namespace BrightIdeasSoftware
             BuildList();
         }
 
-        public void AddObjects(ICollection modelObjects)
-        {
-            if (modelObjects == null)
-                return;
-            objects.AddRange(modelObjects.Cast<object>());
-            BuildList();
-        }
-
-        public void ClearObjects() { SetObjects(null); }
 
         // Removes objects and every column (hides ListView.Clear, which leaves AllColumns behind).
         public new void Clear()

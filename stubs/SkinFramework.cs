@@ -10,7 +10,6 @@ namespace SkinFramework
     public class SkinningManager : Component
     {
         public SkinningManager() { }
-        public SkinningManager(IContainer container) { container?.Add(this); }
         public DefaultSkin DefaultSkin { get; set; }
         public Form ParentForm { get; set; }
     }

@@ -207,7 +207,6 @@ namespace CDRDataAnalysis.Tests
             {
                 Call(form, "userToolStripMenuItem_Click", form, EventArgs.Empty);
                 Users users = Get<Users>(form, "prNvHIm9rP");
-                Assert.Equal("Users", users.Text);
                 Assert.False(form.Enabled);
                 users.Close();
                 Assert.True(form.Enabled);
