@@ -70,8 +70,15 @@ namespace CDRDataAnalysis
                 MessageBox.Show("请先选择CDR文件", Text);
                 return;
             }
-            exportedFile = ExportTable(row["TABLENAME"].ToString(), textBoxPath.Text);
-            MessageBox.Show(exportedFile, Text);
+            try
+            {
+                exportedFile = ExportTable(row["TABLENAME"].ToString(), textBoxPath.Text);
+                MessageBox.Show(exportedFile, Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Text);
+            }
         }
 
         // the chosen table, sorted, limited to the filter value's row count, its DURATION at the chosen precision
@@ -79,7 +86,7 @@ namespace CDRDataAnalysis
         {
             SQLiteCommand command = cdrDataBase_conn.CreateCommand();
             int limit;
-            command.CommandText = "SELECT * FROM [" + table.Replace("]", "]]") + "] ORDER BY [" + comboBoxSort.Text + "]"
+            command.CommandText = "SELECT * FROM [" + table.Replace("]", "]]") + "] ORDER BY " + (comboBoxSort.Text == "DURATION" ? "CAST(DURATION AS REAL)" : "[" + comboBoxSort.Text + "]")
                 + (int.TryParse(textBoxLimit.Text, out limit) ? " LIMIT " + limit : "");
             DataTable data = new DataTable();
             data.Load(command.ExecuteReader());

@@ -140,7 +140,7 @@ namespace CDRDataAnalysis
                 return;
             separatorchar = new[] { ",", "\t", ";", "|" }.OrderByDescending(s => lines[0].Split(s[0]).Length).First();
             foreach (string line in lines)
-                multifilelist.Add(line.Split(separatorchar[0]).Select(v => (object)v.Trim().Trim('"').Trim()).ToList());
+                multifilelist.Add(Regex.Split(line, Regex.Escape(separatorchar) + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)").Select(v => (object)v.Trim().Trim('"').Trim()).ToList());
             foreach (object header in multifilelist[0])
             {
                 string name = Regex.Replace(header.ToString().ToUpperInvariant(), @"[\s\.\-/()#'""]", "");
@@ -169,7 +169,8 @@ namespace CDRDataAnalysis
                     "'" + t + "_CELL' (CELLID TEXT, NUMBER TEXT, CALLDATETIME TEXT, SUBSCRIBERFOUND TEXT)"
                 })
                 {
-                    StoreIntoTable(cdrDataBase_conn, "CREATE TABLE IF NOT EXISTS " + sql);
+                    StoreIntoTable(cdrDataBase_conn, "DROP TABLE IF EXISTS " + sql.Substring(0, sql.IndexOf(" (")));
+                    StoreIntoTable(cdrDataBase_conn, "CREATE TABLE " + sql);
                 }
                 return false;
             }

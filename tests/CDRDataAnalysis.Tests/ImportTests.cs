@@ -87,7 +87,7 @@ namespace CDRDataAnalysis.Tests
             File.WriteAllLines(path, new[]
             {
                 "Calling Number,Called Number,Call Type,Duration,Subscriber,Cell ID,CDR Date Time,Time,IMEI,Extra",
-                "919990012345,9123456789,Voice Outgoing,60,J7SUB,C1,05/01/2024,10:20:30,IMEI1,x",
+                "919990012345,9123456789,Voice Outgoing,60,J7SUB,C1,05/01/2024,10:20:30,IMEI1,\"x, 1\"",
                 ",9990054321,Voice Incoming,30,J7SUB,C2,05/01/2024,11:00:00,IMEI1,y",
                 "",
                 "9990011111,\"9123456789\",SMS Outgoing,0,OTHER,C1,2024-01-06,12:00:00,IMEI2,z"
@@ -96,7 +96,7 @@ namespace CDRDataAnalysis.Tests
             string t = "CDR_" + name;
 
             Assert.Equal("Completed", node.Text);
-            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 00:00:00|2024-01-05 10:20:30|0|J7SUB|J7KEY|J7 Sub Circle|x",
+            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 00:00:00|2024-01-05 10:20:30|0|J7SUB|J7KEY|J7 Sub Circle|x, 1",
                 "111111111|9990054321|Voice Incoming|2024-01-05 00:00:00|2024-01-05 11:00:00|0|J7SUB|J7KEY|J7 Sub Circle|y",
                 "9990011111|9123456789|SMS Outgoing|2024-01-06 00:00:00|2024-01-06 12:00:00|0|OTHER|||z" },
                 Column("SELECT CALLINGNUMBER, CALLEDNUMBER, CALLTYPE, CDRDATETIME, FILENAME, FILEKEY, SUBSCRIBER, CIRCLEKEY, CIRCLE, EXTRA FROM '" + t + "' ORDER BY rowid"));
@@ -109,6 +109,10 @@ namespace CDRDataAnalysis.Tests
                 Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + companion + "'")[0]);
             using (SQLiteConnection conn = Databases.Open("CdrDatabase"))
                 Assert.Contains(t, Databases.CdrTables(conn));
+
+            Import(path);
+            Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + "'")[0]);
+            Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + "_CELL'")[0]);
         }
 
         [Fact]

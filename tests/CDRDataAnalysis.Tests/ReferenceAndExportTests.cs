@@ -101,11 +101,11 @@ namespace CDRDataAnalysis.Tests
             using (ImportData window = new ImportData())
             {
                 window.Show();
-                Field<ComboBox>(window, "comboBoxSort").SelectedItem = "CALLEDNUMBER";
+                Field<ComboBox>(window, "comboBoxSort").SelectedItem = "DURATION";
                 Field<ComboBox>(window, "comboBoxPrecision").SelectedIndex = 1;
                 Field<TextBox>(window, "textBoxLimit").Text = "2";
                 string[] lines = File.ReadAllLines(window.ExportTable(table, Path.GetTempPath()));
-                Assert.Equal(new[] { "CALLINGNUMBER\tCALLEDNUMBER\tDURATION\tCDRDATETIME", "1\t100\t2\t2024-01-01 10:00:00", "1\t200\t1\t2024-01-02 10:00:00" }, lines);
+                Assert.Equal(new[] { "CALLINGNUMBER\tCALLEDNUMBER\tDURATION\tCDRDATETIME", "1\t200\t1\t2024-01-02 10:00:00", "1\t300\t2\t2024-01-03 10:00:00" }, lines);
 
                 typeof(ImportData).GetMethod("buttonView_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { null, EventArgs.Empty });
                 DataRow row = Field<FastObjectListView>(window, "listFileInfo").Objects.Cast<DataRow>().Single(r => (string)r["TABLENAME"] == table);
