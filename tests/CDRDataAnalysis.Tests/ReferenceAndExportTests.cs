@@ -142,7 +142,8 @@ namespace CDRDataAnalysis.Tests
 
                 list.ModelFilter = null;
                 list.SelectedObjects = new[] { data.Rows[0], data.Rows[2] };
-                Assert.Equal("NUMBER\tCOUNT\r\n9811\t3\r\n7033\t2\r\n".Replace("\r\n", Environment.NewLine), ExportData.ToText(list, "\t", true));
+                ExportData.CopyToClipboard(list);
+                Assert.Equal("NUMBER\tCOUNT\r\n9811\t3\r\n7033\t2\r\n".Replace("\r\n", Environment.NewLine), Clipboard.GetText());
             }
         }
     }
