@@ -57,22 +57,25 @@ namespace CDRDataAnalysis
         public static void ExportTo(ObjectListView olv, string kind, string path)
         {
             if (kind == "Excel")
-            {
-                Excel.Application excel = new Excel.Application();
-                Excel.Workbook workbook = excel.Workbooks.Add();
-                Excel.Worksheet sheet = (Excel.Worksheet)workbook.ActiveSheet;
-                List<string[]> table = Table(olv, false);
-                for (int r = 0; r < table.Count; r++)
-                    for (int c = 0; c < table[r].Length; c++)
-                        sheet.Cells[r + 1, c + 1].Value = table[r][c];
-                workbook.SaveAs(path);
-                workbook.Close();
-                excel.Quit();
-            }
+                SaveExcel(Table(olv, false), path);
             else
             {
                 File.WriteAllText(path, ToText(olv, kind == "CSV" ? "," : "\t", false), Encoding.UTF8);
             }
+        }
+
+        // Rows (headers first) into an Excel workbook saved as path.
+        public static void SaveExcel(List<string[]> table, string path)
+        {
+            Excel.Application excel = new Excel.Application();
+            Excel.Workbook workbook = excel.Workbooks.Add();
+            Excel.Worksheet sheet = (Excel.Worksheet)workbook.ActiveSheet;
+            for (int r = 0; r < table.Count; r++)
+                for (int c = 0; c < table[r].Length; c++)
+                    sheet.Cells[r + 1, c + 1].Value = table[r][c];
+            workbook.SaveAs(path);
+            workbook.Close();
+            excel.Quit();
         }
 
         public static void Export(ObjectListView olv, string kind)

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
 
@@ -90,28 +92,23 @@ namespace CDRDataAnalysis
                 + (int.TryParse(textBoxLimit.Text, out limit) ? " LIMIT " + limit : "");
             DataTable data = new DataTable();
             data.Load(command.ExecuteReader());
-            Excel.Application excel = new Excel.Application();
-            Excel.Workbook workbook = excel.Workbooks.Add();
-            Excel.Worksheet sheet = (Excel.Worksheet)workbook.ActiveSheet;
+            List<string[]> rows = new List<string[]> { data.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() };
             progressBarGridData.Maximum = data.Rows.Count + 1;
-            for (int c = 0; c < data.Columns.Count; c++)
-                sheet.Cells[1, c + 1].Value = data.Columns[c].ColumnName;
             for (int r = 0; r < data.Rows.Count; r++)
             {
+                string[] values = new string[data.Columns.Count];
                 for (int c = 0; c < data.Columns.Count; c++)
                 {
-                    string value = data.Rows[r][c].ToString();
+                    values[c] = data.Rows[r][c].ToString();
                     double seconds;
-                    if (data.Columns[c].ColumnName == "DURATION" && comboBoxPrecision.SelectedIndex == 1 && double.TryParse(value, out seconds))
-                        value = Math.Ceiling(seconds / 60).ToString();
-                    sheet.Cells[r + 2, c + 1].Value = value;
+                    if (data.Columns[c].ColumnName == "DURATION" && comboBoxPrecision.SelectedIndex == 1 && double.TryParse(values[c], out seconds))
+                        values[c] = Math.Ceiling(seconds / 60).ToString();
                 }
+                rows.Add(values);
                 progressBarGridData.Value = r + 1;
             }
             string path = Path.Combine(folder, table + ".xls");
-            workbook.SaveAs(path);
-            workbook.Close();
-            excel.Quit();
+            ExportData.SaveExcel(rows, path);
             return path;
         }
 
