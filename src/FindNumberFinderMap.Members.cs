@@ -12,27 +12,6 @@ using GMap.NET.WindowsForms.Markers;
 
 namespace CDRDataAnalysis
 {
-    // A cell site of the reference database's CELLSITE table.
-    public class CellSite
-    {
-        public string CellId, Address;
-        public double Lat, Lng;
-
-        public static Dictionary<string, CellSite> Load()
-        {
-            Dictionary<string, CellSite> cells = new Dictionary<string, CellSite>();
-            using (SQLiteConnection conn = Databases.Open("ReferenceDatabase"))
-            {
-                SQLiteCommand command = conn.CreateCommand();
-                command.CommandText = "SELECT CELLID, LATITUDE, LONGITUDE, ADDRESS FROM CELLSITE WHERE LATITUDE IS NOT NULL AND LONGITUDE IS NOT NULL";
-                using (SQLiteDataReader reader = command.ExecuteReader())
-                    while (reader.Read())
-                        cells[reader[0].ToString()] = new CellSite { CellId = reader[0].ToString(), Lat = Convert.ToDouble(reader[1]), Lng = Convert.ToDouble(reader[2]), Address = reader[3].ToString() };
-            }
-            return cells;
-        }
-    }
-
     public partial class FindNumberFinderMap : Form
     {
         // A row of fastObjectListView: a number and the calls it made on each tower.
@@ -120,7 +99,7 @@ namespace CDRDataAnalysis
 
         private static Color GetFormBackColor() { return Color.White; }
 
-        private List<NumberTowers> Shown()
+        private List<NumberTowers> ShownNumbers()
         {
             return fastObjectListView.FilteredObjects.Cast<NumberTowers>().ToList();
         }
@@ -244,7 +223,7 @@ namespace CDRDataAnalysis
             if (chosen != null)
                 ShowTowers(new[] { chosen });
             else if (towerOverlay.Markers.Count > 0)
-                ShowTowers(Shown());
+                ShowTowers(ShownNumbers());
         }
 
         private void fastObjectListView_SelectedIndexChanged(object sender, EventArgs e)
@@ -280,7 +259,7 @@ namespace CDRDataAnalysis
 
         private void menuItem5_Click(object sender, EventArgs e)
         {
-            ShowTowers(Shown());
+            ShowTowers(ShownNumbers());
         }
 
         private void trackBar_Scroll(object sender, EventArgs e)

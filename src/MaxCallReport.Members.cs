@@ -315,17 +315,12 @@ namespace CDRDataAnalysis
             rxj8AdpEYd.SetObjects(calls.Rows);
 
             GMapOverlay overlay = new GMapOverlay("cells");
-            using (SQLiteConnection reference = Databases.Open("ReferenceDatabase"))
-                foreach (var cell in calls.Rows.Cast<DataRow>().GroupBy(r => Cell(r, "CELLID")).Where(g => g.Key != ""))
-                {
-                    SQLiteCommand command = reference.CreateCommand();
-                    command.CommandText = "SELECT LATITUDE, LONGITUDE, ADDRESS FROM CELLSITE WHERE CELLID = @id";
-                    command.Parameters.AddWithValue("@id", cell.Key);
-                    using (SQLiteDataReader reader = command.ExecuteReader())
-                        if (reader.Read() && !reader.IsDBNull(0) && !reader.IsDBNull(1))
-                            overlay.Markers.Add(new GMarkerGoogle(new PointLatLng(Convert.ToDouble(reader[0]), Convert.ToDouble(reader[1])), GMarkerGoogleType.red)
-                            { ToolTipText = cell.Key + " " + reader[2] + " (" + cell.Count() + ")", Tag = cell.Key });
-                }
+            Dictionary<string, CellSite> sites = CellSite.Load();
+            CellSite site;
+            foreach (var cell in calls.Rows.Cast<DataRow>().GroupBy(r => Cell(r, "CELLID")))
+                if (sites.TryGetValue(cell.Key, out site))
+                    overlay.Markers.Add(new GMarkerGoogle(new PointLatLng(site.Lat, site.Lng), GMarkerGoogleType.red)
+                    { ToolTipText = cell.Key + " " + site.Address + " (" + cell.Count() + ")", Tag = cell.Key });
             ERI8z987lb.Overlays.Clear();
             ERI8z987lb.Overlays.Add(overlay);
             if (ERI8z987lb.ZoomAndCenterMarkers("cells"))
