@@ -168,24 +168,24 @@ namespace CDRDataAnalysis
             cdrRows = AdvanceSearch.MergeTables(read);
             toolStripMenuItem_listViewFilter.Checked = checkBox_isViewFilter.Checked;
             registered.Clear();
-            ShowLists(true);
+            ShowLists();
             Log("読込み " + tables.Count + " テーブル " + cdrRows.Rows.Count + " 件, 共有番号 " + listView_common.GetItemCount());
         }
 
         // The rows the lists count: call-forward rows only when 無条件コール is checked, out-of-period rows only when the filter is off.
         private IEnumerable<DataRow> RowsInView()
         {
-            return cdrRows.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["CALLEDNUMBER"]) != ""
+            return cdrRows.Rows.Cast<DataRow>().Where(r => MaxCallReport.Contact(r) != ""
                 && (checkBox_unconditional.Checked || Convert.ToString(r["CALLTYPE"]) != "Call Forward")
                 && (!toolStripMenuItem_listViewFilter.Checked || (string.CompareOrdinal(Convert.ToString(r["CDRDATETIME"]), periodStart) >= 0
                     && string.CompareOrdinal(Convert.ToString(r["CDRDATETIME"]), periodEnd) <= 0)));
         }
 
-        // listView_target: each table's numbers (the other party, CALLEDNUMBER) with their calls;
+        // listView_target: each table's numbers (the other party of each call) with their calls;
         // listView_common: the numbers of two or more tables with their calls per table.
-        private void ShowLists(bool registerCommon)
+        private void ShowLists()
         {
-            var counts = RowsInView().GroupBy(r => new { Table = (string)r["TABLENAME"], Number = Convert.ToString(r["CALLEDNUMBER"]) })
+            var counts = RowsInView().GroupBy(r => new { Table = (string)r["TABLENAME"], Number = MaxCallReport.Contact(r) })
                 .Select(g => new { g.Key.Table, g.Key.Number, Count = g.Count() }).ToList();
             List<string> tables = counts.Select(c => c.Table).Distinct().ToList();
             DataTable common = new DataTable();
@@ -198,8 +198,6 @@ namespace CDRDataAnalysis
                 DataRow row = common.Rows.Add(number.Key, number.Count());
                 foreach (var c in number)
                     row[c.Table] = c.Count;
-                if (registerCommon)
-                    registered.Add(number.Key);
             }
             DataTable target = new DataTable();
             target.Columns.Add("テーブル");
@@ -227,7 +225,7 @@ namespace CDRDataAnalysis
             if (chosen == null)
                 return;
             DataTable detail = cdrRows.Clone();
-            foreach (DataRow row in RowsInView().Where(r => Convert.ToString(r["CALLEDNUMBER"]) == (string)chosen["番号"]
+            foreach (DataRow row in RowsInView().Where(r => MaxCallReport.Contact(r) == (string)chosen["番号"]
                 && (column == null || (string)r["TABLENAME"] == (string)chosen[column])))
                 detail.ImportRow(row);
             Show(listView_detail, detail);
@@ -235,12 +233,12 @@ namespace CDRDataAnalysis
 
         private void listView_common_SelectedIndexChanged(object sender, EventArgs e) { ShowDetail(listView_common, null); }
         private void listView_target_SelectedIndexChanged(object sender, EventArgs e) { ShowDetail(listView_target, "テーブル"); }
-        private void checkBox_unconditional_CheckedChanged(object sender, EventArgs e) { ShowLists(false); }
+        private void checkBox_unconditional_CheckedChanged(object sender, EventArgs e) { ShowLists(); }
 
         private void toolStripMenuItem_listViewFilter_Click(object sender, EventArgs e)
         {
             toolStripMenuItem_listViewFilter.Checked = !toolStripMenuItem_listViewFilter.Checked;
-            ShowLists(false);
+            ShowLists();
         }
 
         // Registers every target number in the caller-number list.
@@ -248,12 +246,12 @@ namespace CDRDataAnalysis
         {
             foreach (DataRow row in listView_target.Objects)
                 registered.Add((string)row["番号"]);
-            ShowLists(false);
+            ShowLists();
             Log("登録 " + registered.Count + " 件");
         }
 
         // The caller-number list: the registered numbers, one a line.
-        public void SaveCallerNumbers(string path)
+        private void SaveCallerNumbers(string path)
         {
             File.WriteAllLines(path, registered.OrderBy(n => n), Encoding.UTF8);
             Log("保存 " + registered.Count + " 件 " + Path.GetFileName(path));

@@ -11,7 +11,7 @@ namespace CDRDataAnalysis
     {
         static readonly string[] Companions = { "_CALLINGSUMMARY", "_CALLEDSUMMARY", "_CALLINGDETAIL", "_CALLEDDETAIL", "_SUBSCRIBER", "_CELL" };
 
-        public static string PathOf(string name)
+        private static string PathOf(string name)
         {
             string file = ConfigurationManager.AppSettings[name];
             if (string.IsNullOrEmpty(file))

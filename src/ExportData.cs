@@ -32,7 +32,7 @@ namespace CDRDataAnalysis
             return olv.FilteredObjects;
         }
 
-        public static List<string[]> Table(ObjectListView olv, bool selectedOnly)
+        static List<string[]> Table(ObjectListView olv, bool selectedOnly)
         {
             List<OLVColumn> columns = VisibleColumns(olv);
             List<string[]> table = new List<string[]> { columns.Select(c => c.Text).ToArray() };
@@ -41,7 +41,7 @@ namespace CDRDataAnalysis
             return table;
         }
 
-        public static string ToText(ObjectListView olv, string separator, bool selectedOnly)
+        static string ToText(ObjectListView olv, string separator, bool selectedOnly)
         {
             StringBuilder text = new StringBuilder();
             foreach (string[] row in Table(olv, selectedOnly))
@@ -54,7 +54,7 @@ namespace CDRDataAnalysis
             return text.ToString();
         }
 
-        public static void ExportTo(ObjectListView olv, string kind, string path)
+        static void ExportTo(ObjectListView olv, string kind, string path)
         {
             if (kind == "Excel")
                 SaveExcel(Table(olv, false), path);

@@ -178,7 +178,7 @@ namespace CDRDataAnalysis
                 if (!node.Checked)
                     continue;
                 SQLiteCommand command = cdrDataBase_conn.CreateCommand();
-                command.CommandText = "SELECT CALLEDNUMBER, CELLID FROM \"" + node.Text + "\" WHERE CDRDATETIME BETWEEN @s AND @e";
+                command.CommandText = "SELECT " + Form1.OtherNumber + ", CELLID FROM \"" + node.Text + "\" WHERE CDRDATETIME BETWEEN @s AND @e";
                 command.Parameters.AddWithValue("@s", start);
                 command.Parameters.AddWithValue("@e", end);
                 try

@@ -100,6 +100,9 @@ namespace CDRDataAnalysis
             return false;
         }
 
+        // The other party of a call: the caller of an incoming call, else the called number.
+        internal const string OtherNumber = "CASE WHEN CALLTYPE LIKE '%Incoming' THEN CALLINGNUMBER ELSE CALLEDNUMBER END";
+
         // The child windows need the program's databases open.
         private bool LCheckStatus()
         {
@@ -115,7 +118,7 @@ namespace CDRDataAnalysis
             {
                 TabName = table,
                 CdrTable = Query("SELECT *" + from),
-                NumberTable = Query("SELECT CASE WHEN CALLTYPE LIKE '%Incoming' THEN CALLINGNUMBER ELSE CALLEDNUMBER END AS [" + AAZtrXh6Csw6sZEfUgMn(20600) + "]" + count),
+                NumberTable = Query("SELECT " + OtherNumber + " AS [" + AAZtrXh6Csw6sZEfUgMn(20600) + "]" + count),
                 TowerTable = Query("SELECT CELLID AS [" + AAZtrXh6Csw6sZEfUgMn(43270) + "]" + count),
                 ImeiTable = Query("SELECT IMEI AS [IMEI]" + count),
                 DurationTable = Query("SELECT DURATION AS [Duration]" + count),

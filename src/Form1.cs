@@ -160,6 +160,7 @@ namespace CDRDataAnalysis
             }
             catch
             {
+                tBav7ln7ZE = null;
                 ort7CUhN45paZOWpxX5W(this, true);
             }
         }

@@ -84,7 +84,7 @@ namespace CDRDataAnalysis
         }
 
         // the chosen table, sorted, limited to the filter value's row count, its DURATION at the chosen precision
-        public string ExportTable(string table, string folder)
+        private string ExportTable(string table, string folder)
         {
             SQLiteCommand command = cdrDataBase_conn.CreateCommand();
             int limit;
@@ -118,7 +118,7 @@ namespace CDRDataAnalysis
             foreach (DataRow row in fileTable.Rows)
             {
                 SQLiteCommand command = cdrDataBase_conn.CreateCommand();
-                command.CommandText = "SELECT COUNT(*), COUNT(DISTINCT CALLEDNUMBER), TOTAL(DURATION) FROM [" + row["TABLENAME"].ToString().Replace("]", "]]") + "]";
+                command.CommandText = "SELECT COUNT(*), COUNT(DISTINCT " + Form1.OtherNumber + "), TOTAL(DURATION) FROM [" + row["TABLENAME"].ToString().Replace("]", "]]") + "]";
                 try
                 {
                     using (SQLiteDataReader reader = command.ExecuteReader())

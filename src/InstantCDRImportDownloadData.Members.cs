@@ -159,7 +159,7 @@ namespace CDRDataAnalysis
                         writer.WriteLine(string.Join(",", row.ItemArray.Select(v => "\"" + v.ToString().Replace(",", "") + "\"")));
                 }
                 dN1aiG9yRT.Text = MVkqJWKk0w + " 无批次IMEI详单数据已保存为";
-                toolStripStatusLabel1.Text = path;
+                MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");
             }
             catch (Exception ex)
             {

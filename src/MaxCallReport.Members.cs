@@ -60,7 +60,7 @@ namespace CDRDataAnalysis
         public List<string> OpenCaseTableList { get; set; }
 
         private BackgroundWorker worker = new BackgroundWorker();
-        private bool ownConnection, again, refresh, reload, filling;
+        private bool again, refresh, reload, filling;
         // The options as read when a run starts: period ('yyyy-MM-dd HH:mm:ss' bounds, 'HH:mm:ss' daily bounds), call type, number,
         // direction (true: incoming only, false: outgoing only), top count, checked tables; home is the report's own table.
         private string periodFrom, periodTo, dailyFrom, dailyTo, typeFilter, numberFilter, home;
@@ -105,7 +105,6 @@ namespace CDRDataAnalysis
             {
                 bZb8wTW4TT?.Dispose();
                 worker.Dispose();
-                if (ownConnection) cdrDataBase_conn.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -147,7 +146,7 @@ namespace CDRDataAnalysis
         private static bool Incoming(DataRow row) { return Cell(row, "CALLTYPE").EndsWith("Incoming", StringComparison.OrdinalIgnoreCase); }
 
         // The other party of a call, as Form1 groups numbers: the caller of an incoming call, else the called number.
-        private static string Contact(DataRow row) { return Cell(row, Incoming(row) ? "CALLINGNUMBER" : "CALLEDNUMBER"); }
+        internal static string Contact(DataRow row) { return Cell(row, Incoming(row) ? "CALLINGNUMBER" : "CALLEDNUMBER"); }
 
         private static string BaseName(string name)
         {
@@ -201,28 +200,33 @@ namespace CDRDataAnalysis
             return wfgTNp3WGI;
         }
 
-        // The called (calls to a contact) and caller (calls from it) tables of the report's CDR rows: Number, CallType, minute, sec, Count.
+        private DataTable Read(string table)
+        {
+            DataTable rows = new DataTable();
+            using (SQLiteDataReader reader = Command("SELECT * FROM [" + table.Replace("]", "]]") + "]").ExecuteReader())
+                rows.Load(reader);
+            return rows;
+        }
+
+        // The caller table (calls from each contact) of the report's own CDR table, the one GetCallInfo reads: Number, CallType, minute, sec, Count.
         private void WriteMaxCallTables()
         {
-            foreach (bool from in new[] { false, true })
+            string name = "[" + MaxCallTableName.Replace("Called", "Caller").Replace("]", "]]") + "]";
+            Command("DROP TABLE IF EXISTS " + name).ExecuteNonQuery();
+            Command("CREATE TABLE " + name + " (Number TEXT, CallType TEXT, minute INTEGER, sec INTEGER, Count INTEGER)").ExecuteNonQuery();
+            using (SQLiteTransaction transaction = cdrDataBase_conn.BeginTransaction())
             {
-                string name = "[" + (from ? MaxCallTableName.Replace("Called", "Caller") : MaxCallTableName).Replace("]", "]]") + "]";
-                Command("DROP TABLE IF EXISTS " + name).ExecuteNonQuery();
-                Command("CREATE TABLE " + name + " (Number TEXT, CallType TEXT, minute INTEGER, sec INTEGER, Count INTEGER)").ExecuteNonQuery();
-                using (SQLiteTransaction transaction = cdrDataBase_conn.BeginTransaction())
+                foreach (DataRow row in Summarize(Read(home).Rows.Cast<DataRow>().Where(Incoming), 0).Rows)
                 {
-                    foreach (DataRow row in Summarize(Rows().Where(r => Incoming(r) == from), 0).Rows)
-                    {
-                        SQLiteCommand insert = Command("INSERT INTO " + name + " VALUES (@n, @t, @m, @s, @c)");
-                        insert.Parameters.AddWithValue("@n", row["Number"]);
-                        insert.Parameters.AddWithValue("@t", row["CallType"]);
-                        insert.Parameters.AddWithValue("@m", (int)row["Duration"] / 60);
-                        insert.Parameters.AddWithValue("@s", (int)row["Duration"] % 60);
-                        insert.Parameters.AddWithValue("@c", row["Count"]);
-                        insert.ExecuteNonQuery();
-                    }
-                    transaction.Commit();
+                    SQLiteCommand insert = Command("INSERT INTO " + name + " VALUES (@n, @t, @m, @s, @c)");
+                    insert.Parameters.AddWithValue("@n", row["Number"]);
+                    insert.Parameters.AddWithValue("@t", row["CallType"]);
+                    insert.Parameters.AddWithValue("@m", (int)row["Duration"] / 60);
+                    insert.Parameters.AddWithValue("@s", (int)row["Duration"] % 60);
+                    insert.Parameters.AddWithValue("@c", row["Count"]);
+                    insert.ExecuteNonQuery();
                 }
+                transaction.Commit();
             }
         }
 
@@ -235,10 +239,7 @@ namespace CDRDataAnalysis
                 foreach (string table in tables)
                     try
                     {
-                        DataTable part = new DataTable();
-                        using (SQLiteDataReader reader = Command("SELECT * FROM [" + table.Replace("]", "]]") + "]").ExecuteReader())
-                            part.Load(reader);
-                        rows.Merge(part, false, MissingSchemaAction.Add);
+                        rows.Merge(Read(table), false, MissingSchemaAction.Add);
                     }
                     catch
                     {
@@ -284,11 +285,8 @@ namespace CDRDataAnalysis
             else Start();
         }
 
-        // The other party of most rows of the table: the subscriber.
-        private string Subscriber()
-        {
-            return Rows().Select(r => Cell(r, Incoming(r) ? "CALLEDNUMBER" : "CALLINGNUMBER")).GroupBy(n => n).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault() ?? TableName;
-        }
+        // The subscriber's own number in a call: the called number of an incoming call, else the caller.
+        private static string Subscriber(DataRow row) { return Cell(row, Incoming(row) ? "CALLEDNUMBER" : "CALLINGNUMBER"); }
 
         private static string Html(string title, IEnumerable<string[]> rows)
         {
@@ -326,20 +324,25 @@ namespace CDRDataAnalysis
             if (ERI8z987lb.ZoomAndCenterMarkers("cells"))
                 vu5GDklEev.Value = (int)ERI8z987lb.Zoom;
 
+            // Each contact is tied to the subscriber of its own calls, with their count.
             Graph graph = new Graph("graph");
-            string subscriber = Subscriber();
-            graph.AddNode(subscriber).Attr.Fillcolor = System.Drawing.Color.LightSkyBlue;
             foreach (DataRow row in Maintable.Rows)
                 if (graph.NodeCount <= 30 || row == contact)
-                    graph.AddEdge(subscriber, row["Count"].ToString(), row["Number"].ToString());
+                    foreach (var pair in Passing().Where(r => Contact(r) == row["Number"].ToString()).GroupBy(Subscriber))
+                    {
+                        graph.AddNode(pair.Key).Attr.Fillcolor = System.Drawing.Color.LightSkyBlue;
+                        graph.AddEdge(pair.Key, pair.Count().ToString(), row["Number"].ToString());
+                    }
             graph.AddNode(number).Attr.Fillcolor = System.Drawing.Color.Gold;
+            string subscriber = string.Join(", ", calls.Rows.Cast<DataRow>().Select(Subscriber).Distinct());
             S2D8GbxcU3.Graph = graph;
             if (VQxG8cW4KA.Checked) WEJ8YjQfAN.SelectedTab = v5L8Zt5AeA;
 
             srr8RRHQH8 = new object[4];
             GetCallInfo(number);
             List<string[]> summary = Maintable.Columns.Cast<DataColumn>().Select(c => new[] { c.ColumnName, contact[c].ToString() }).ToList();
-            summary.Add(new[] { MaxCallTableName.Replace("Called", "Caller"), srr8RRHQH8[3] + " × " + srr8RRHQH8[1] + ", " + srr8RRHQH8[0] + ":" + srr8RRHQH8[2] });
+            if (srr8RRHQH8[3] != null)
+                summary.Add(new[] { MaxCallTableName.Replace("Called", "Caller"), srr8RRHQH8[3] + " × " + srr8RRHQH8[1] + ", " + srr8RRHQH8[0] + ":" + srr8RRHQH8[2] });
             KxS8a8ltLb.DocumentText = Html(subscriber + " - " + number, summary);
             Jn58jNGqrh.DocumentText = Html(number, new[] { calls.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() }
                 .Concat(calls.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(v => v.ToString()).ToArray())));
@@ -355,11 +358,6 @@ namespace CDRDataAnalysis
 
         private void Dh3TEJpD35(object sender, EventArgs e)
         {
-            if (cdrDataBase_conn == null)
-            {
-                cdrDataBase_conn = Databases.Open("CdrDatabase");
-                ownConnection = true;
-            }
             home = BaseName(string.IsNullOrEmpty(TableName) ? MaxCallTableName : TableName);
             if (MaxCallTableName == null || !MaxCallTableName.StartsWith("MaxCall_Called_"))
                 MaxCallTableName = "MaxCall_Called_" + Regex.Replace(home, @"\W", "_");

@@ -70,7 +70,7 @@ namespace CDRDataAnalysis
             }
         }
 
-        public void AddFiles(IEnumerable<string> files)
+        private void AddFiles(IEnumerable<string> files)
         {
             foreach (string file in files)
             {
@@ -109,7 +109,7 @@ namespace CDRDataAnalysis
         }
 
         // Reads each file and imports it into CDR_<file name>; files already imported are skipped.
-        public void ImportFiles(List<treeFileInfo> nodes)
+        private void ImportFiles(List<treeFileInfo> nodes)
         {
             foreach (treeFileInfo node in nodes.Where(n => n.Text != "Completed"))
             {
@@ -131,7 +131,7 @@ namespace CDRDataAnalysis
         }
 
         // Fills multifilelist (header row first), separatorchar and columlist from a CSV/TXT file.
-        public void ReadCdrFile(string path)
+        private void ReadCdrFile(string path)
         {
             string[] lines = File.ReadAllLines(path).Where(l => l.Trim() != "").ToArray();
             multifilelist = new List<List<object>>();

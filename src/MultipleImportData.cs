@@ -447,6 +447,8 @@ namespace CDRDataAnalysis
                                         {
                                             bdate = ddata;
                                         }
+                                        if (temp_myCallDateTime != "")
+                                            bdate = temp_myCallDateTime;
                                         restdata = restdata + "'" + SqlText(bdate) + "'";
                                     }
                                     else

@@ -1,6 +1,6 @@
 // Stand-in for GMap.NET (GMap.NET.Core + GMap.NET.WindowsForms), which no package registry here serves.
-// A plain stand-in written from the project's callers: it loads no map tiles. GMapControl paints its BackColor with a light
-// latitude/longitude grid and the markers of its visible overlays (Web Mercator, centred on Position at Zoom).
+// A plain stand-in written from the project's callers: it loads no map tiles. GMapControl paints its BackColor
+// and the markers of its visible overlays (Web Mercator, centred on Position at Zoom).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -47,7 +47,7 @@ namespace GMap.NET
         public static implicit operator Point(GPoint p) => new Point((int)p.X, (int)p.Y);
     }
 
-    public enum MouseWheelZoomType { MousePositionAndCenter, MousePositionWithoutCenter, ViewCenter }
+    public enum MouseWheelZoomType { MousePositionAndCenter, ViewCenter }
     public delegate void MapZoomChanged();
 }
 
@@ -253,7 +253,6 @@ namespace GMap.NET.WindowsForms
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            DrawGrid(g);
             if (MarkersEnabled)
             {
                 var shown = Shown();
@@ -262,29 +261,6 @@ namespace GMap.NET.WindowsForms
                     if (m.ToolTip != null && !string.IsNullOrEmpty(m.ToolTipText)
                         && (m.ToolTipMode == MarkerTooltipMode.Always || m.ToolTipMode == MarkerTooltipMode.OnMouseOver && m.IsMouseOver))
                         m.ToolTip.OnRender(g);
-            }
-        }
-
-        // Grid lines every 1, 2 or 5 x 10^n degrees, at least 80 pixels apart.
-        void DrawGrid(Graphics g)
-        {
-            double raw = 80 / (256 * Math.Pow(2, zoom) / 360), e10 = Math.Pow(10, Math.Floor(Math.Log10(raw)));
-            double step = new[] { 1, 2, 5, 10 }.Select(k => k * e10).First(s => s >= raw);
-            PointLatLng tl = FromLocalToLatLng(0, 0), br = FromLocalToLatLng(Width, Height);
-            using (var pen = new Pen(Color.FromArgb(50, ForeColor)))
-            {
-                for (double lng = Math.Ceiling(tl.Lng / step) * step; lng <= br.Lng; lng += step)
-                {
-                    int x = (int)FromLatLngToLocal(new PointLatLng(0, lng)).X;
-                    g.DrawLine(pen, x, 0, x, Height);
-                    g.DrawString(Math.Round(lng, 6) + "°", Font, Brushes.Gray, x + 2, 2);
-                }
-                for (double lat = Math.Ceiling(br.Lat / step) * step; lat <= tl.Lat; lat += step)
-                {
-                    int y = (int)FromLatLngToLocal(new PointLatLng(lat, 0)).Y;
-                    g.DrawLine(pen, 0, y, Width, y);
-                    g.DrawString(Math.Round(lat, 6) + "°", Font, Brushes.Gray, 2, y + 2);
-                }
             }
         }
 
@@ -328,11 +304,6 @@ namespace GMap.NET.WindowsForms
             PointLatLng m = FromLocalToLatLng(e.X, e.Y);
             if (MouseWheelZoomType == MouseWheelZoomType.MousePositionAndCenter) Position = m;
             Zoom = Math.Round(zoom) + Math.Sign(e.Delta);
-            if (MouseWheelZoomType == MouseWheelZoomType.MousePositionWithoutCenter)
-            {
-                Point l = FromLatLngToLocal(m);
-                Position = FromLocalToLatLng(Width / 2 + l.X - e.X, Height / 2 + l.Y - e.Y);
-            }
         }
     }
 }
@@ -347,32 +318,22 @@ namespace GMap.NET.WindowsForms.ToolTips
 
 namespace GMap.NET.WindowsForms.Markers
 {
-    public enum GMarkerGoogleType
-    {
-        none, arrow, blue, blue_small, blue_dot, blue_pushpin, brown_small, gray_small, green, green_small, green_dot, green_pushpin,
-        yellow, yellow_small, yellow_dot, yellow_pushpin, lightblue, lightblue_dot, lightblue_pushpin, orange, orange_small, orange_dot,
-        pink, pink_dot, pink_pushpin, purple, purple_small, purple_dot, purple_pushpin, red, red_small, red_dot, red_pushpin, black_small, white_small
-    }
+    public enum GMarkerGoogleType { red, red_dot, red_pushpin }
 
-    // Drawn as a pin of the type's colour whose tip is at Position (small for the _small and _dot types).
+    // Drawn as a red pin whose tip is at Position (small for red_dot).
     public class GMarkerGoogle : GMapMarker
     {
-        readonly Color color;
         public GMarkerGoogle(PointLatLng p, GMarkerGoogleType type) : base(p)
         {
-            Type = type;
-            string name = type.ToString();
-            color = Enum.TryParse(name.Split('_')[0], true, out KnownColor k) ? Color.FromKnownColor(k) : Color.Red;
-            Size = name.EndsWith("_small") || name.EndsWith("_dot") ? new Size(12, 20) : new Size(20, 32);
+            Size = type == GMarkerGoogleType.red_dot ? new Size(12, 20) : new Size(20, 32);
             Offset = new Point(-Size.Width / 2, -Size.Height);
         }
-        public GMarkerGoogleType Type { get; }
         public override void OnRender(Graphics g)
         {
             Rectangle r = LocalArea;
             int w = r.Width;
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            using (var b = new SolidBrush(color))
+            using (var b = new SolidBrush(Color.Red))
             {
                 g.FillPolygon(b, new[] { new Point(r.X + w / 8, r.Y + w * 2 / 3), new Point(r.Right - w / 8, r.Y + w * 2 / 3), new Point(r.X + w / 2, r.Bottom) });
                 g.FillEllipse(b, r.X, r.Y, w, w);

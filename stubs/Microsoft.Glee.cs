@@ -16,7 +16,7 @@ namespace Microsoft.Glee.Drawing
     {
         public Node(string id) { Id = id; LabelText = id; }
         public string Id { get; }
-        public string LabelText { get; set; }
+        public string LabelText { get; }
         public NodeAttr Attr { get; } = new NodeAttr();
     }
 
@@ -32,8 +32,7 @@ namespace Microsoft.Glee.Drawing
     {
         readonly List<Node> nodes = new List<Node>();
         readonly List<Edge> edges = new List<Edge>();
-        public Graph(string id) { Id = id; }
-        public string Id { get; }
+        public Graph(string id) { }
         public IList<Node> Nodes => nodes.AsReadOnly();
         public IList<Edge> Edges => edges.AsReadOnly();
         public int NodeCount => nodes.Count;
@@ -46,17 +45,10 @@ namespace Microsoft.Glee.Drawing
             return n;
         }
 
-        public Edge AddEdge(string source, string target)
-        {
-            var e = new Edge(AddNode(source), AddNode(target));
-            edges.Add(e);
-            return e;
-        }
-
         public Edge AddEdge(string source, string edgeLabel, string target)
         {
-            Edge e = AddEdge(source, target);
-            e.LabelText = edgeLabel;
+            var e = new Edge(AddNode(source), AddNode(target)) { LabelText = edgeLabel };
+            edges.Add(e);
             return e;
         }
     }

@@ -24,7 +24,7 @@ namespace BrightIdeasSoftware
     public class ModelFilter : IModelFilter
     {
         public ModelFilter(Predicate<object> predicate) { Predicate = predicate; }
-        public Predicate<object> Predicate { get; set; }
+        public Predicate<object> Predicate { get; }
         public virtual bool Filter(object modelObject) { return Predicate == null || Predicate(modelObject); }
     }
 
@@ -32,21 +32,20 @@ namespace BrightIdeasSoftware
     public class TextMatchFilter : IModelFilter
     {
         private enum Kind { Contains, Prefix, Regex }
+        private readonly ObjectListView listView;
         private readonly Kind kind;
         private readonly string[] texts;
         private readonly System.Text.RegularExpressions.Regex[] regexes;
 
         private TextMatchFilter(ObjectListView olv, Kind kind, string[] texts)
         {
-            ListView = olv;
+            listView = olv;
             this.kind = kind;
             this.texts = (texts ?? new string[0]).Where(t => !string.IsNullOrEmpty(t)).ToArray();
             if (kind == Kind.Regex)
                 regexes = this.texts.Select(MakeRegex).ToArray();
         }
 
-
-        public ObjectListView ListView { get; set; }
 
         public static TextMatchFilter Contains(ObjectListView olv, params string[] texts) { return new TextMatchFilter(olv, Kind.Contains, texts); }
         public static TextMatchFilter Prefix(ObjectListView olv, params string[] texts) { return new TextMatchFilter(olv, Kind.Prefix, texts); }
@@ -63,7 +62,7 @@ namespace BrightIdeasSoftware
         {
             if (texts.Length == 0)
                 return true;
-            IEnumerable<OLVColumn> columns = ListView != null ? ListView.Columns.OfType<OLVColumn>() : Enumerable.Empty<OLVColumn>();
+            IEnumerable<OLVColumn> columns = listView != null ? listView.Columns.OfType<OLVColumn>() : Enumerable.Empty<OLVColumn>();
             foreach (OLVColumn column in columns)
             {
                 if (!column.Searchable)
@@ -85,8 +84,7 @@ namespace BrightIdeasSoftware
     // Kept as the list's DefaultRenderer; cells are drawn by the ListView itself.
     public class HighlightTextRenderer : IRenderer
     {
-        public HighlightTextRenderer(TextMatchFilter filter) { Filter = filter; }
-        public TextMatchFilter Filter { get; set; }
+        public HighlightTextRenderer(TextMatchFilter filter) { }
     }
 
     public class OLVColumn : ColumnHeader
@@ -133,13 +131,7 @@ namespace BrightIdeasSoftware
 
     public class ToolTipShowingEventArgs : EventArgs
     {
-        public ObjectListView ListView { get; internal set; }
         public object Model { get; internal set; }
-        public OLVColumn Column { get; internal set; }
-        public ListViewItem Item { get; internal set; }
-        public ListViewItem.ListViewSubItem SubItem { get; internal set; }
-        public int RowIndex { get; internal set; }
-        public int ColumnIndex { get; internal set; }
         public string Text { get; set; }
     }
 
@@ -177,7 +169,6 @@ namespace BrightIdeasSoftware
         public bool UseCustomSelectionColors { get; set; }
         public bool UseHotItem { get; set; }
         public bool UseAlternatingBackColors { get; set; }
-        public Color AlternateRowBackColor { get; set; } = Color.LemonChiffon;
         public bool ShowImagesOnSubItems { get; set; }
         public bool ShowCommandMenuOnRightClick { get; set; }
         public ColumnSelectBehaviour SelectColumnsOnRightClickBehaviour { get; set; }
@@ -329,7 +320,7 @@ namespace BrightIdeasSoftware
             }
             ListViewItem item = new ListViewItem(cells) { Tag = model };
             if (UseAlternatingBackColors && index % 2 == 1)
-                item.BackColor = AlternateRowBackColor;
+                item.BackColor = Color.LemonChiffon;
             return cache[index] = item;
         }
 
@@ -348,12 +339,7 @@ namespace BrightIdeasSoftware
             cellToolTip.Hide(this);
             if (hit.Item == null || hit.SubItem == null)
                 return;
-            int columnIndex = hit.Item.SubItems.IndexOf(hit.SubItem);
-            var args = new ToolTipShowingEventArgs
-            {
-                ListView = this, Item = hit.Item, SubItem = hit.SubItem, RowIndex = hit.Item.Index, ColumnIndex = columnIndex,
-                Model = GetModelObject(hit.Item.Index), Column = columnIndex >= 0 && columnIndex < Columns.Count ? Columns[columnIndex] as OLVColumn : null
-            };
+            var args = new ToolTipShowingEventArgs { Model = GetModelObject(hit.Item.Index) };
             CellToolTipShowing(this, args);
             if (!string.IsNullOrEmpty(args.Text))
                 cellToolTip.Show(args.Text, this, e.X + 12, e.Y + 18, 5000);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace SkinFramework
 {
-    public enum DefaultSkin { Office2007, Office2007Luna, Office2007Obsidian, Office2007Silver }
+    public enum DefaultSkin { Office2007, Office2007Luna, Office2007Silver }
 
     public class SkinningManager : Component
     {

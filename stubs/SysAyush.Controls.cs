@@ -49,30 +49,28 @@ namespace SysAyush.Controls
         {
             Pages = new WizardPageCollection(this);
             Button("Cancel", (s, e) => CancelButtonClick?.Invoke(this, e));
-            finish = Button("Finish", (s, e) => Raise(FinishButtonClick, 0));
-            next = Button("Next >", (s, e) => Raise(NextButtonClick, 1));
-            back = Button("< Back", (s, e) => Raise(BackButtonClick, -1));
+            finish = Button("Finish", (s, e) => FinishButtonClick?.Invoke(this, new CancelEventArgs()));
+            next = Button("Next >", (s, e) => SelectedIndex++);
+            back = Button("< Back", (s, e) => SelectedIndex--);
             Button("Help", (s, e) => HelpButtonClick?.Invoke(this, e));
             header.Paint += PaintHeader;
             Controls.AddRange(new Control[] { body, footer, header });
         }
 
-        public event EventHandler CancelButtonClick, HelpButtonClick, SelectedIndexChanged;
-        public event CancelEventHandler BackButtonClick, NextButtonClick, FinishButtonClick;
+        public event EventHandler CancelButtonClick, HelpButtonClick;
+        public event CancelEventHandler FinishButtonClick;
         public WizardPageCollection Pages { get; }
         public string Title { get => title; set { title = value; header.Invalidate(); } }
         public Image HeaderImage { get => headerImage; set { headerImage = value; header.Invalidate(); } }
-        public WizardPage SelectedPage { get => selectedIndex >= 0 && selectedIndex < Pages.Count ? Pages[selectedIndex] : null; set => SelectedIndex = Pages.IndexOf(value); }
+        public WizardPage SelectedPage { get => selectedIndex >= 0 && selectedIndex < Pages.Count ? Pages[selectedIndex] : null; }
 
         public int SelectedIndex
         {
             get => selectedIndex;
             set
             {
-                int old = selectedIndex;
                 selectedIndex = Pages.Count == 0 ? value : Math.Max(0, Math.Min(Pages.Count - 1, value));
                 UpdateState();
-                if (old != selectedIndex) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -82,14 +80,6 @@ namespace SysAyush.Controls
             b.Click += click;
             footer.Controls.Add(b);
             return b;
-        }
-
-        // Raises the button's event; unless a handler cancels it, moves by step pages.
-        void Raise(CancelEventHandler handler, int step)
-        {
-            var args = new CancelEventArgs();
-            handler?.Invoke(this, args);
-            if (!args.Cancel && step != 0) SelectedIndex += step;
         }
 
         internal void Attach(WizardPage page)

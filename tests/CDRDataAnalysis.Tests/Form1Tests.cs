@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -9,17 +8,12 @@ using System.Threading;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static CDRDataAnalysis.Tests.Reach;
 
 namespace CDRDataAnalysis.Tests
 {
     public class Form1Tests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-
-        static object Call(object o, string name, params object[] args) { return typeof(Form1).GetMethod(name, Any).Invoke(o, args); }
-        static T Get<T>(Form1 f, string field) { return (T)typeof(Form1).GetField(field, Any).GetValue(f); }
-        static string Text(int id) { return (string)Call(null, "AAZtrXh6Csw6sZEfUgMn", id); }
-
         // Two small CDR tables: <name> (3 calls) and <name>B (1 call).
         static string MakeTables()
         {
@@ -46,37 +40,14 @@ namespace CDRDataAnalysis.Tests
             return form;
         }
 
-        static void Pump(Func<bool> done)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < 15000) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        // Runs a user action; a timer closes each modal message box it shows. Returns the boxes' captions.
-        static List<string> Act(Action action)
-        {
-            var captions = new List<string>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { captions.Add(box.Text); box.Close(); }
-                };
-                timer.Start();
-                action();
-                Pump(() => true);
-            }
-            return captions;
-        }
-
         // Double-clicks a tree node as the user does.
         static List<string> DoubleClick(Form1 form, string parent, string node)
         {
-            TreeNode n = Get<TreeView>(form, "MsFph686C6").Nodes[parent].Nodes[node];
+            TreeNode n = Field<TreeView>(form, "MsFph686C6").Nodes[parent].Nodes[node];
             return Act(() => Call(form, "MsFph686C6_NodeMouseDoubleClick", form, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 2, 0, 0)));
         }
 
-        static TabControl Tabs(Form1 form) { return Get<TabControl>(form, "w7bpWHOGf6"); }
+        static TabControl Tabs(Form1 form) { return Field<TabControl>(form, "w7bpWHOGf6"); }
 
         static void Open(Form1 form, string table)
         {
@@ -87,7 +58,7 @@ namespace CDRDataAnalysis.Tests
 
         static string First(Form1 form, string list)
         {
-            var olv = Get<FastObjectListView>(form, list);
+            var olv = Field<FastObjectListView>(form, list);
             return olv.GetItemCount() + ":" + string.Join(",", ((DataRow)olv.GetModelObject(0)).ItemArray);
         }
 
@@ -99,7 +70,7 @@ namespace CDRDataAnalysis.Tests
             {
                 Assert.True(form.Visible);
                 Assert.True((bool)Call(form, "LCheckStatus"));
-                TreeView tree = Get<TreeView>(form, "MsFph686C6");
+                TreeView tree = Field<TreeView>(form, "MsFph686C6");
                 Assert.NotNull(tree.Nodes["CDR"].Nodes[table + "B"]);
                 Assert.NotNull(tree.Nodes["PORTED OUTBOUND"].Nodes["PORTEDOUTBOUND_" + table]);
             }
@@ -113,7 +84,7 @@ namespace CDRDataAnalysis.Tests
             {
                 Open(form, table);
                 Assert.Equal(table, Tabs(form).SelectedTab.Text);
-                Assert.Equal(3, Get<FastObjectListView>(form, "Q1JveAx8lI").GetItemCount());
+                Assert.Equal(3, Field<FastObjectListView>(form, "Q1JveAx8lI").GetItemCount());
                 Assert.Empty(DoubleClick(form, "CDR", table));
                 Assert.Equal(1, Tabs(form).TabCount);
             }
@@ -126,11 +97,11 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Open(form, table);
-                Assert.Equal(Text(20600), Get<FastObjectListView>(form, "dHppHeIaq8").AllColumns[0].Text);
+                Assert.Equal(Text(20600), Field<FastObjectListView>(form, "dHppHeIaq8").AllColumns[0].Text);
                 Assert.Equal("2:9111111111,2", First(form, "dHppHeIaq8"));
                 Assert.Equal("2:C1,2", First(form, "GIfpc0fTuU"));
                 Assert.Equal("2:IMEI1,2", First(form, "gNBpzOMcHD"));
-                Assert.Equal(3, Get<FastObjectListView>(form, "kUjp1REZ2e").GetItemCount());
+                Assert.Equal(3, Field<FastObjectListView>(form, "kUjp1REZ2e").GetItemCount());
                 Open(form, table + "B");
                 Assert.Equal("1:C9,1", First(form, "GIfpc0fTuU"));
                 Tabs(form).SelectedIndex = 0;
@@ -138,7 +109,7 @@ namespace CDRDataAnalysis.Tests
                 Tabs(form).TabPages.Clear();
                 Call(form, "MainTabPage_SelectedIndexChanged", form, EventArgs.Empty);
                 foreach (string list in new[] { "dHppHeIaq8", "GIfpc0fTuU", "gNBpzOMcHD", "kUjp1REZ2e" })
-                    Assert.Equal(0, Get<FastObjectListView>(form, list).GetItemCount());
+                    Assert.Equal(0, Field<FastObjectListView>(form, list).GetItemCount());
             }
         }
 
@@ -149,13 +120,13 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Open(form, table);
-                var olv = Get<FastObjectListView>(form, "Q1JveAx8lI");
-                Get<TextBox>(form, "filterTextBox").Text = "9222";
+                var olv = Field<FastObjectListView>(form, "Q1JveAx8lI");
+                Field<TextBox>(form, "filterTextBox").Text = "9222";
                 Assert.Equal(1, olv.GetItemCount());
                 string pattern = Regex.Escape(Text(2592)).Replace(@"\{0}", "3").Replace(@"\{1}", "1").Replace(@"\{2}", @"\d+");
-                Assert.Matches("^" + pattern + "$", Get<ToolStripStatusLabel>(form, "oPdp0Uj8qr").Text);
-                Get<ComboBox>(form, "filterComboBox").SelectedIndex = 2;
-                Get<TextBox>(form, "filterTextBox").Text = "Out.*ing$";
+                Assert.Matches("^" + pattern + "$", Field<ToolStripStatusLabel>(form, "oPdp0Uj8qr").Text);
+                Field<ComboBox>(form, "filterComboBox").SelectedIndex = 2;
+                Field<TextBox>(form, "filterTextBox").Text = "Out.*ing$";
                 Assert.Equal(2, olv.GetItemCount());
             }
         }
@@ -168,18 +139,18 @@ namespace CDRDataAnalysis.Tests
             {
                 Open(form, table);
                 Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty));
-                var report = Get<MaxCallReport>(form, "tBav7ln7ZE");
+                var report = Field<MaxCallReport>(form, "tBav7ln7ZE");
                 Assert.NotNull(report);
                 Assert.Equal(table, report.TableName);
                 Assert.False(form.Enabled);
                 Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty));
-                Assert.Same(report, Get<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.Same(report, Field<MaxCallReport>(form, "tBav7ln7ZE"));
                 report.Close();
                 Assert.True(form.Enabled);
-                Assert.Null(Get<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
 
                 DoubleClick(form, "INBOUND", "INBOUND_" + table);
-                report = Get<MaxCallReport>(form, "tBav7ln7ZE");
+                report = Field<MaxCallReport>(form, "tBav7ln7ZE");
                 Assert.Equal("INBOUND", report.Text);
                 Assert.Equal(3, report.CdrTable.Rows.Count);
                 report.Close();
@@ -188,14 +159,27 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J5_NoTableOrNoCaseShowsItsMessageAndOpensNothing()
+        public void J5_NoTableOrNoCaseShowsItsMessageAndAFailedOpenBlocksNoLaterOne()
         {
+            string table = MakeTables();
             using (Form1 form = NewForm())
             {
-                Assert.Equal(new[] { Text(28990) }, Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty)));
-                typeof(Form1).GetField("Q6avxe6H5k", Any).SetValue(form, "");
-                Assert.Equal(new[] { Text(3078) }, Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty)));
-                Assert.Null(Get<MaxCallReport>(form, "tBav7ln7ZE"));
+                Action menu = () => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty);
+                Assert.Equal(new[] { Text(28990) }, Act(menu));
+
+                // A PORTED INBOUND report leaves its table chosen; with no tab open the menu's open then fails.
+                DoubleClick(form, "PORTED INBOUND", "PORTEDINBOUND_" + table);
+                Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
+                Act(menu);
+                Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.True(form.Enabled);
+                Open(form, table);
+                Act(menu);
+                Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
+
+                typeof(Form1).GetField("Q6avxe6H5k", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "");
+                Assert.Equal(new[] { Text(3078) }, Act(menu));
+                Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
                 Assert.True(form.Enabled);
             }
         }
@@ -206,11 +190,11 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Call(form, "userToolStripMenuItem_Click", form, EventArgs.Empty);
-                Users users = Get<Users>(form, "prNvHIm9rP");
+                Users users = Field<Users>(form, "prNvHIm9rP");
                 Assert.False(form.Enabled);
                 users.Close();
                 Assert.True(form.Enabled);
-                Assert.Null(Get<Users>(form, "prNvHIm9rP"));
+                Assert.Null(Field<Users>(form, "prNvHIm9rP"));
             }
         }
     }

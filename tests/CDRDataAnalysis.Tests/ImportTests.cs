@@ -3,31 +3,14 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static CDRDataAnalysis.Tests.Reach;
 
 namespace CDRDataAnalysis.Tests
 {
     public class ImportTests
     {
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(60); !done() && DateTime.Now < end; Thread.Sleep(10))
-                Application.DoEvents();
-            Assert.True(done());
-        }
-
         static string Unique(string prefix)
         {
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -38,16 +21,6 @@ namespace CDRDataAnalysis.Tests
             string dir = Path.Combine(Path.GetTempPath(), Unique("j7_"));
             Directory.CreateDirectory(dir);
             return dir;
-        }
-
-        static void Exec(string db, string sql)
-        {
-            using (SQLiteConnection conn = Databases.Open(db))
-            using (SQLiteCommand command = conn.CreateCommand())
-            {
-                command.CommandText = sql;
-                command.ExecuteNonQuery();
-            }
         }
 
         static string[] Column(string sql)
@@ -67,9 +40,9 @@ namespace CDRDataAnalysis.Tests
             using (MultipleImportData form = new MultipleImportData())
             {
                 form.Show();
-                form.AddFiles(new[] { path });
+                Call(form, "AddFiles", new object[] { new[] { path } });
                 before?.Invoke(form);
-                Call(form, "btnImport_Click", null, EventArgs.Empty);
+                Click(form, "btnImport_Click");
                 var worker = Field<System.ComponentModel.BackgroundWorker>(form, "importWorker");
                 Pump(() => !worker.IsBusy && Field<Button>(form, "btnImport").Enabled);
                 treeFileInfo node = (treeFileInfo)Field<TreeView>(form, "treeFiles").Nodes[0];
@@ -96,9 +69,9 @@ namespace CDRDataAnalysis.Tests
             string t = "CDR_" + name;
 
             Assert.Equal("Completed", node.Text);
-            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 00:00:00|2024-01-05 10:20:30|0|J7SUB|J7KEY|J7 Sub Circle|x, 1",
-                "111111111|9990054321|Voice Incoming|2024-01-05 00:00:00|2024-01-05 11:00:00|0|J7SUB|J7KEY|J7 Sub Circle|y",
-                "9990011111|9123456789|SMS Outgoing|2024-01-06 00:00:00|2024-01-06 12:00:00|0|OTHER|||z" },
+            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 10:20:30|2024-01-05 10:20:30|0|J7SUB|J7KEY|J7 Sub Circle|x, 1",
+                "111111111|9990054321|Voice Incoming|2024-01-05 11:00:00|2024-01-05 11:00:00|0|J7SUB|J7KEY|J7 Sub Circle|y",
+                "9990011111|9123456789|SMS Outgoing|2024-01-06 12:00:00|2024-01-06 12:00:00|0|OTHER|||z" },
                 Column("SELECT CALLINGNUMBER, CALLEDNUMBER, CALLTYPE, CDRDATETIME, FILENAME, FILEKEY, SUBSCRIBER, CIRCLEKEY, CIRCLE, EXTRA FROM '" + t + "' ORDER BY rowid"));
             Assert.Equal(new[] { "J7 Circle|9990012345|1|0|2024-01-05 10:20:30", "|111111111|0|0|2024-01-05 11:00:00", "J7 Circle|9990011111|0|0|2024-01-06 12:00:00" },
                 Column("SELECT CIRCLE, NUMBER, VOICEOUT, SMSIN, CALLDATETIME FROM '" + t + "_CALLINGSUMMARY' ORDER BY rowid"));
@@ -124,12 +97,12 @@ namespace CDRDataAnalysis.Tests
             treeFileInfo node = Import(path, form =>
             {
                 Label label = Field<Label>(form, "labelcompleted");
-                label.TextChanged += (s, e) => { if (label.Text == "Completed (2)") Call(form, "btnStop_Click", null, EventArgs.Empty); };
+                label.TextChanged += (s, e) => { if (label.Text == "Completed (2)") Click(form, "btnStop_Click"); };
             });
 
             Assert.Equal("Stopped", node.Text);
             Assert.Equal(7, node.RecordCount);
-            Assert.Equal(new[] { "9876500010|2024-02-01 00:00:00|2024-02-01 08:00:00", "9876500020|2024-02-02 00:00:00|2024-02-02 08:00:00" },
+            Assert.Equal(new[] { "9876500010|2024-02-01 08:00:00|2024-02-01 08:00:00", "9876500020|2024-02-02 08:00:00|2024-02-02 08:00:00" },
                 Column("SELECT CALLINGNUMBER, CDRDATETIME, FILENAME FROM 'CDR_" + name + "' ORDER BY rowid"));
         }
 
@@ -145,8 +118,13 @@ namespace CDRDataAnalysis.Tests
                 Field<ComboBox>(form, "cboCDROperator").SelectedItem = op;
                 Field<ComboBox>(form, "cboTableType").SelectedItem = table;
                 Assert.True(Field<TableLayoutPanel>(form, "tableLayoutPanel1").Enabled);
-                Call(form, "btnCall_Click", null, EventArgs.Empty);
-                Pump(() => Directory.GetFiles(dir).Length == 1 && !Field<System.ComponentModel.BackgroundWorker>(form, "downloadWorker").IsBusy);
+                Assert.Equal(new[] { "提示" }, Act(() =>
+                {
+                    Click(form, "btnCall_Click");
+                    Pump(() => Directory.GetFiles(dir).Length == 1 && !Field<System.ComponentModel.BackgroundWorker>(form, "downloadWorker").IsBusy);
+                }));
+                Assert.Equal(op + " 无批次IMEI详单数据已保存为", Field<Label>(form, "lblDownloadFilePath").Text);
+                Assert.EndsWith(" rows read from " + table, Field<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
                 form.Close();
             }
             string file = Directory.GetFiles(dir).Single();

@@ -5,37 +5,20 @@ using System.Data;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using GMap.NET.WindowsForms;
 using Microsoft.Glee.GraphViewerGdi;
 using Xunit;
+using static CDRDataAnalysis.Tests.Reach;
 
 namespace CDRDataAnalysis.Tests
 {
     public class MaxCallReportTests
     {
-        const string S = "9000000000", A = "9111111111", B = "9222222222", C = "9333333333";
+        const string S = "9000000000", T = "9000000009", A = "9111111111", B = "9222222222", C = "9333333333", D = "9444444444";
         readonly string table = "CDR_MC" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string cell = "MC" + Guid.NewGuid().ToString("N").Substring(0, 6);
-
-        static void Exec(SQLiteConnection conn, string sql)
-        {
-            SQLiteCommand command = conn.CreateCommand();
-            command.CommandText = sql;
-            command.ExecuteNonQuery();
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)typeof(MaxCallReport).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(MaxCallReport report, string handler, params object[] args)
-        {
-            typeof(MaxCallReport).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
-        }
 
         // Pumps messages until the report's worker has built Maintable and nothing is queued.
         static void Wait(MaxCallReport report)
@@ -65,8 +48,11 @@ namespace CDRDataAnalysis.Tests
                 + "('" + S + "','" + A + "','SMS Outgoing','0','" + cell + "1','2024-01-03 13:00:00'),"
                 + "('" + B + "','" + S + "','Voice Incoming','100','" + cell + "2','2024-01-05 09:00:00'),"
                 + "('" + C + "','" + S + "','SMS Incoming','0','" + cell + "3','2024-02-01 08:00:00')");
+            // copy: subscriber T with the voice calls of S, and T calling D
             if (copy != null)
-                Exec(conn, "CREATE TABLE " + copy + " AS SELECT * FROM " + table + " WHERE CALLTYPE LIKE 'Voice%'");
+                Exec(conn, "CREATE TABLE " + copy + " AS SELECT REPLACE(CALLINGNUMBER, '" + S + "', '" + T + "') AS CALLINGNUMBER, REPLACE(CALLEDNUMBER, '" + S + "', '" + T + "') AS CALLEDNUMBER,"
+                    + " CALLTYPE, DURATION, CELLID, CDRDATETIME FROM " + table + " WHERE CALLTYPE LIKE 'Voice%';"
+                    + "INSERT INTO " + copy + " VALUES ('" + T + "','" + D + "','Voice Outgoing','20','" + cell + "1','2024-01-04 10:00:00')");
             MaxCallReport report = new MaxCallReport { CdrConnection = conn, TableName = table, OpenCaseTableList = Databases.CdrTables(conn) };
             report.MaxCallTableName = table;
             report.keytype = "CDR";
@@ -97,7 +83,7 @@ namespace CDRDataAnalysis.Tests
             {
                 FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
                 list.SelectedObject = list.FilteredObjects.Cast<DataRow>().First();
-                Call(report, "HD1TJF3GZe");
+                Click(report, "HD1TJF3GZe");
                 Assert.Equal(4, Field<FastObjectListView>(report, "rxj8AdpEYd").GetItemCount());
                 GMapControl map = Field<GMapControl>(report, "ERI8z987lb");
                 Assert.Equal(new[] { cell + "1", cell + "2" }, map.Overlays.SelectMany(o => o.Markers).Select(m => (string)m.Tag).OrderBy(t => t));
@@ -114,12 +100,12 @@ namespace CDRDataAnalysis.Tests
                 FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
                 Field<DateTimePicker>(report, "xuy8WBJXIl").Value = Field<DateTimePicker>(report, "XLk8Hv4RWp").Value = new DateTime(2024, 1, 2);
                 Field<DateTimePicker>(report, "s5Y841QcdD").Value = Field<DateTimePicker>(report, "FMA8PNNQxG").Value = new DateTime(2024, 1, 5, 8, 0, 0);
-                Call(report, "PVpTMGvVo1");
+                Click(report, "PVpTMGvVo1");
                 Wait(report);
                 Assert.Equal(new[] { "Number=" + A, "Count=3", "ده به=2", "گرفتی از=1", "Duration=75", "CallType=Voice Outgoing, Voice Incoming, SMS Outgoing", "Date=2024-01-03" }, Row(list, A));
                 Assert.Equal(1, list.GetItemCount());
 
-                Call(report, "efQT4kwvrC");
+                Click(report, "efQT4kwvrC");
                 Wait(report);
                 Assert.Equal(3, list.GetItemCount());
 
@@ -148,14 +134,14 @@ namespace CDRDataAnalysis.Tests
                 Wait(report);
                 Assert.Equal(3, list.GetItemCount());
                 list.SelectedObject = list.FilteredObjects.Cast<DataRow>().Last();
-                Call(report, "kw4TbTGW2C");
+                Click(report, "kw4TbTGW2C");
                 Wait(report);
                 Assert.Equal(new[] { C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
             }
         }
 
         [Fact]
-        public void CheckedTablesMakeTheRowsAndChoosingOneByNameKeepsItAlone()
+        public void CheckedTablesMakeTheRowsAndGraphButNotTheCallerTableAndChoosingOneByNameKeepsItAlone()
         {
             string copy = table + "_B";
             using (MaxCallReport report = Open(copy))
@@ -166,9 +152,16 @@ namespace CDRDataAnalysis.Tests
                 tree.Nodes[copy].Checked = true;
                 Wait(report);
                 Assert.Equal("Count=7", Row(list, A)[1]);
+                report.GetCallInfo(B);
+                Assert.Equal(1L, Field<object[]>(report, "srr8RRHQH8")[3]);
+                list.SelectedObject = list.FilteredObjects.Cast<DataRow>().Single(r => (string)r["Number"] == D);
+                Click(report, "HD1TJF3GZe");
+                Assert.Equal(new[] { S + ">1>" + B, S + ">1>" + C, S + ">4>" + A, T + ">1>" + B, T + ">1>" + D, T + ">3>" + A },
+                    Field<GViewer>(report, "S2D8GbxcU3").Graph.Edges.Select(e => e.SourceNode.Id + ">" + e.LabelText + ">" + e.TargetNode.Id).OrderBy(e => e));
+
                 Call(report, "X5BTSP4Psv", tree, new TreeViewEventArgs(tree.Nodes[copy], TreeViewAction.ByMouse));
                 Wait(report);
-                Assert.Equal(new[] { A, B }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
+                Assert.Equal(new[] { A, B, D }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
             }
         }
 

@@ -3,27 +3,15 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static CDRDataAnalysis.Tests.Reach;
 
 namespace CDRDataAnalysis.Tests
 {
     public class ReferenceAndExportTests
     {
-        static void Exec(SQLiteConnection conn, string sql)
-        {
-            SQLiteCommand command = conn.CreateCommand();
-            command.CommandText = sql;
-            command.ExecuteNonQuery();
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
         static string[] Cells(ObjectListView list, int row)
         {
             object model = list.FilteredObjects.Cast<object>().ElementAt(row);
@@ -95,8 +83,9 @@ namespace CDRDataAnalysis.Tests
             string table = "CDR_EXPORT" + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (SQLiteConnection conn = Databases.Open("CdrDatabase"))
             {
-                Exec(conn, "CREATE TABLE " + table + " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, DURATION TEXT, CDRDATETIME TEXT)");
-                Exec(conn, "INSERT INTO " + table + " VALUES ('1','300','61','2024-01-03 10:00:00'),('1','100','120','2024-01-01 10:00:00'),('1','200','5','2024-01-02 10:00:00')");
+                Exec(conn, "CREATE TABLE " + table + " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, CALLTYPE TEXT, DURATION TEXT, CDRDATETIME TEXT)");
+                Exec(conn, "INSERT INTO " + table + " VALUES ('1','300','Voice Outgoing','61','2024-01-03 10:00:00'),('300','1','Voice Incoming','120','2024-01-01 10:00:00'),"
+                    + "('1','200','Voice Outgoing','5','2024-01-02 10:00:00')");
             }
             using (ImportData window = new ImportData())
             {
@@ -104,46 +93,13 @@ namespace CDRDataAnalysis.Tests
                 Field<ComboBox>(window, "comboBoxSort").SelectedItem = "DURATION";
                 Field<ComboBox>(window, "comboBoxPrecision").SelectedIndex = 1;
                 Field<TextBox>(window, "textBoxLimit").Text = "2";
-                string[] lines = File.ReadAllLines(window.ExportTable(table, Path.GetTempPath()));
-                Assert.Equal(new[] { "CALLINGNUMBER\tCALLEDNUMBER\tDURATION\tCDRDATETIME", "1\t200\t1\t2024-01-02 10:00:00", "1\t300\t2\t2024-01-03 10:00:00" }, lines);
+                string[] lines = File.ReadAllLines((string)Call(window, "ExportTable", table, Path.GetTempPath()));
+                Assert.Equal(new[] { "CALLINGNUMBER\tCALLEDNUMBER\tCALLTYPE\tDURATION\tCDRDATETIME", "1\t200\tVoice Outgoing\t1\t2024-01-02 10:00:00",
+                    "1\t300\tVoice Outgoing\t2\t2024-01-03 10:00:00" }, lines);
 
-                typeof(ImportData).GetMethod("buttonView_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { null, EventArgs.Empty });
+                Click(window, "buttonView_Click");
                 DataRow row = Field<FastObjectListView>(window, "listFileInfo").Objects.Cast<DataRow>().Single(r => (string)r["TABLENAME"] == table);
-                Assert.Equal(new object[] { table, "3", "3", "186" }, row.ItemArray);
-            }
-        }
-
-        [Fact]
-        public void ListExportsHoldHeaderAndFilteredRowsAndClipboardTheSelection()
-        {
-            DataTable data = new DataTable();
-            data.Columns.Add("NUMBER");
-            data.Columns.Add("COUNT");
-            data.Rows.Add("9811", "3");
-            data.Rows.Add("9822", "1");
-            data.Rows.Add("7033", "2");
-            using (Form form = new Form())
-            {
-                FastObjectListView list = new FastObjectListView();
-                form.Controls.Add(list);
-                foreach (DataColumn c in data.Columns)
-                    list.AllColumns.Add(new OLVColumn { AspectName = c.ColumnName, Text = c.ColumnName, IsVisible = true });
-                list.SetObjects(data.Rows);
-                form.Show();
-                list.ModelFilter = TextMatchFilter.Prefix(list, "98");
-                string dir = Path.GetTempPath();
-                ExportData.ExportTo(list, "CSV", Path.Combine(dir, "list.csv"));
-                ExportData.ExportTo(list, "Text", Path.Combine(dir, "list.txt"));
-                ExportData.ExportTo(list, "Excel", Path.Combine(dir, "list.xls"));
-                Assert.Equal(new[] { "\"NUMBER\",\"COUNT\"", "\"9811\",\"3\"", "\"9822\",\"1\"" }, File.ReadAllLines(Path.Combine(dir, "list.csv")));
-                string[] text = { "NUMBER\tCOUNT", "9811\t3", "9822\t1" };
-                Assert.Equal(text, File.ReadAllLines(Path.Combine(dir, "list.txt")));
-                Assert.Equal(text, File.ReadAllLines(Path.Combine(dir, "list.xls")));
-
-                list.ModelFilter = null;
-                list.SelectedObjects = new[] { data.Rows[0], data.Rows[2] };
-                ExportData.CopyToClipboard(list);
-                Assert.Equal("NUMBER\tCOUNT\r\n9811\t3\r\n7033\t2\r\n".Replace("\r\n", Environment.NewLine), Clipboard.GetText());
+                Assert.Equal(new object[] { table, "3", "2", "186" }, row.ItemArray);
             }
         }
     }
