@@ -47,7 +47,7 @@ namespace GMap.NET
         public static implicit operator Point(GPoint p) => new Point((int)p.X, (int)p.Y);
     }
 
-    public enum MouseWheelZoomType { MousePositionAndCenter, ViewCenter }
+    public enum MouseWheelZoomType { MousePositionAndCenter }
     public delegate void MapZoomChanged();
 }
 

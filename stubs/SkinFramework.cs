@@ -5,11 +5,10 @@ using System.Windows.Forms;
 
 namespace SkinFramework
 {
-    public enum DefaultSkin { Office2007, Office2007Luna, Office2007Silver }
+    public enum DefaultSkin { Office2007, Office2007Silver }
 
     public class SkinningManager : Component
     {
-        public SkinningManager() { }
         public DefaultSkin DefaultSkin { get; set; }
         public Form ParentForm { get; set; }
     }
