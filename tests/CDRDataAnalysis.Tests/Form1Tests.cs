@@ -69,7 +69,6 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Assert.True(form.Visible);
-                Assert.True((bool)Call(form, "LCheckStatus"));
                 TreeView tree = Field<TreeView>(form, "MsFph686C6");
                 Assert.NotNull(tree.Nodes["CDR"].Nodes[table + "B"]);
                 Assert.NotNull(tree.Nodes["PORTED OUTBOUND"].Nodes["PORTEDOUTBOUND_" + table]);

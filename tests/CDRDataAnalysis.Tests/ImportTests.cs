@@ -80,8 +80,11 @@ namespace CDRDataAnalysis.Tests
             Assert.Equal(new[] { "J7SUB|9990012345|Voice Outgoing" }, Column("SELECT SUBSCRIBER, NUMBER, CALLTYPE FROM '" + t + "_SUBSCRIBER' WHERE rowid=1"));
             foreach (string companion in new[] { "_CALLEDSUMMARY", "_CALLINGDETAIL", "_SUBSCRIBER" })
                 Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + companion + "'")[0]);
-            using (SQLiteConnection conn = Databases.Open("CdrDatabase"))
-                Assert.Contains(t, Databases.CdrTables(conn));
+            using (Form1 main = new Form1())
+            {
+                main.Show();
+                Assert.NotNull(Field<TreeView>(main, "MsFph686C6").Nodes["CDR"].Nodes[t]);
+            }
 
             Import(path);
             Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + "'")[0]);
