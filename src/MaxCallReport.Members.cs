@@ -326,9 +326,10 @@ namespace CDRDataAnalysis
 
             // Each contact is tied to the subscriber of its own calls, with their count.
             Graph graph = new Graph("graph");
+            ILookup<string, DataRow> byContact = Passing().ToLookup(Contact);
             foreach (DataRow row in Maintable.Rows)
                 if (graph.NodeCount <= 30 || row == contact)
-                    foreach (var pair in Passing().Where(r => Contact(r) == row["Number"].ToString()).GroupBy(Subscriber))
+                    foreach (var pair in byContact[row["Number"].ToString()].GroupBy(Subscriber))
                     {
                         graph.AddNode(pair.Key).Attr.Fillcolor = System.Drawing.Color.LightSkyBlue;
                         graph.AddEdge(pair.Key, pair.Count().ToString(), row["Number"].ToString());
