@@ -18,17 +18,12 @@ namespace CDRDataAnalysis.Tests
         static string MakeTables()
         {
             string name = "CDR_F1" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (var conn = Databases.Open("CdrDatabase"))
-            {
-                var cmd = conn.CreateCommand();
-                string cols = " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, CALLTYPE TEXT, DURATION TEXT, SUBSCRIBER TEXT, CELLID TEXT, CDRDATETIME TEXT, IMEI TEXT, FILENAME TEXT, FILEKEY TEXT, CIRCLEKEY TEXT, CIRCLE TEXT);";
-                cmd.CommandText = "CREATE TABLE " + name + cols + "CREATE TABLE " + name + "B" + cols +
-                    "INSERT INTO " + name + " VALUES ('9000000001','9111111111','Voice Outgoing','30','S','C1','2024-01-01 10:00:00','IMEI1','f','k','ck','c')," +
-                    "('9222222222','9000000001','Voice Incoming','60','S','C2','2024-01-01 11:00:00','IMEI1','f','k','ck','c')," +
-                    "('9000000001','9111111111','SMS Outgoing','0','S','C1','2024-01-01 12:00:00','IMEI2','f','k','ck','c');" +
-                    "INSERT INTO " + name + "B VALUES ('9000000005','9333333333','Voice Outgoing','15','S','C9','2024-01-02 10:00:00','IMEI9','f','k','ck','c');";
-                cmd.ExecuteNonQuery();
-            }
+            string cols = " (CALLINGNUMBER TEXT, CALLEDNUMBER TEXT, CALLTYPE TEXT, DURATION TEXT, SUBSCRIBER TEXT, CELLID TEXT, CDRDATETIME TEXT, IMEI TEXT, FILENAME TEXT, FILEKEY TEXT, CIRCLEKEY TEXT, CIRCLE TEXT);";
+            Exec("CdrDatabase", "CREATE TABLE " + name + cols + "CREATE TABLE " + name + "B" + cols +
+                "INSERT INTO " + name + " VALUES ('9000000001','9111111111','Voice Outgoing','30','S','C1','2024-01-01 10:00:00','IMEI1','f','k','ck','c')," +
+                "('9222222222','9000000001','Voice Incoming','60','S','C2','2024-01-01 11:00:00','IMEI1','f','k','ck','c')," +
+                "('9000000001','9111111111','SMS Outgoing','0','S','C1','2024-01-01 12:00:00','IMEI2','f','k','ck','c');" +
+                "INSERT INTO " + name + "B VALUES ('9000000005','9333333333','Voice Outgoing','15','S','C9','2024-01-02 10:00:00','IMEI9','f','k','ck','c');");
             return name;
         }
 

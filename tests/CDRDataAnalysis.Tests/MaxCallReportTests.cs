@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
@@ -23,10 +22,8 @@ namespace CDRDataAnalysis.Tests
         // Pumps messages until the report's worker has built Maintable and nothing is queued.
         static void Wait(MaxCallReport report)
         {
-            Stopwatch sw = Stopwatch.StartNew();
-            do
-                Application.DoEvents();
-            while ((Field<BackgroundWorker>(report, "worker").IsBusy || Field<DataTable>(report, "Maintable") == null || Field<bool>(report, "again")) && sw.ElapsedMilliseconds < 20000);
+            Application.DoEvents();
+            Pump(() => !Field<BackgroundWorker>(report, "worker").IsBusy && Field<DataTable>(report, "Maintable") != null && !Field<bool>(report, "again"));
             Application.DoEvents();
             Assert.False(Field<BackgroundWorker>(report, "worker").IsBusy);
         }
