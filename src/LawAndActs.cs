@@ -43,8 +43,9 @@ namespace CDRDataAnalysis
                      "a.REF_ITEM_ID, a.FUNDING_KEY,a.BUDGET_CODE,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE,b.UNITBOQ2A " +
                  "FROM BOQ a " +
                  "INNER JOIN BOQDATA_HEADER b ON a.RRIDNUMBER = b.RID_NUMBER1";
-                SQLiteDataReader reader = command.ExecuteReader();
-                table.Load(reader);
+                using (command)
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
                 DataColumnCollection columns = table.Columns;
 
                 OLVColumn column;
@@ -75,10 +76,12 @@ namespace CDRDataAnalysis
                 }
 
 
+                FTtkY9uUMP.RebuildColumns();
                 FTtkY9uUMP.SetObjects(table.DefaultView);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
 
@@ -92,8 +95,9 @@ namespace CDRDataAnalysis
                       "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ2B " +
                   "FROM BOQ a " +
                   "INNER JOIN BOQDATA_HEADER b ON a.RRIDNUMBER = b.RID_NUMBER1";
-                SQLiteDataReader reader = command.ExecuteReader();
-                table.Load(reader);
+                using (command)
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
                 DataColumnCollection columns = table.Columns;
 
                 OLVColumn column;
@@ -122,10 +126,12 @@ namespace CDRDataAnalysis
                     dDZkZ1wZax.AllColumns.Add(column);
                 }
 
+                dDZkZ1wZax.RebuildColumns();
                 dDZkZ1wZax.SetObjects(table.DefaultView);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
 
         }
@@ -140,8 +146,9 @@ namespace CDRDataAnalysis
                       "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ2C " +
                   "FROM BOQ a " +
                   "INNER JOIN BOQDATA_HEADER b ON a.RRIDNUMBER = b.RID_NUMBER1";
-                SQLiteDataReader reader = command.ExecuteReader();
-                table.Load(reader);
+                using (command)
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
                 DataColumnCollection columns = table.Columns;
 
                 OLVColumn column;
@@ -170,10 +177,12 @@ namespace CDRDataAnalysis
                     pAbkaFWAND.AllColumns.Add(column);
                 }
 
+                pAbkaFWAND.RebuildColumns();
                 pAbkaFWAND.SetObjects(table.DefaultView);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
 
         }
@@ -188,8 +197,9 @@ namespace CDRDataAnalysis
                        "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ2D " +
                    "FROM BOQ a " +
                    "INNER JOIN BOQDATA_HEADER b ON a.RRIDNUMBER = b.RID_NUMBER1";
-                SQLiteDataReader reader = command.ExecuteReader();
-                table.Load(reader);
+                using (command)
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
                 DataColumnCollection columns = table.Columns;
 
                 OLVColumn column;
@@ -218,10 +228,12 @@ namespace CDRDataAnalysis
                     HQekqbk3RV.AllColumns.Add(column);
                 }
 
+                HQekqbk3RV.RebuildColumns();
                 HQekqbk3RV.SetObjects(table.DefaultView);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
 
         }
@@ -236,8 +248,9 @@ namespace CDRDataAnalysis
                        "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ3A " +
                    "FROM BOQ a " +
                    "INNER JOIN BOQDATA_HEADER b ON a.RRIDNUMBER = b.RID_NUMBER1";
-                SQLiteDataReader reader = command.ExecuteReader();
-                table.Load(reader);
+                using (command)
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
                 DataColumnCollection columns = table.Columns;
 
                 OLVColumn column;
@@ -266,10 +279,12 @@ namespace CDRDataAnalysis
                     s6ekT8pB82.AllColumns.Add(column);
                 }
 
+                s6ekT8pB82.RebuildColumns();
                 s6ekT8pB82.SetObjects(table.DefaultView);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
 
         }
@@ -284,8 +299,9 @@ namespace CDRDataAnalysis
                        "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ3CD4 " +
                    "FROM BOQ a " +
                    "INNER JOIN BOQDATA_HEADER b ON a.RRIDNUMBER = b.RID_NUMBER1";
-                SQLiteDataReader reader = command.ExecuteReader();
-                table.Load(reader);
+                using (command)
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    table.Load(reader);
                 DataColumnCollection columns = table.Columns;
 
                 OLVColumn column;
@@ -314,10 +330,12 @@ namespace CDRDataAnalysis
                     OcRk8ysN75.AllColumns.Add(column);
                 }
 
+                OcRk8ysN75.RebuildColumns();
                 OcRk8ysN75.SetObjects(table.DefaultView);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
 
         }

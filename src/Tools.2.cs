@@ -41,9 +41,10 @@ namespace CDRDataAnalysis
             {
                 SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
                 cmd.CommandText = "Select * from Handset";
-                SQLiteDataReader dr = cmd.ExecuteReader();
                 DataTable dataTable = new DataTable();
-                dataTable.Load(dr);
+                using (cmd)
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                    dataTable.Load(dr);
                 DataColumnCollection dataColumnCollection = dataTable.Columns;
                 int fieldCount = dataColumnCollection.Count;
                 int i = 0;
@@ -72,8 +73,9 @@ namespace CDRDataAnalysis
                 }
                 this.WxPlhL0fG8.SetObjects(dataTable.Rows);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -83,9 +85,10 @@ namespace CDRDataAnalysis
             {
                 SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
                 cmd.CommandText = "Select * from Pincode_Record";
-                SQLiteDataReader dr = cmd.ExecuteReader();
                 DataTable dataTable = new DataTable();
-                dataTable.Load(dr);
+                using (cmd)
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                    dataTable.Load(dr);
                 DataColumnCollection dataColumnCollection = dataTable.Columns;
                 int fieldCount = dataColumnCollection.Count;
                 int i = 0;
@@ -114,8 +117,9 @@ namespace CDRDataAnalysis
                 }
                 this.cUmldI17LR.SetObjects(dataTable.Rows);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -125,9 +129,10 @@ namespace CDRDataAnalysis
             {
                 SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
                 cmd.CommandText = "Select * from PolStation_Record";
-                SQLiteDataReader dr = cmd.ExecuteReader();
                 DataTable dataTable = new DataTable();
-                dataTable.Load(dr);
+                using (cmd)
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                    dataTable.Load(dr);
                 DataColumnCollection dataColumnCollection = dataTable.Columns;
                 int fieldCount = dataColumnCollection.Count;
                 int i = 0;
@@ -156,8 +161,9 @@ namespace CDRDataAnalysis
                 }
                 this.nSdljWBPMr.SetObjects(dataTable.Rows);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,9 +173,10 @@ namespace CDRDataAnalysis
             {
                 SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
                 cmd.CommandText = "Select * from RTO_Record";
-                SQLiteDataReader dr = cmd.ExecuteReader();
                 DataTable dataTable = new DataTable();
-                dataTable.Load(dr);
+                using (cmd)
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                    dataTable.Load(dr);
                 DataColumnCollection dataColumnCollection = dataTable.Columns;
                 int fieldCount = dataColumnCollection.Count;
                 int i = 0;
@@ -198,8 +205,9 @@ namespace CDRDataAnalysis
                 }
                 this.C3Hl9ZKhdF.SetObjects(dataTable.Rows);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -209,9 +217,10 @@ namespace CDRDataAnalysis
             {
                 SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
                 cmd.CommandText = "Select * from Lrn";
-                SQLiteDataReader dr = cmd.ExecuteReader();
                 DataTable dataTable = new DataTable();
-                dataTable.Load(dr);
+                using (cmd)
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                    dataTable.Load(dr);
                 DataColumnCollection dataColumnCollection = dataTable.Columns;
                 int fieldCount = dataColumnCollection.Count;
                 int i = 0;
@@ -240,8 +249,9 @@ namespace CDRDataAnalysis
                 }
                 this.ABWlQQdNOV.SetObjects(dataTable.Rows);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
 

@@ -43,7 +43,9 @@ namespace CDRDataAnalysis
                 SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
                 cmd.CommandText = "Select * from " + table;
                 DataTable dataTable = new DataTable();
-                dataTable.Load(cmd.ExecuteReader());
+                using (cmd)
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                    dataTable.Load(dr);
                 foreach (DataColumn column in dataTable.Columns)
                 {
                     OLVColumn idC = new OLVColumn();
@@ -58,8 +60,9 @@ namespace CDRDataAnalysis
                 }
                 list.SetObjects(dataTable.Rows);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
 
