@@ -47,12 +47,17 @@ namespace CDRDataAnalysis
 				{
 					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
 					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader();
-					this.I8XvbJVFRA = new DataTable();
-					this.I8XvbJVFRA.Load(reader);
+					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					{
+						this.I8XvbJVFRA = new DataTable();
+						this.I8XvbJVFRA.Load(reader);
+					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message, this.Text);
+					this.Enabled = true;
+					return;
 				}
 				try
 				{
@@ -88,12 +93,17 @@ namespace CDRDataAnalysis
 				{
 					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
 					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader();
-					this.I8XvbJVFRA = new DataTable();
-					this.I8XvbJVFRA.Load(reader);
+					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					{
+						this.I8XvbJVFRA = new DataTable();
+						this.I8XvbJVFRA.Load(reader);
+					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message, this.Text);
+					this.Enabled = true;
+					return;
 				}
 				try
 				{
@@ -129,12 +139,17 @@ namespace CDRDataAnalysis
 				{
 					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
 					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader();
-					this.I8XvbJVFRA = new DataTable();
-					this.I8XvbJVFRA.Load(reader);
+					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					{
+						this.I8XvbJVFRA = new DataTable();
+						this.I8XvbJVFRA.Load(reader);
+					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message, this.Text);
+					this.Enabled = true;
+					return;
 				}
 				try
 				{
@@ -170,12 +185,17 @@ namespace CDRDataAnalysis
 				{
 					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
 					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader();
-					this.I8XvbJVFRA = new DataTable();
-					this.I8XvbJVFRA.Load(reader);
+					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					{
+						this.I8XvbJVFRA = new DataTable();
+						this.I8XvbJVFRA.Load(reader);
+					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message, this.Text);
+					this.Enabled = true;
+					return;
 				}
 				try
 				{

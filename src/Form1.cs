@@ -158,10 +158,11 @@ namespace CDRDataAnalysis
                     PLVg1rhN834Djq9TCUP7(tBav7ln7ZE);
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 tBav7ln7ZE = null;
                 ort7CUhN45paZOWpxX5W(this, true);
+                yUC9pDhMLXe2bV7jCP7Y(ex.Message, Text);
             }
         }
 

@@ -241,8 +241,9 @@ namespace CDRDataAnalysis
                     {
                         rows.Merge(Read(table), false, MissingSchemaAction.Add);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        Invoke((MethodInvoker)(() => MessageBox.Show(table + "\n" + ex.Message, Text)));
                     }
                 CdrTable = rows;
             }
@@ -310,6 +311,7 @@ namespace CDRDataAnalysis
             rxj8AdpEYd.Clear();
             foreach (DataColumn column in calls.Columns)
                 rxj8AdpEYd.AllColumns.Add(new OLVColumn(column.ColumnName, column.ColumnName) { Width = 100 });
+            rxj8AdpEYd.RebuildColumns();
             rxj8AdpEYd.SetObjects(calls.Rows);
 
             GMapOverlay overlay = new GMapOverlay("cells");

@@ -56,6 +56,7 @@ namespace CDRDataAnalysis
                 oLVColumn.IsVisible = true;
                 zdV8EUnrRb.AllColumns.Add(oLVColumn);
             }
+            zdV8EUnrRb.RebuildColumns();
 
             if (keytype == "0")
             {
@@ -87,8 +88,9 @@ namespace CDRDataAnalysis
                     srr8RRHQH8[2] = item["sec"];
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
             }
         }
     }

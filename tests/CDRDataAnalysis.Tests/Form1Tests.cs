@@ -161,10 +161,10 @@ namespace CDRDataAnalysis.Tests
                 Action menu = () => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty);
                 Assert.Equal(new[] { Text(28990) }, Act(menu));
 
-                // A PORTED INBOUND report leaves its table chosen; with no tab open the menu's open then fails.
+                // A PORTED INBOUND report leaves its table chosen; with no tab open the menu's open then fails and says so.
                 DoubleClick(form, "PORTED INBOUND", "PORTEDINBOUND_" + table);
                 Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
-                Act(menu);
+                Assert.Equal(new[] { form.Text }, Act(menu));
                 Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
                 Assert.True(form.Enabled);
                 Open(form, table);
@@ -175,6 +175,24 @@ namespace CDRDataAnalysis.Tests
                 Assert.Equal(new[] { Text(3078) }, Act(menu));
                 Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
                 Assert.True(form.Enabled);
+            }
+        }
+
+        [Fact]
+        public void J5_AnUnreadableTableOpensNoReportAndSaysSo()
+        {
+            string table = MakeTables();
+            using (Form1 form = NewForm())
+            {
+                DoubleClick(form, "INBOUND", "INBOUND_" + table);
+                Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
+                Exec("CdrDatabase", "DROP TABLE " + table + "B");
+                foreach (string parent in new[] { "INBOUND", "OUTBOUND", "PORTED INBOUND", "PORTED OUTBOUND" })
+                {
+                    Assert.Equal(new[] { form.Text }, DoubleClick(form, parent, parent.Replace(" ", "") + "_" + table + "B"));
+                    Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                    Assert.True(form.Enabled);
+                }
             }
         }
 

@@ -163,6 +163,20 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
+        public void ACheckedTableThatCannotBeReadIsNamedAndLeftOut()
+        {
+            string copy = table + "_B";
+            using (MaxCallReport report = Open(copy))
+            {
+                Exec("CdrDatabase", "DROP TABLE " + copy);
+                TreeView tree = Field<TreeView>(report, "bB889vwZnV");
+                List<string> boxes = Act(() => { tree.Nodes[copy].Checked = true; Wait(report); });
+                Assert.Equal(new[] { report.Text }, boxes);
+                Assert.Equal("Count=4", Row(Field<FastObjectListView>(report, "zdV8EUnrRb"), A)[1]);
+            }
+        }
+
+        [Fact]
         public void GetCallInfoReadsTheCallerTable()
         {
             using (MaxCallReport report = Open())
