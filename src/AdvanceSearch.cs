@@ -33,12 +33,14 @@ namespace CDRDataAnalysis
                             string query = "";
                             if (searchValueCheckBox.Checked || searchValue != "")
                             {
-                                query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78988) + searchValue + DecodeString(19504);
+                                query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78988) + "@value" + DecodeString(19504);
+                                sqlCommand.Parameters.AddWithValue("@value", searchValue);
                             }
                             else
                             {
                                 string enteredValue = searchValueTextBox.Text;
-                                query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78930) + enteredValue + DecodeString(78978);
+                                query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78930) + "@value" + DecodeString(78978);
+                                sqlCommand.Parameters.AddWithValue("@value", enteredValue);
                             }
                             if (dateFilterCheckBox.Checked)
                             {
@@ -48,12 +50,14 @@ namespace CDRDataAnalysis
                             }
                             query = query + DecodeString(32186);
                             sqlCommand.CommandText = query;
-                            SQLiteDataReader dataReader = sqlCommand.ExecuteReader();
-                            keyTable.Load(dataReader);
+                            using (sqlCommand)
+                            using (SQLiteDataReader dataReader = sqlCommand.ExecuteReader())
+                                keyTable.Load(dataReader);
                             resultsList.Add(keyTable);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show(keyValue + "\n" + ex.Message, Text);
                         }
                     }
                     allDataTable = MergeTables(resultsList);
@@ -70,12 +74,14 @@ namespace CDRDataAnalysis
                             string query = "";
                             if (secondSearchValue != "")
                             {
-                                query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79208) + secondSearchValue + DecodeString(19504);
+                                query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79208) + "@value" + DecodeString(19504);
+                                sqlCommand.Parameters.AddWithValue("@value", secondSearchValue);
                             }
                             else
                             {
                                 string enteredValue = secondSearchValueTextBox.Text;
-                                query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79164) + enteredValue + DecodeString(6734);
+                                query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79164) + "@value" + DecodeString(6734);
+                                sqlCommand.Parameters.AddWithValue("@value", enteredValue);
                             }
                             if (dateFilterCheckBox.Checked)
                             {
@@ -85,12 +91,14 @@ namespace CDRDataAnalysis
                             }
                             query = query + DecodeString(79246);
                             sqlCommand.CommandText = query;
-                            SQLiteDataReader dataReader = sqlCommand.ExecuteReader();
-                            keyTable.Load(dataReader);
+                            using (sqlCommand)
+                            using (SQLiteDataReader dataReader = sqlCommand.ExecuteReader())
+                                keyTable.Load(dataReader);
                             resultsList.Add(keyTable);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show(item + "\n" + ex.Message, Text);
                         }
                     }
                     allDataTable = MergeTables(resultsList);
@@ -111,7 +119,8 @@ namespace CDRDataAnalysis
                             string query = "";
                             if (thirdSearchMode != (string)DecodeString(78880))
                             {
-                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79674) + thirdSearchValueTextBox.Text + DecodeString(6734);
+                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79674) + "@value" + DecodeString(6734);
+                                sqlCommand.Parameters.AddWithValue("@value", thirdSearchValueTextBox.Text);
                             }
                             else if (thirdSearchValue != "")
                             {
@@ -119,7 +128,8 @@ namespace CDRDataAnalysis
                             }
                             else
                             {
-                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79608) + eTNoContent + DecodeString(6734);
+                                query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79608) + "@value" + DecodeString(6734);
+                                sqlCommand.Parameters.AddWithValue("@value", eTNoContent);
                             }
                             if (dateFilterCheckBox.Checked)
                             {
@@ -130,12 +140,14 @@ namespace CDRDataAnalysis
                             }
                             query = query + DecodeString(79734);
                             sqlCommand.CommandText = query;
-                            SQLiteDataReader dataReader = sqlCommand.ExecuteReader();
-                            keyTable.Load(dataReader);
+                            using (sqlCommand)
+                            using (SQLiteDataReader dataReader = sqlCommand.ExecuteReader())
+                                keyTable.Load(dataReader);
                             resultsList.Add(keyTable);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show(item + "\n" + ex.Message, Text);
                         }
                     }
                     allDataTable = MergeTables(resultsList);
@@ -173,12 +185,16 @@ namespace CDRDataAnalysis
                     }
                     applicationSearchedlist.SetObjects(allDataTable.Rows);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, Text);
+                    return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text);
+                return;
             }
             if (allDataTable != null)
             {

@@ -53,7 +53,7 @@ namespace CDRDataAnalysis
             { 6220, "trackBar1" },
             { 6242, "gMapControl1" },
             { 6416, "All" },  // top count: every contact
-            { 6734, "')" },  // closes an exact or cell condition
+            { 6734, ")" },  // closes an exact or cell condition
             { 6960, "0" },  // keytype: flat list, no groups
             { 8926, "Microsoft Sans Serif" },
             { 9088, "radioButton1" },
@@ -118,7 +118,7 @@ namespace CDRDataAnalysis
             { 13892, "' AS [TABLE], * FROM [" },
             { 15030, "progressBar1" },
             { 15354, "splitContainer3" },
-            { 19504, "%')" },  // closes a contains condition
+            { 19504, " || '%')" },  // closes a contains condition
             { 20600, "Number" },  // group-by-number column
             { 20616, "Count" },  // group-by count column
             { 21722, "CDR_" },
@@ -226,17 +226,17 @@ namespace CDRDataAnalysis
             { 78454, " AND CDRDATETIME BETWEEN '" },
             { 78880, "End" },  // thirdSearchMode: end cell
             { 78896, "Searching..." },
-            { 78930, "] WHERE ('" },  // SIM number on either side of the call
-            { 78978, "' IN (CALLINGNUMBER, CALLEDNUMBER))" },
-            { 78988, "] WHERE (CALLINGNUMBER || ' ' || CALLEDNUMBER LIKE '%" },
+            { 78930, "] WHERE (" },  // SIM number on either side of the call
+            { 78978, " IN (CALLINGNUMBER, CALLEDNUMBER))" },
+            { 78988, "] WHERE (CALLINGNUMBER || ' ' || CALLEDNUMBER LIKE '%' || " },
             { 79030, "' AS [TABLE], CALLEDNUMBER, CALLINGNUMBER, CALLTYPE, DURATION, CDRDATETIME, CELLID, IMEI FROM [" },
-            { 79164, "] WHERE (CALLEDNUMBER = '" },
-            { 79208, "] WHERE (CALLEDNUMBER LIKE '%" },
+            { 79164, "] WHERE (CALLEDNUMBER = " },
+            { 79208, "] WHERE (CALLEDNUMBER LIKE '%' || " },
             { 79246, " ORDER BY CDRDATETIME" },
             { 79292, "' AS [TABLE], CELLID, CDRDATETIME, CALLINGNUMBER, CALLEDNUMBER, CALLTYPE, DURATION, IMEI FROM [" },
-            { 79608, "] WHERE (CELLID LIKE '" },  // end cell: the tables have one cell column
+            { 79608, "] WHERE (CELLID LIKE " },  // end cell: the tables have one cell column
             { 79654, "] WHERE " },  // thirdSearchValue is a whole condition
-            { 79674, "] WHERE (CELLID = '" },  // start cell
+            { 79674, "] WHERE (CELLID = " },  // start cell
             { 79734, " ORDER BY CELLID" },
             { 79770, " rows" },
         };

@@ -82,6 +82,44 @@ namespace CDRDataAnalysis.Tests
             }
         }
 
+        // A typed value with a quote is matched as it is, in each mode.
+        [Fact]
+        public void ValuesWithAQuoteFindTheirRows()
+        {
+            string t = Table("9000000001,D''SOUZA,Voice Outgoing,ST JOHN''S,2024-01-01 10:00:00", "9000000002,9800000001,Voice Outgoing,C1,2024-01-02 10:00:00");
+            using (var form = new AdvanceSearch { SearchKeys = { t }, cdrDataBase_conn = conn, searchType = Text(12752) })
+            {
+                form.Show();
+                foreach (string[] m in new[] { new[] { "simNumberRadioButton", "simNumberTextBox", "D'SOUZA" }, new[] { "containRadioButton", "simNumberTextBox", "'SOUZA" },
+                    new[] { "calledNumberRadioButton", "calledNumberTextBox", "D'SOUZA" }, new[] { "startCellRadioButton", "startCellTextBox", "ST JOHN'S" }, new[] { "endCellRadioButton", "endCellTextBox", "JOHN'S" } })
+                {
+                    List<DataRow> found = null;
+                    Assert.Empty(Act(() => found = Search(form, m[0], m[1], m[2])));
+                    Assert.Equal("9000000001", Assert.Single(found)["CALLINGNUMBER"]);
+                }
+            }
+        }
+
+        // A chosen table that can't be searched is named in a message; the other tables' rows still show.
+        [Fact]
+        public void ATableThatFailsIsToldAndTheOthersStillShow()
+        {
+            using (AdvanceSearch form = OpenSearch())
+            {
+                string bad = "CDR_ST" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+                Exec(conn, "CREATE TABLE " + bad + " (NOTE TEXT)");
+                tables.Add(bad);
+                form.SearchKeys.Add(bad);
+                foreach (string[] m in new[] { new[] { "simNumberRadioButton", "simNumberTextBox", "9000000001" }, new[] { "calledNumberRadioButton", "calledNumberTextBox", "9800000001" },
+                    new[] { "startCellRadioButton", "startCellTextBox", "C1" } })
+                {
+                    List<DataRow> found = null;
+                    Assert.Equal(new[] { form.Text }, Act(() => found = Search(form, m[0], m[1], m[2])));
+                    Assert.Equal(3, found.Count);
+                }
+            }
+        }
+
         [Fact]
         public void DateFilterKeepsRowsWithinThePeriod()
         {
