@@ -172,18 +172,27 @@ namespace CDRDataAnalysis
 			command.Parameters.AddWithValue("@n", msisdn);
 			int call = 0;
 			CellSite cell;
-			using (SQLiteDataReader reader = command.ExecuteReader())
+			try
 			{
-				while (reader.Read())
+				using (SQLiteDataReader reader = command.ExecuteReader())
 				{
-					if (call++ % group.IsTryIcon == 0 && cells.TryGetValue(reader["CELLID"].ToString(), out cell))
+					while (reader.Read())
 					{
-						GMarkerGoogle marker = new GMarkerGoogle(new PointLatLng(cell.Lat, cell.Lng), GMarkerGoogleType.red_pushpin);
-						marker.Tag = new string[] { reader["CALLEDNUMBER"].ToString(), reader["CDRDATETIME"] + " " + reader["CALLTYPE"] + "\n" + cell.CellId + " " + cell.Address };
-						ShowTip(marker, group.Cut);
-						group.Overlay.Markers.Add(marker);
+						if (call++ % group.IsTryIcon == 0 && cells.TryGetValue(reader["CELLID"].ToString(), out cell))
+						{
+							GMarkerGoogle marker = new GMarkerGoogle(new PointLatLng(cell.Lat, cell.Lng), GMarkerGoogleType.red_pushpin);
+							marker.Tag = new string[] { reader["CALLEDNUMBER"].ToString(), reader["CDRDATETIME"] + " " + reader["CALLTYPE"] + "\n" + cell.CellId + " " + cell.Address };
+							ShowTip(marker, group.Cut);
+							group.Overlay.Markers.Add(marker);
+						}
 					}
 				}
+			}
+			catch (SQLiteException ex)
+			{
+				// a table without the CDR columns
+				MessageBox.Show(table + "\n" + ex.Message, this.Text);
+				return;
 			}
 			PushPinGroup old = this.groups.Find(g => g.Name == group.Name);
 			if (old != null)

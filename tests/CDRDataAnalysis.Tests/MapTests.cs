@@ -34,6 +34,7 @@ namespace CDRDataAnalysis.Tests
         public void Dispose()
         {
             Exec("CdrDatabase", "DROP TABLE \"" + Table + "\"");
+            Exec("CdrDatabase", "DROP TABLE IF EXISTS \"CDR_MapBad" + id + "\"");
             Exec("ReferenceDatabase", $"DELETE FROM CELLSITE WHERE CELLID LIKE '{id}%'");
         }
 
@@ -106,6 +107,21 @@ namespace CDRDataAnalysis.Tests
                 Assert.Equal("False", view.AllColumns[3].GetStringValue(view.GetModelObject(0)));
                 Click(form, "restoreBtn_Click");
                 Assert.Equal(2, Shown(map).Count);
+            }
+        }
+
+        // Generate on a group table without the CDR columns names it in a message and adds no group.
+        [Fact]
+        public void GenerateOnATableWithoutTheCdrColumnsTellsTheUser()
+        {
+            Exec("CdrDatabase", "CREATE TABLE \"CDR_MapBad" + id + "\" (NOTE TEXT)");
+            using (DumpData form = new DumpData())
+            {
+                form.Show();
+                Field<ComboBox>(form, "msisdnCmb").SelectedItem = "9000000001";
+                Field<ComboBox>(form, "groupCmb").SelectedItem = "CDR_MapBad" + id;
+                Assert.Equal(new[] { form.Text }, Act(() => Click(form, "dataBtn_Click")));
+                Assert.Empty(Field<FastObjectListView>(form, "formaterView").Objects.Cast<object>());
             }
         }
 
