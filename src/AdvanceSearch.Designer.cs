@@ -210,7 +210,7 @@ namespace CDRDataAnalysis
             // fromDatePicker
             //
             this.fromDatePicker.CustomFormat = "yyyy-MM-dd";
-            this.fromDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.fromDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.fromDatePicker.Location = new System.Drawing.Point(61, 342);
             this.fromDatePicker.Name = "fromDatePicker";
             this.fromDatePicker.Size = new System.Drawing.Size(128, 20);

@@ -205,7 +205,7 @@ namespace CDRDataAnalysis
             // dateTimePicker_DateEnd
             // 
             this.dateTimePicker_DateEnd.CustomFormat = "yyyy/MM/dd";
-            this.dateTimePicker_DateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker_DateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker_DateEnd.Location = new System.Drawing.Point(56, 64);
             this.dateTimePicker_DateEnd.Name = "dateTimePicker_DateEnd";
             this.dateTimePicker_DateEnd.Size = new System.Drawing.Size(128, 20);
@@ -214,7 +214,7 @@ namespace CDRDataAnalysis
             // dateTimePicker_DateStart
             // 
             this.dateTimePicker_DateStart.CustomFormat = "yyyy/MM/dd";
-            this.dateTimePicker_DateStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker_DateStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker_DateStart.Location = new System.Drawing.Point(56, 24);
             this.dateTimePicker_DateStart.Name = "dateTimePicker_DateStart";
             this.dateTimePicker_DateStart.Size = new System.Drawing.Size(128, 20);
