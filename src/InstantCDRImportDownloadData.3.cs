@@ -66,8 +66,10 @@ namespace CDRDataAnalysis
                             dG6qnAtSsG = new DataTable();
                             dG6qnAtSsG.Load(reader);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            ExceptionLogging.SendErrorToText(ex);
+                            dG6qnAtSsG = null;
                         }
                         if (dG6qnAtSsG != null)
                         {
@@ -117,8 +119,10 @@ namespace CDRDataAnalysis
                                         dataTable.Rows.Add(array);
                                     }
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    ExceptionLogging.SendErrorToText(ex);
+                                    dataTable = null;
                                 }
                                 dG6qnAtSsG = dataTable;
                             }
@@ -156,7 +160,7 @@ namespace CDRDataAnalysis
                                         if (mCDRDATA3["CONNECT_TYPE"].ToString() != "")
                                         {
                                             int connectType = Convert.ToInt32(mCDRDATA3["CONNECT_TYPE"].ToString());
-                                            array3[2] = TimeSpan.FromSeconds(connectType).ToString();
+                                            array3[2] = connectType.ToString();
                                         }
                                         else
                                         {
@@ -183,7 +187,7 @@ namespace CDRDataAnalysis
                                         if (mCDRDATA3["LAC"].ToString() != "")
                                         {
                                             int num7 = Convert.ToInt32(mCDRDATA3["LAC"].ToString());
-                                            array3[5] = TimeSpan.FromSeconds(num7).ToString();
+                                            array3[5] = num7.ToString();
                                         }
                                         else
                                         {
@@ -192,7 +196,7 @@ namespace CDRDataAnalysis
                                         if (mCDRDATA3["CI"].ToString() != "")
                                         {
                                             int num6 = Convert.ToInt32(mCDRDATA3["CI"].ToString());
-                                            array3[6] = TimeSpan.FromSeconds(num6).ToString();
+                                            array3[6] = num6.ToString();
                                         }
                                         else
                                         {
@@ -201,8 +205,9 @@ namespace CDRDataAnalysis
                                         array3[7] = mCDRDATA3["BTS_TYPENAME"];
                                         dataTable3.Rows.Add(array3);
                                     }
-                                    catch
+                                    catch (Exception ex)
                                     {
+                                        ExceptionLogging.SendErrorToText(ex);
                                     }
                                 }
                                 dG6qnAtSsG = dataTable3;
@@ -235,7 +240,7 @@ namespace CDRDataAnalysis
                     int num = 0;
                     DateTime now = DateTime.Now;
                     string text = now.ToString("yyyy_MM_dd");
-                    fileStream = new FileStream(Path.Combine(Q1PqaXCiOs, "mCDRNoData_" + MVkqJWKk0w + text + ".csv"), FileMode.CreateNew);
+                    fileStream = new FileStream(Path.Combine(Q1PqaXCiOs, "mCDRNoData_" + MVkqJWKk0w + text + ".csv"), FileMode.Create);
                     StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default, 512);
                     try
                     {
@@ -257,7 +262,7 @@ namespace CDRDataAnalysis
                             num = 0;
                             foreach (object arg in value)
                             {
-                                text2 = text2 + "\"" + arg.ToString().Replace(",", "") + "\"";
+                                text2 = text2 + "\"" + arg.ToString().Replace(",", "").Replace("\"", "\"\"") + "\"";
                                 if (num != value.Count() - 1)
                                 {
                                     text2 = text2 + ",";
@@ -279,8 +284,9 @@ namespace CDRDataAnalysis
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    toolStripStatusLabel1.Text = ex.Message;
                 }
             }
             if (InvokeRequired)

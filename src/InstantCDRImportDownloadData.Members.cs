@@ -152,11 +152,11 @@ namespace CDRDataAnalysis
             try
             {
                 string path = Path.Combine(Q1PqaXCiOs, "mCDRNoData_" + MVkqJWKk0w + DateTime.Now.ToString("yyyy_MM_dd") + ".csv");
-                using (StreamWriter writer = new StreamWriter(new FileStream(path, FileMode.CreateNew), Encoding.Default, 512))
+                using (StreamWriter writer = new StreamWriter(new FileStream(path, FileMode.Create), Encoding.Default, 512))
                 {
                     writer.WriteLine(string.Join(",", dG6qnAtSsG.Columns.Cast<DataColumn>().Select(c => "\"" + c + "\"")));
                     foreach (DataRow row in dG6qnAtSsG.Rows)
-                        writer.WriteLine(string.Join(",", row.ItemArray.Select(v => "\"" + v.ToString().Replace(",", "") + "\"")));
+                        writer.WriteLine(string.Join(",", row.ItemArray.Select(v => "\"" + v.ToString().Replace(",", "").Replace("\"", "\"\"") + "\"")));
                 }
                 dN1aiG9yRT.Text = MVkqJWKk0w + " 无批次IMEI详单数据已保存为";
                 MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");

@@ -106,12 +106,12 @@ namespace CDRDataAnalysis
                     try
                     {
                         StoreData(cdrDataBase_conn, cdrTableName, t.ToString());
-                        columcount++;
                     }
                     catch
                     {
 
                     }
+                    columcount++;
                 }
                 catch
                 {
@@ -232,7 +232,7 @@ namespace CDRDataAnalysis
                                     try
                                     {
                                         //Called calltype associate record from call type dictionary
-                                        calltype = calltypecollection.AsEnumerable().FirstOrDefault(x => x.Field<string>("CALLTYPE") == calltype)["CALLTYPE"].ToString();
+                                        calltype = calltypecollection.AsEnumerable().FirstOrDefault(x => string.Equals(x.Field<string>("CALLTYPE"), calltype, StringComparison.OrdinalIgnoreCase))?["CALLTYPE"].ToString() ?? calltype;
                                         if (calltype != "")
                                         {
                                             arr[temp_calltype] = calltype;
@@ -258,9 +258,9 @@ namespace CDRDataAnalysis
                             {
                                 if (arr.Count > mem_calldatetime && arr.Count > mem_calldate_time && arr.Count > mem_eventtimestamp)
                                 {
-                                    if (mem_calldatetime != -1 && mem_calldate_time != -1 && mem_eventtimestamp != -1)
+                                    if (mem_calldatetime != -1 || mem_calldate_time != -1 || mem_eventtimestamp != -1)
                                     {
-                                        temp_time = arr[mem_calldatetime] + " " + arr[mem_calldate_time] + " " + arr[mem_eventtimestamp];
+                                        temp_time = String.Join(" ", new[] { mem_calldatetime, mem_calldate_time, mem_eventtimestamp }.Where(i => i != -1).Select(i => arr[i]));
                                     }
                                     else
                                     {
@@ -383,12 +383,12 @@ namespace CDRDataAnalysis
                                     subscriberfound = 0;
                                 }
 
-                                qry = String.Format(@"INSERT INTO '{0}_CALLINGSUMMARY' VALUES ('{1}','{2}','{3}',{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},'{14}','{15}')",
-                                    SqlText(cdrTableName), SqlText(callingcircle), SqlText(calling), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, pri_smsoutcall, pri_ussdcall, pri_internetcall, pri_gprscall, pri_gprscall, pri_smsccall, temp_myCallDateTime, subscriberfound);
+                                qry = String.Format(@"INSERT INTO '{0}_CALLINGSUMMARY' VALUES ('{1}','{2}','{3}',{4},{5},{6},{7},{8},{9},{10},{11},{12},'{13}','{14}')",
+                                    SqlText(cdrTableName), SqlText(callingcircle), SqlText(calling), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, pri_smsoutcall, pri_ussdcall, pri_internetcall, pri_gprscall, pri_smsccall, temp_myCallDateTime, subscriberfound);
                                 StoreIntoTable(cdrDataBase_conn, qry.ToString());
 
-                                qry = String.Format(@"INSERT INTO '{0}_CALLEDSUMMARY' VALUES ('{1}','{2}','{3}',{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},'{14}','{15}')",
-                                    SqlText(cdrTableName), SqlText(calledcircle), SqlText(called), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, pri_smsoutcall, pri_ussdcall, pri_internetcall, pri_gprscall, pri_gprscall, pri_smsccall, temp_myCallDateTime, subscriberfound);
+                                qry = String.Format(@"INSERT INTO '{0}_CALLEDSUMMARY' VALUES ('{1}','{2}','{3}',{4},{5},{6},{7},{8},{9},{10},{11},{12},'{13}','{14}')",
+                                    SqlText(cdrTableName), SqlText(calledcircle), SqlText(called), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, pri_smsoutcall, pri_ussdcall, pri_internetcall, pri_gprscall, pri_smsccall, temp_myCallDateTime, subscriberfound);
                                 StoreIntoTable(cdrDataBase_conn, qry.ToString());
 
                                 qry = String.Format(@"INSERT INTO '{0}_CALLINGDETAIL' VALUES ('{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')",
@@ -408,8 +408,9 @@ namespace CDRDataAnalysis
                                 StoreIntoTable(cdrDataBase_conn, qry.ToString());
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            ExceptionLogging.SendErrorToText(ex);
                         }
 
                         //****Main Table Insert
@@ -542,91 +543,93 @@ namespace CDRDataAnalysis
 
             subscriberCommand = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
             subscriberCommand.CommandText = "select DISTINCT SUBSCRIBER from '" + SqlText(cdrTableName) + "'";
-            SQLiteDataReader reader_subs = (SQLiteDataReader)subscriberCommand.ExecuteReader();
-
-            progress = 0;
-
-            try
+            using (subscriberCommand)
+            using (SQLiteDataReader reader_subs = (SQLiteDataReader)subscriberCommand.ExecuteReader())
             {
-                if (labelcompleted.InvokeRequired)
-                {
-                    HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = 0));
-                }
-                else
-                {
-                    HwProgress.Value = 0;
-                }
-            }
-            catch (Exception ex)
-            {
-                ExceptionLogging.SendErrorToText(ex);
-            }
+                progress = 0;
 
-            tinfo.Text = "Updating";
-
-            //updating subscriber rows from sub-system list
-            while (reader_subs.Read() && stopImport == false)
-            {
                 try
                 {
-                    string testsub = reader_subs["SUBSCRIBER"].ToString();
-                    if (testsub != "")
+                    if (labelcompleted.InvokeRequired)
                     {
-                        //Get sub-seystem relevant tower data
-                        List<string> towerarray = GetTowerInfo(testsub, separatorchar);
-                        if (towerarray.Count > 2)
+                        HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = 0));
+                    }
+                    else
+                    {
+                        HwProgress.Value = 0;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ExceptionLogging.SendErrorToText(ex);
+                }
+
+                tinfo.Text = "Updating";
+
+                //updating subscriber rows from sub-system list
+                while (reader_subs.Read() && stopImport == false)
+                {
+                    try
+                    {
+                        string testsub = reader_subs["SUBSCRIBER"].ToString();
+                        if (testsub != "")
                         {
-                            try
+                            //Get sub-seystem relevant tower data
+                            List<string> towerarray = GetTowerInfo(testsub, separatorchar);
+                            if (towerarray.Count > 2)
                             {
-                                //Update Subscriber data from sub-system list
-                                string subscriber = towerarray[0];
-                                string circleid = towerarray[1];
-                                string circle = towerarray[2];
-
-                                SQLiteCommand command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
-                                command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
-                                command.Parameters.AddWithValue("@subscriber", subscriber);
-                                command.Parameters.AddWithValue("@circleid", circleid);
-                                command.Parameters.AddWithValue("@circle", circle);
-                                command.Parameters.AddWithValue("@testsub", testsub);
-                                command.ExecuteNonQuery();
-
-                                command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
-                                command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "_SUBSCRIBER' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
-                                command.Parameters.AddWithValue("@subscriber", subscriber);
-                                command.Parameters.AddWithValue("@circleid", circleid);
-                                command.Parameters.AddWithValue("@circle", circle);
-                                command.Parameters.AddWithValue("@testsub", testsub);
-                                command.ExecuteNonQuery();
-
-                                progress = progress + 1;
-
                                 try
                                 {
-                                    if (labelcompleted.InvokeRequired)
+                                    //Update Subscriber data from sub-system list
+                                    string subscriber = towerarray[0];
+                                    string circleid = towerarray[1];
+                                    string circle = towerarray[2];
+
+                                    SQLiteCommand command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+                                    command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
+                                    command.Parameters.AddWithValue("@subscriber", subscriber);
+                                    command.Parameters.AddWithValue("@circleid", circleid);
+                                    command.Parameters.AddWithValue("@circle", circle);
+                                    command.Parameters.AddWithValue("@testsub", testsub);
+                                    command.ExecuteNonQuery();
+
+                                    command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+                                    command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "_SUBSCRIBER' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
+                                    command.Parameters.AddWithValue("@subscriber", subscriber);
+                                    command.Parameters.AddWithValue("@circleid", circleid);
+                                    command.Parameters.AddWithValue("@circle", circle);
+                                    command.Parameters.AddWithValue("@testsub", testsub);
+                                    command.ExecuteNonQuery();
+
+                                    progress = progress + 1;
+
+                                    try
                                     {
-                                        HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = progress));
-                                        labelcompleted.Invoke((MethodInvoker)(() => labelcompleted.Text = "Updated (" + progress + ")"));
+                                        if (labelcompleted.InvokeRequired)
+                                        {
+                                            HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = progress));
+                                            labelcompleted.Invoke((MethodInvoker)(() => labelcompleted.Text = "Updated (" + progress + ")"));
+                                        }
+                                        else
+                                        {
+                                            HwProgress.Value = progress;
+                                            labelcompleted.Text = "Updated (" + progress + ")";
+                                        }
                                     }
-                                    else
+                                    catch (Exception ex)
                                     {
-                                        HwProgress.Value = progress;
-                                        labelcompleted.Text = "Updated (" + progress + ")";
+                                        ExceptionLogging.SendErrorToText(ex);
                                     }
                                 }
-                                catch (Exception ex)
+                                catch
                                 {
-                                    ExceptionLogging.SendErrorToText(ex);
                                 }
-                            }
-                            catch
-                            {
                             }
                         }
                     }
-                }
-                catch
-                {
+                    catch
+                    {
+                    }
                 }
             }
 

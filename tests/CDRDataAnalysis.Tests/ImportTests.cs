@@ -109,10 +109,25 @@ namespace CDRDataAnalysis.Tests
                 Column("SELECT CALLINGNUMBER, CDRDATETIME, FILENAME FROM 'CDR_" + name + "' ORDER BY rowid"));
         }
 
-        // Runs the wizard's Call button on a new CDR table for the operator; returns the CSV's lines.
-        static string[] Download(string op, string columns, params string[] rows)
+        [Fact]
+        public void Import_ReadsOneDateTimeColumn_MapsCallTypeSpelling_FlagsEachCallOnce()
         {
-            string table = Unique("CDR_w" + op + "_"), dir = TempDir();
+            string name = Unique("one"), path = Path.Combine(TempDir(), name + ".csv");
+            File.WriteAllLines(path, new[]
+            {
+                "Calling Number,Called Number,Call Type,Duration,Call Date Time",
+                "9000000001,9811100001,voice outgoing,15,01/03/2025 08:00:00",
+                "9000000001,9811100002,GPRS Call,40,02/03/2025 09:30:00"
+            });
+            Assert.Equal("Completed", Import(path).Text);
+            Assert.Equal(new[] { "|9000000001|Voice Outgoing|0|1|0|0|0|0|0|0|0|2025-03-01 08:00:00|0", "|9000000001|GPRS Call|0|0|0|0|0|0|0|1|0|2025-03-02 09:30:00|0" },
+                Column("SELECT * FROM 'CDR_" + name + "_CALLINGSUMMARY' ORDER BY rowid"));
+        }
+
+        // Runs the wizard's Call button on a new CDR table for the operator; returns the CSV's lines in the folder.
+        static string[] Download(string dir, string op, string columns, params string[] rows)
+        {
+            string table = Unique("CDR_w" + op + "_");
             Exec("CdrDatabase", "CREATE TABLE '" + table + "' (" + columns + ");" + string.Concat(rows.Select(r => "INSERT INTO '" + table + "' VALUES (" + r + ");")));
             using (InstantCDRImportDownloadData form = new InstantCDRImportDownloadData())
             {
@@ -138,7 +153,7 @@ namespace CDRDataAnalysis.Tests
         [Fact]
         public void Wizard59M_WritesCallCountsAndImeis()
         {
-            string[] lines = Download("59M", "CDR_UN_NUMBER, INTEGER_NAME, CALL_START_TIME_4, IMEI",
+            string[] lines = Download(TempDir(), "59M", "CDR_UN_NUMBER, INTEGER_NAME, CALL_START_TIME_4, IMEI",
                 "'9876543210','5','2024-01-05 10:00','IMEI1'", "'9876543210','7','2024-01-05 11:00','IMEI2'", "'9123456789','3','2024,01,06','IMEI1'");
             Assert.Equal(new[]
             {
@@ -150,14 +165,23 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
+        public void Wizard59M_SecondDownloadOnTheSameDayReplacesTheFile()
+        {
+            string dir = TempDir(), columns = "CDR_UN_NUMBER, INTEGER_NAME, CALL_START_TIME_4, IMEI";
+            Download(dir, "59M", columns, "'9876543210','5','2024-01-05 10:00','IMEI1'");
+            Assert.Equal(new[] { "\"CDR_UN_NUMBER\",\"INTEGER_NAME\",\"CALL_START_TIME_4\",\"CALL_TIME\",\"TEST_1\"", "\"9123456789\",\"3\",\"2024-01-06\",\"1\",\"IMEI2\"" },
+                Download(dir, "59M", columns, "'9123456789','3','2024-01-06','IMEI2'"));
+        }
+
+        [Fact]
         public void Wizard48M_ConvertsSecondsAndSkipsBadRows()
         {
-            string[] lines = Download("48M", "MSISDN_1, INTEGER_NAME, CONNECT_TYPE, CALL_START, CALL_SECOND, LAC, CI, BTS_TYPENAME",
+            string[] lines = Download(TempDir(), "48M", "MSISDN_1, INTEGER_NAME, CONNECT_TYPE, CALL_START, CALL_SECOND, LAC, CI, BTS_TYPENAME",
                 "'9876543210','2','60','3600','75','','5','GSM'", "'9123456789','1','x','0','0','0','0','LTE'", "'9000000000','4','','','','','','3G'");
             Assert.Equal(new[]
             {
                 "\"MSISDN_1\",\"INTEGER_NAME\",\"CONNECT_TYPE\",\"CALL_START\",\"CALL_SECOND\",\"LAC\",\"CI\",\"BTS_TYPENAME\"",
-                "\"9876543210\",\"2\",\"00:01:00\",\"01:00:00\",\"00:01:15\",\"\",\"00:00:05\",\"GSM\"",
+                "\"9876543210\",\"2\",\"60\",\"01:00:00\",\"00:01:15\",\"\",\"5\",\"GSM\"",
                 "\"9000000000\",\"4\",\"\",\"\",\"\",\"\",\"\",\"3G\""
             }, lines);
         }
