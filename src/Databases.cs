@@ -27,9 +27,18 @@ namespace CDRDataAnalysis
             conn.Open();
             if (create)
             {
-                SQLiteCommand command = conn.CreateCommand();
-                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", name + ".sql"));
-                command.ExecuteNonQuery();
+                try
+                {
+                    SQLiteCommand command = conn.CreateCommand();
+                    command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", name + ".sql"));
+                    command.ExecuteNonQuery();
+                }
+                catch
+                {
+                    conn.Close();
+                    File.Delete(path);
+                    throw;
+                }
             }
             return conn;
         }

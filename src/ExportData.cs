@@ -47,7 +47,7 @@ namespace CDRDataAnalysis
             foreach (string[] row in Table(olv, selectedOnly))
             {
                 if (separator == ",")
-                    text.AppendLine(string.Join(",", row.Select(v => "\"" + v.Replace(",", "") + "\"")));
+                    text.AppendLine(string.Join(",", row.Select(v => "\"" + v.Replace("\"", "\"\"") + "\"")));
                 else
                     text.AppendLine(string.Join(separator, row));
             }
