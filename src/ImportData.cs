@@ -86,15 +86,14 @@ namespace CDRDataAnalysis
         // the chosen table, sorted, limited to the filter value's row count, its DURATION at the chosen precision
         private string ExportTable(string table, string folder)
         {
+            SQLiteCommand command = cdrDataBase_conn.CreateCommand();
+            int limit;
+            command.CommandText = "SELECT * FROM [" + table.Replace("]", "]]") + "] ORDER BY " + (comboBoxSort.Text == "DURATION" ? "CAST(DURATION AS REAL)" : "[" + comboBoxSort.Text + "]")
+                + (int.TryParse(textBoxLimit.Text, out limit) ? " LIMIT " + limit : "");
             DataTable data = new DataTable();
-            using (SQLiteCommand command = cdrDataBase_conn.CreateCommand())
-            {
-                int limit;
-                command.CommandText = "SELECT * FROM [" + table.Replace("]", "]]") + "] ORDER BY " + (comboBoxSort.Text == "DURATION" ? "CAST(DURATION AS REAL)" : "[" + comboBoxSort.Text + "]")
-                    + (int.TryParse(textBoxLimit.Text, out limit) ? " LIMIT " + limit : "");
-                using (SQLiteDataReader reader = command.ExecuteReader())
-                    data.Load(reader);
-            }
+            using (command)
+            using (SQLiteDataReader reader = command.ExecuteReader())
+                data.Load(reader);
             List<string[]> rows = new List<string[]> { data.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() };
             progressBarGridData.Maximum = data.Rows.Count + 1;
             for (int r = 0; r < data.Rows.Count; r++)
@@ -120,24 +119,23 @@ namespace CDRDataAnalysis
         {
             foreach (DataRow row in fileTable.Rows)
             {
-                using (SQLiteCommand command = cdrDataBase_conn.CreateCommand())
+                SQLiteCommand command = cdrDataBase_conn.CreateCommand();
+                command.CommandText = "SELECT COUNT(*), COUNT(DISTINCT " + Form1.OtherNumber + "), TOTAL(DURATION) FROM [" + row["TABLENAME"].ToString().Replace("]", "]]") + "]";
+                using (command)
+                try
                 {
-                    command.CommandText = "SELECT COUNT(*), COUNT(DISTINCT " + Form1.OtherNumber + "), TOTAL(DURATION) FROM [" + row["TABLENAME"].ToString().Replace("]", "]]") + "]";
-                    try
+                    using (SQLiteDataReader reader = command.ExecuteReader())
                     {
-                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        if (reader.Read())
                         {
-                            if (reader.Read())
-                            {
-                                row["ROWS"] = reader.GetValue(0).ToString();
-                                row["NUMBERS"] = reader.GetValue(1).ToString();
-                                row["DURATION"] = reader.GetValue(2).ToString();
-                            }
+                            row["ROWS"] = reader.GetValue(0).ToString();
+                            row["NUMBERS"] = reader.GetValue(1).ToString();
+                            row["DURATION"] = reader.GetValue(2).ToString();
                         }
                     }
-                    catch (SQLiteException)
-                    {
-                    }
+                }
+                catch (SQLiteException)
+                {
                 }
             }
             listFileInfo.SetObjects(fileTable.Rows);

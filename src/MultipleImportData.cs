@@ -543,95 +543,96 @@ namespace CDRDataAnalysis
 
             subscriberCommand = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
             subscriberCommand.CommandText = "select DISTINCT SUBSCRIBER from '" + SqlText(cdrTableName) + "'";
-            using (subscriberCommand)
-            using (SQLiteDataReader reader_subs = (SQLiteDataReader)subscriberCommand.ExecuteReader())
-            {
-                progress = 0;
+            SQLiteDataReader reader_subs = (SQLiteDataReader)subscriberCommand.ExecuteReader();
 
+            progress = 0;
+
+            try
+            {
+                if (labelcompleted.InvokeRequired)
+                {
+                    HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = 0));
+                }
+                else
+                {
+                    HwProgress.Value = 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionLogging.SendErrorToText(ex);
+            }
+
+            tinfo.Text = "Updating";
+
+            //updating subscriber rows from sub-system list
+            while (reader_subs.Read() && stopImport == false)
+            {
                 try
                 {
-                    if (labelcompleted.InvokeRequired)
+                    string testsub = reader_subs["SUBSCRIBER"].ToString();
+                    if (testsub != "")
                     {
-                        HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = 0));
-                    }
-                    else
-                    {
-                        HwProgress.Value = 0;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    ExceptionLogging.SendErrorToText(ex);
-                }
-
-                tinfo.Text = "Updating";
-
-                //updating subscriber rows from sub-system list
-                while (reader_subs.Read() && stopImport == false)
-                {
-                    try
-                    {
-                        string testsub = reader_subs["SUBSCRIBER"].ToString();
-                        if (testsub != "")
+                        //Get sub-seystem relevant tower data
+                        List<string> towerarray = GetTowerInfo(testsub, separatorchar);
+                        if (towerarray.Count > 2)
                         {
-                            //Get sub-seystem relevant tower data
-                            List<string> towerarray = GetTowerInfo(testsub, separatorchar);
-                            if (towerarray.Count > 2)
+                            try
                             {
+                                //Update Subscriber data from sub-system list
+                                string subscriber = towerarray[0];
+                                string circleid = towerarray[1];
+                                string circle = towerarray[2];
+
+                                SQLiteCommand command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+                                command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
+                                command.Parameters.AddWithValue("@subscriber", subscriber);
+                                command.Parameters.AddWithValue("@circleid", circleid);
+                                command.Parameters.AddWithValue("@circle", circle);
+                                command.Parameters.AddWithValue("@testsub", testsub);
+                                command.ExecuteNonQuery();
+
+                                command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+                                command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "_SUBSCRIBER' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
+                                command.Parameters.AddWithValue("@subscriber", subscriber);
+                                command.Parameters.AddWithValue("@circleid", circleid);
+                                command.Parameters.AddWithValue("@circle", circle);
+                                command.Parameters.AddWithValue("@testsub", testsub);
+                                command.ExecuteNonQuery();
+
+                                progress = progress + 1;
+
                                 try
                                 {
-                                    //Update Subscriber data from sub-system list
-                                    string subscriber = towerarray[0];
-                                    string circleid = towerarray[1];
-                                    string circle = towerarray[2];
-
-                                    SQLiteCommand command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
-                                    command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
-                                    command.Parameters.AddWithValue("@subscriber", subscriber);
-                                    command.Parameters.AddWithValue("@circleid", circleid);
-                                    command.Parameters.AddWithValue("@circle", circle);
-                                    command.Parameters.AddWithValue("@testsub", testsub);
-                                    command.ExecuteNonQuery();
-
-                                    command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
-                                    command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "_SUBSCRIBER' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
-                                    command.Parameters.AddWithValue("@subscriber", subscriber);
-                                    command.Parameters.AddWithValue("@circleid", circleid);
-                                    command.Parameters.AddWithValue("@circle", circle);
-                                    command.Parameters.AddWithValue("@testsub", testsub);
-                                    command.ExecuteNonQuery();
-
-                                    progress = progress + 1;
-
-                                    try
+                                    if (labelcompleted.InvokeRequired)
                                     {
-                                        if (labelcompleted.InvokeRequired)
-                                        {
-                                            HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = progress));
-                                            labelcompleted.Invoke((MethodInvoker)(() => labelcompleted.Text = "Updated (" + progress + ")"));
-                                        }
-                                        else
-                                        {
-                                            HwProgress.Value = progress;
-                                            labelcompleted.Text = "Updated (" + progress + ")";
-                                        }
+                                        HwProgress.Invoke((MethodInvoker)(() => HwProgress.Value = progress));
+                                        labelcompleted.Invoke((MethodInvoker)(() => labelcompleted.Text = "Updated (" + progress + ")"));
                                     }
-                                    catch (Exception ex)
+                                    else
                                     {
-                                        ExceptionLogging.SendErrorToText(ex);
+                                        HwProgress.Value = progress;
+                                        labelcompleted.Text = "Updated (" + progress + ")";
                                     }
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    ExceptionLogging.SendErrorToText(ex);
                                 }
+                            }
+                            catch
+                            {
                             }
                         }
                     }
-                    catch
-                    {
-                    }
+                }
+                catch
+                {
                 }
             }
+
+            reader_subs.Close();
+            subscriberCommand.Dispose();
 
             //committing cdr database second stage transaction then query executed in db
             subscriberTransaction.Commit();
