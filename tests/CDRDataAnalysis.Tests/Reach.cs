@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -51,6 +52,9 @@ namespace CDRDataAnalysis.Tests
         // Returns the boxes' captions.
         public static List<string> Act(Action action, string saveAs = null)
         {
+            // Mono's save dialog opens on the desktop folder and, where there is none, stops inside this timer's tick at a box.
+            if (saveAs != null)
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             var captions = new List<string>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
