@@ -103,7 +103,7 @@ namespace CDRDataAnalysis
             base.Dispose(disposing);
         }
 
-        private static string DecodeString(int id) { return Form1.AAZtrXh6Csw6sZEfUgMn(id); }
+        private static string DecodeString(int id) { return Form1.DecodeString(id); }
 
         // One table holding the rows of every per-table result; columns are text and a column missing from one table is added.
         internal static DataTable MergeTables(List<DataTable> tables)

@@ -89,7 +89,7 @@ namespace CDRDataAnalysis
             base.Dispose(disposing);
         }
 
-        private static string ResolveString(int id) { return Form1.AAZtrXh6Csw6sZEfUgMn(id); }
+        private static string ResolveString(int id) { return Form1.DecodeString(id); }
 
         private static Color GetMapBackColor() { return SystemColors.Control; }
 

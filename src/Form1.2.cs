@@ -13,12 +13,12 @@ namespace CDRDataAnalysis
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadCDRData(string selectedtablename, string parentnode)
 		{
-			bool flag = this.MsFph686C6.SelectedNode == null;
+			bool flag = this.tablesTreeView.SelectedNode == null;
 			if (flag)
 			{
 				return;
 			}
-			bool flag2 = parentnode == this.VoSvWOZeQG;
+			bool flag2 = parentnode == this.cdrNodeName;
 			if (flag2)
 			{
 				bool flag3 = this.TabPageExist(selectedtablename);
@@ -26,17 +26,17 @@ namespace CDRDataAnalysis
 				{
 					return;
 				}
-				MessageBox.Show(this.WURvtmU2Yq, "CDR");
+				MessageBox.Show(this.cdrTableName, "CDR");
 				BackgroundWorker backgroundWorker = new BackgroundWorker();
-				backgroundWorker.RunWorkerCompleted += this.TyXuiIejI6;
-				backgroundWorker.DoWork += this.quLupbVyPO;
+				backgroundWorker.RunWorkerCompleted += this.backgroundWorker_RunWorkerCompleted;
+				backgroundWorker.DoWork += this.backgroundWorker_DoWork;
 				backgroundWorker.RunWorkerAsync();
 				return;
 			}
 			bool flag4 = parentnode == "PORTED INBOUND";
 			if (flag4)
 			{
-				bool flag5 = this.tBav7ln7ZE != null;
+				bool flag5 = this.maxCallReport != null;
 				if (flag5)
 				{
 					return;
@@ -45,12 +45,12 @@ namespace CDRDataAnalysis
 				string tablename = selectedtablename.Replace("PORTEDINBOUND_", "");
 				try
 				{
-					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
-					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					this.cdrCommand = this.cdrConnection.CreateCommand();
+					this.cdrCommand.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
+					using (SQLiteDataReader reader = this.cdrCommand.ExecuteReader())
 					{
-						this.I8XvbJVFRA = new DataTable();
-						this.I8XvbJVFRA.Load(reader);
+						this.cdrTable = new DataTable();
+						this.cdrTable.Load(reader);
 					}
 				}
 				catch (Exception ex)
@@ -61,28 +61,28 @@ namespace CDRDataAnalysis
 				}
 				try
 				{
-					this.pUuvQplnAN = selectedtablename;
+					this.portedInboundTableName = selectedtablename;
 				}
 				catch
 				{
 				}
-				this.tBav7ln7ZE = new MaxCallReport();
-				this.tBav7ln7ZE.Owner = this;
-				this.tBav7ln7ZE.SummaryTable = this.EDPvMMmY5h;
-				this.tBav7ln7ZE.Text = "PORTED INBOUND";
-				this.tBav7ln7ZE.CdrTable = this.I8XvbJVFRA;
-				this.tBav7ln7ZE.Connection = this.DadvisfotM;
-				this.tBav7ln7ZE.CdrConnection = this.BLGvLtBYfe;
-				this.tBav7ln7ZE.TableName = this.pUuvQplnAN;
-				this.tBav7ln7ZE.StartPosition = FormStartPosition.CenterScreen;
-				this.tBav7ln7ZE.FormClosed += this.Kk6pDG85K5;
-				this.tBav7ln7ZE.Show();
+				this.maxCallReport = new MaxCallReport();
+				this.maxCallReport.Owner = this;
+				this.maxCallReport.SummaryTable = this.numberTable;
+				this.maxCallReport.Text = "PORTED INBOUND";
+				this.maxCallReport.CdrTable = this.cdrTable;
+				this.maxCallReport.Connection = this.caseConnection;
+				this.maxCallReport.CdrConnection = this.cdrConnection;
+				this.maxCallReport.TableName = this.portedInboundTableName;
+				this.maxCallReport.StartPosition = FormStartPosition.CenterScreen;
+				this.maxCallReport.FormClosed += this.portedInboundReport_FormClosed;
+				this.maxCallReport.Show();
 				return;
 			}
 			bool flag6 = parentnode == "PORTED OUTBOUND";
 			if (flag6)
 			{
-				bool flag7 = this.tBav7ln7ZE != null;
+				bool flag7 = this.maxCallReport != null;
 				if (flag7)
 				{
 					return;
@@ -91,12 +91,12 @@ namespace CDRDataAnalysis
 				string tablename = selectedtablename.Replace("PORTEDOUTBOUND_", "");
 				try
 				{
-					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
-					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					this.cdrCommand = this.cdrConnection.CreateCommand();
+					this.cdrCommand.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
+					using (SQLiteDataReader reader = this.cdrCommand.ExecuteReader())
 					{
-						this.I8XvbJVFRA = new DataTable();
-						this.I8XvbJVFRA.Load(reader);
+						this.cdrTable = new DataTable();
+						this.cdrTable.Load(reader);
 					}
 				}
 				catch (Exception ex)
@@ -107,28 +107,28 @@ namespace CDRDataAnalysis
 				}
 				try
 				{
-					this.FwgvhpOpCu = selectedtablename;
+					this.portedOutboundTableName = selectedtablename;
 				}
 				catch
 				{
 				}
-				this.tBav7ln7ZE = new MaxCallReport();
-				this.tBav7ln7ZE.Owner = this;
-				this.tBav7ln7ZE.SummaryTable = this.EDPvMMmY5h;
-				this.tBav7ln7ZE.Text = "PORTED OUTBOUND";
-				this.tBav7ln7ZE.CdrTable = this.I8XvbJVFRA;
-				this.tBav7ln7ZE.Connection = this.DadvisfotM;
-				this.tBav7ln7ZE.CdrConnection = this.BLGvLtBYfe;
-				this.tBav7ln7ZE.TableName = this.FwgvhpOpCu;
-				this.tBav7ln7ZE.StartPosition = FormStartPosition.CenterScreen;
-				this.tBav7ln7ZE.FormClosed += this.tXmpFkqSdN;
-				this.tBav7ln7ZE.Show();
+				this.maxCallReport = new MaxCallReport();
+				this.maxCallReport.Owner = this;
+				this.maxCallReport.SummaryTable = this.numberTable;
+				this.maxCallReport.Text = "PORTED OUTBOUND";
+				this.maxCallReport.CdrTable = this.cdrTable;
+				this.maxCallReport.Connection = this.caseConnection;
+				this.maxCallReport.CdrConnection = this.cdrConnection;
+				this.maxCallReport.TableName = this.portedOutboundTableName;
+				this.maxCallReport.StartPosition = FormStartPosition.CenterScreen;
+				this.maxCallReport.FormClosed += this.portedOutboundReport_FormClosed;
+				this.maxCallReport.Show();
 				return;
 			}
 			bool flag8 = parentnode == "INBOUND";
 			if (flag8)
 			{
-				bool flag9 = this.tBav7ln7ZE != null;
+				bool flag9 = this.maxCallReport != null;
 				if (flag9)
 				{
 					return;
@@ -137,12 +137,12 @@ namespace CDRDataAnalysis
 				string tablename = selectedtablename.Replace("INBOUND_", "");
 				try
 				{
-					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
-					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					this.cdrCommand = this.cdrConnection.CreateCommand();
+					this.cdrCommand.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
+					using (SQLiteDataReader reader = this.cdrCommand.ExecuteReader())
 					{
-						this.I8XvbJVFRA = new DataTable();
-						this.I8XvbJVFRA.Load(reader);
+						this.cdrTable = new DataTable();
+						this.cdrTable.Load(reader);
 					}
 				}
 				catch (Exception ex)
@@ -153,28 +153,28 @@ namespace CDRDataAnalysis
 				}
 				try
 				{
-					this.TaKvjVF7xp = selectedtablename;
+					this.inboundTableName = selectedtablename;
 				}
 				catch
 				{
 				}
-				this.tBav7ln7ZE = new MaxCallReport();
-				this.tBav7ln7ZE.Owner = this;
-				this.tBav7ln7ZE.SummaryTable = this.EDPvMMmY5h;
-				this.tBav7ln7ZE.Text = "INBOUND";
-				this.tBav7ln7ZE.CdrTable = this.I8XvbJVFRA;
-				this.tBav7ln7ZE.Connection = this.DadvisfotM;
-				this.tBav7ln7ZE.CdrConnection = this.BLGvLtBYfe;
-				this.tBav7ln7ZE.TableName = this.TaKvjVF7xp;
-				this.tBav7ln7ZE.StartPosition = FormStartPosition.CenterScreen;
-				this.tBav7ln7ZE.FormClosed += this.NEHpRtFYFp;
-				this.tBav7ln7ZE.Show();
+				this.maxCallReport = new MaxCallReport();
+				this.maxCallReport.Owner = this;
+				this.maxCallReport.SummaryTable = this.numberTable;
+				this.maxCallReport.Text = "INBOUND";
+				this.maxCallReport.CdrTable = this.cdrTable;
+				this.maxCallReport.Connection = this.caseConnection;
+				this.maxCallReport.CdrConnection = this.cdrConnection;
+				this.maxCallReport.TableName = this.inboundTableName;
+				this.maxCallReport.StartPosition = FormStartPosition.CenterScreen;
+				this.maxCallReport.FormClosed += this.inboundReport_FormClosed;
+				this.maxCallReport.Show();
 				return;
 			}
 			bool flag10 = parentnode == "OUTBOUND";
 			if (flag10)
 			{
-				bool flag11 = this.tBav7ln7ZE != null;
+				bool flag11 = this.maxCallReport != null;
 				if (flag11)
 				{
 					return;
@@ -183,12 +183,12 @@ namespace CDRDataAnalysis
 				string tablename = selectedtablename.Replace("OUTBOUND_", "");
 				try
 				{
-					this.l6Kv0ho6Li = this.BLGvLtBYfe.CreateCommand();
-					this.l6Kv0ho6Li.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
-					using (SQLiteDataReader reader = this.l6Kv0ho6Li.ExecuteReader())
+					this.cdrCommand = this.cdrConnection.CreateCommand();
+					this.cdrCommand.CommandText = "SELECT * FROM [" + tablename.Replace("]", "]]") + "]";
+					using (SQLiteDataReader reader = this.cdrCommand.ExecuteReader())
 					{
-						this.I8XvbJVFRA = new DataTable();
-						this.I8XvbJVFRA.Load(reader);
+						this.cdrTable = new DataTable();
+						this.cdrTable.Load(reader);
 					}
 				}
 				catch (Exception ex)
@@ -199,21 +199,21 @@ namespace CDRDataAnalysis
 				}
 				try
 				{
-					this.pn1vdAsxgV = selectedtablename;
+					this.outboundTableName = selectedtablename;
 				}
 				catch
 				{
 				}
-				this.tBav7ln7ZE = new MaxCallReport();
-				this.tBav7ln7ZE.Owner = this;
-				this.tBav7ln7ZE.Text = "OUTBOUND";
-				this.tBav7ln7ZE.CdrTable = this.I8XvbJVFRA;
-				this.tBav7ln7ZE.Connection = this.DadvisfotM;
-				this.tBav7ln7ZE.CdrConnection = this.BLGvLtBYfe;
-				this.tBav7ln7ZE.TableName = this.pn1vdAsxgV;
-				this.tBav7ln7ZE.StartPosition = FormStartPosition.CenterScreen;
-				this.tBav7ln7ZE.FormClosed += this.BrupmZwpGL;
-				this.tBav7ln7ZE.Show();
+				this.maxCallReport = new MaxCallReport();
+				this.maxCallReport.Owner = this;
+				this.maxCallReport.Text = "OUTBOUND";
+				this.maxCallReport.CdrTable = this.cdrTable;
+				this.maxCallReport.Connection = this.caseConnection;
+				this.maxCallReport.CdrConnection = this.cdrConnection;
+				this.maxCallReport.TableName = this.outboundTableName;
+				this.maxCallReport.StartPosition = FormStartPosition.CenterScreen;
+				this.maxCallReport.FormClosed += this.outboundReport_FormClosed;
+				this.maxCallReport.Show();
 			}
 		}
 	}

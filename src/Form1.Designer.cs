@@ -10,8 +10,8 @@ namespace CDRDataAnalysis
             {
                 if (components != null)
                     components.Dispose();
-                BLGvLtBYfe.Dispose();
-                DadvisfotM.Dispose();
+                cdrConnection.Dispose();
+                caseConnection.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -33,24 +33,24 @@ namespace CDRDataAnalysis
             this.lawAndActsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.oPdp0Uj8qr = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.MsFph686C6 = new System.Windows.Forms.TreeView();
+            this.tablesTreeView = new System.Windows.Forms.TreeView();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
-            this.w7bpWHOGf6 = new System.Windows.Forms.TabControl();
+            this.mainTabControl = new System.Windows.Forms.TabControl();
             this.filterPanel = new System.Windows.Forms.Panel();
             this.filterLabel = new System.Windows.Forms.Label();
             this.filterTextBox = new System.Windows.Forms.TextBox();
             this.filterComboBox = new System.Windows.Forms.ComboBox();
             this.groupTabControl = new System.Windows.Forms.TabControl();
             this.numberTabPage = new System.Windows.Forms.TabPage();
-            this.dHppHeIaq8 = new BrightIdeasSoftware.FastObjectListView();
+            this.numberGroupList = new BrightIdeasSoftware.FastObjectListView();
             this.towerTabPage = new System.Windows.Forms.TabPage();
-            this.GIfpc0fTuU = new BrightIdeasSoftware.FastObjectListView();
+            this.towerGroupList = new BrightIdeasSoftware.FastObjectListView();
             this.imeiTabPage = new System.Windows.Forms.TabPage();
-            this.gNBpzOMcHD = new BrightIdeasSoftware.FastObjectListView();
+            this.imeiGroupList = new BrightIdeasSoftware.FastObjectListView();
             this.durationTabPage = new System.Windows.Forms.TabPage();
-            this.kUjp1REZ2e = new BrightIdeasSoftware.FastObjectListView();
+            this.durationGroupList = new BrightIdeasSoftware.FastObjectListView();
             this.menuStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -135,52 +135,52 @@ namespace CDRDataAnalysis
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.oPdp0Uj8qr});
+            this.statusLabel});
             this.statusStrip1.Location = new System.Drawing.Point(0, 678);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1024, 22);
             this.statusStrip1.TabIndex = 2;
-            this.oPdp0Uj8qr.Name = "oPdp0Uj8qr";
-            this.oPdp0Uj8qr.Text = "Ready";
+            this.statusLabel.Name = "statusLabel";
+            this.statusLabel.Text = "Ready";
             // 
             // splitContainer1
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Location = new System.Drawing.Point(0, 24);
             this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Panel1.Controls.Add(this.MsFph686C6);
+            this.splitContainer1.Panel1.Controls.Add(this.tablesTreeView);
             this.splitContainer1.Panel2.Controls.Add(this.splitContainer2);
             this.splitContainer1.Size = new System.Drawing.Size(1024, 654);
             this.splitContainer1.SplitterDistance = 240;
             this.splitContainer1.TabIndex = 1;
             // 
-            // MsFph686C6
+            // tablesTreeView
             // 
-            this.MsFph686C6.CheckBoxes = true;
-            this.MsFph686C6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.MsFph686C6.HideSelection = false;
-            this.MsFph686C6.Name = "MsFph686C6";
-            this.MsFph686C6.TabIndex = 0;
-            this.MsFph686C6.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.MsFph686C6_NodeMouseDoubleClick);
+            this.tablesTreeView.CheckBoxes = true;
+            this.tablesTreeView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tablesTreeView.HideSelection = false;
+            this.tablesTreeView.Name = "tablesTreeView";
+            this.tablesTreeView.TabIndex = 0;
+            this.tablesTreeView.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tablesTreeView_NodeMouseDoubleClick);
             // 
             // splitContainer2
             // 
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.Name = "splitContainer2";
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer2.Panel1.Controls.Add(this.w7bpWHOGf6);
+            this.splitContainer2.Panel1.Controls.Add(this.mainTabControl);
             this.splitContainer2.Panel1.Controls.Add(this.filterPanel);
             this.splitContainer2.Panel2.Controls.Add(this.groupTabControl);
             this.splitContainer2.Size = new System.Drawing.Size(780, 654);
             this.splitContainer2.SplitterDistance = 400;
             this.splitContainer2.TabIndex = 0;
             // 
-            // w7bpWHOGf6
+            // mainTabControl
             // 
-            this.w7bpWHOGf6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.w7bpWHOGf6.Name = "MainTabPage";
-            this.w7bpWHOGf6.TabIndex = 1;
-            this.w7bpWHOGf6.SelectedIndexChanged += new System.EventHandler(this.MainTabPage_SelectedIndexChanged);
+            this.mainTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainTabControl.Name = "MainTabPage";
+            this.mainTabControl.TabIndex = 1;
+            this.mainTabControl.SelectedIndexChanged += new System.EventHandler(this.MainTabPage_SelectedIndexChanged);
             // 
             // filterPanel
             // 
@@ -222,26 +222,26 @@ namespace CDRDataAnalysis
             this.groupTabControl.Name = "groupTabControl";
             this.groupTabControl.SelectedIndex = 0;
             this.groupTabControl.TabIndex = 0;
-            this.numberTabPage.Controls.Add(this.dHppHeIaq8);
+            this.numberTabPage.Controls.Add(this.numberGroupList);
             this.numberTabPage.Name = "numberTabPage";
             this.numberTabPage.Text = "By Number";
-            this.towerTabPage.Controls.Add(this.GIfpc0fTuU);
+            this.towerTabPage.Controls.Add(this.towerGroupList);
             this.towerTabPage.Name = "towerTabPage";
             this.towerTabPage.Text = "By Tower";
-            this.imeiTabPage.Controls.Add(this.gNBpzOMcHD);
+            this.imeiTabPage.Controls.Add(this.imeiGroupList);
             this.imeiTabPage.Name = "imeiTabPage";
             this.imeiTabPage.Text = "By IMEI";
-            this.durationTabPage.Controls.Add(this.kUjp1REZ2e);
+            this.durationTabPage.Controls.Add(this.durationGroupList);
             this.durationTabPage.Name = "durationTabPage";
             this.durationTabPage.Text = "By Duration";
-            this.dHppHeIaq8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dHppHeIaq8.Name = "dHppHeIaq8";
-            this.GIfpc0fTuU.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.GIfpc0fTuU.Name = "GIfpc0fTuU";
-            this.gNBpzOMcHD.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gNBpzOMcHD.Name = "gNBpzOMcHD";
-            this.kUjp1REZ2e.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kUjp1REZ2e.Name = "kUjp1REZ2e";
+            this.numberGroupList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.numberGroupList.Name = "numberGroupList";
+            this.towerGroupList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.towerGroupList.Name = "towerGroupList";
+            this.imeiGroupList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.imeiGroupList.Name = "imeiGroupList";
+            this.durationGroupList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.durationGroupList.Name = "durationGroupList";
             // 
             // Form1
             // 

@@ -13,46 +13,46 @@ namespace CDRDataAnalysis
 {
     public partial class Form1
     {
-        private SQLiteConnection BLGvLtBYfe;
-        private SQLiteConnection DadvisfotM;
-        private SQLiteCommand l6Kv0ho6Li;
-        private TreeView MsFph686C6;
-        private TabControl w7bpWHOGf6;
-        private ToolStripStatusLabel oPdp0Uj8qr;
-        private FastObjectListView Q1JveAx8lI;
-        private FastObjectListView dHppHeIaq8;
-        private FastObjectListView GIfpc0fTuU;
-        private FastObjectListView gNBpzOMcHD;
-        private FastObjectListView kUjp1REZ2e;
-        private DataTable I8XvbJVFRA;
-        private DataTable EDPvMMmY5h;
-        private DataTable oSUvBfR6xe;
-        private DataTable Gko0rdm2cH;
-        private DataTable fxhv9KbHGC;
-        private string pUuvQplnAN = "";
-        private string FwgvhpOpCu = "";
-        private string TaKvjVF7xp = "";
-        private string pn1vdAsxgV = "";
-        private string Q6avxe6H5k = "";
-        private string VoSvWOZeQG = "CDR";
-        private string WURvtmU2Yq = "";
-        private List<string> QSD0UJFnIC = new List<string>();
-        private List<tabslist> tCd0R0ERhl = new List<tabslist>();
-        private MaxCallReport tBav7ln7ZE;
-        private Users prNvHIm9rP;
-        private Tools ISSv1Bh1BU;
+        private SQLiteConnection cdrConnection;
+        private SQLiteConnection caseConnection;
+        private SQLiteCommand cdrCommand;
+        private TreeView tablesTreeView;
+        private TabControl mainTabControl;
+        private ToolStripStatusLabel statusLabel;
+        private FastObjectListView currentCallsList;
+        private FastObjectListView numberGroupList;
+        private FastObjectListView towerGroupList;
+        private FastObjectListView imeiGroupList;
+        private FastObjectListView durationGroupList;
+        private DataTable cdrTable;
+        private DataTable numberTable;
+        private DataTable towerTable;
+        private DataTable imeiTable;
+        private DataTable durationTable;
+        private string portedInboundTableName = "";
+        private string portedOutboundTableName = "";
+        private string inboundTableName = "";
+        private string outboundTableName = "";
+        private string caseName = "";
+        private string cdrNodeName = "CDR";
+        private string cdrTableName = "";
+        private List<string> cdrTableNames = new List<string>();
+        private List<tabslist> openTabs = new List<tabslist>();
+        private MaxCallReport maxCallReport;
+        private Users usersForm;
+        private Tools toolsForm;
 
         public Form1()
         {
             InitializeComponent();
-            BLGvLtBYfe = Databases.Open("CdrDatabase");
-            DadvisfotM = Databases.Open("CaseDatabase");
-            SQLiteCommand command = DadvisfotM.CreateCommand();
+            cdrConnection = Databases.Open("CdrDatabase");
+            caseConnection = Databases.Open("CaseDatabase");
+            SQLiteCommand command = caseConnection.CreateCommand();
             command.CommandText = "SELECT CASENAME FROM CASES ORDER BY rowid LIMIT 1";
-            Q6avxe6H5k = command.ExecuteScalar() as string;
-            if (Q6avxe6H5k == null)
+            caseName = command.ExecuteScalar() as string;
+            if (caseName == null)
             {
-                Q6avxe6H5k = "Default";
+                caseName = "Default";
                 command.CommandText = "INSERT INTO CASES (CASENAME, CREATED) VALUES ('Default', datetime('now'))";
                 command.ExecuteNonQuery();
             }
@@ -62,38 +62,38 @@ namespace CDRDataAnalysis
         // The CDR tables under the CDR parent and, prefixed as LoadCDRData strips them, under the four Max Call parents.
         public void RefreshTree()
         {
-            QSD0UJFnIC = Databases.CdrTables(BLGvLtBYfe);
-            string[] parents = { VoSvWOZeQG, "INBOUND", "OUTBOUND", "PORTED INBOUND", "PORTED OUTBOUND" };
+            cdrTableNames = Databases.CdrTables(cdrConnection);
+            string[] parents = { cdrNodeName, "INBOUND", "OUTBOUND", "PORTED INBOUND", "PORTED OUTBOUND" };
             string[] prefixes = { "", "INBOUND_", "OUTBOUND_", "PORTEDINBOUND_", "PORTEDOUTBOUND_" };
-            MsFph686C6.BeginUpdate();
-            MsFph686C6.Nodes.Clear();
+            tablesTreeView.BeginUpdate();
+            tablesTreeView.Nodes.Clear();
             for (int i = 0; i < parents.Length; i++)
             {
-                TreeNode parent = MsFph686C6.Nodes.Add(parents[i], parents[i]);
-                foreach (string table in QSD0UJFnIC)
+                TreeNode parent = tablesTreeView.Nodes.Add(parents[i], parents[i]);
+                foreach (string table in cdrTableNames)
                     parent.Nodes.Add(prefixes[i] + table, prefixes[i] + table);
                 parent.Expand();
             }
-            MsFph686C6.EndUpdate();
+            tablesTreeView.EndUpdate();
         }
 
-        private void MsFph686C6_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void tablesTreeView_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             if (e.Node.Parent == null)
                 return;
-            MsFph686C6.SelectedNode = e.Node;
-            if (e.Node.Parent.Text == VoSvWOZeQG)
-                WURvtmU2Yq = e.Node.Text;
+            tablesTreeView.SelectedNode = e.Node;
+            if (e.Node.Parent.Text == cdrNodeName)
+                cdrTableName = e.Node.Text;
             LoadCDRData(e.Node.Text, e.Node.Parent.Text);
         }
 
         private bool TabPageExist(string name)
         {
-            foreach (TabPage page in w7bpWHOGf6.TabPages)
+            foreach (TabPage page in mainTabControl.TabPages)
             {
                 if (page.Name == name)
                 {
-                    w7bpWHOGf6.SelectedTab = page;
+                    mainTabControl.SelectedTab = page;
                     return true;
                 }
             }
@@ -106,20 +106,20 @@ namespace CDRDataAnalysis
         // The child windows need the program's databases open.
         private bool LCheckStatus()
         {
-            return BLGvLtBYfe != null && BLGvLtBYfe.State == ConnectionState.Open && DadvisfotM != null && DadvisfotM.State == ConnectionState.Open;
+            return cdrConnection != null && cdrConnection.State == ConnectionState.Open && caseConnection != null && caseConnection.State == ConnectionState.Open;
         }
 
-        private void quLupbVyPO(object sender, DoWorkEventArgs e)
+        private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            string table = WURvtmU2Yq;
+            string table = cdrTableName;
             string from = " FROM [" + table.Replace("]", "]]") + "]";
-            string count = ", COUNT(*) AS [" + AAZtrXh6Csw6sZEfUgMn(20616) + "]" + from + " GROUP BY 1 ORDER BY 2 DESC, 1";
+            string count = ", COUNT(*) AS [" + DecodeString(20616) + "]" + from + " GROUP BY 1 ORDER BY 2 DESC, 1";
             e.Result = new tabslist
             {
                 TabName = table,
                 CdrTable = Query("SELECT *" + from),
-                NumberTable = Query("SELECT " + OtherNumber + " AS [" + AAZtrXh6Csw6sZEfUgMn(20600) + "]" + count),
-                TowerTable = Query("SELECT CELLID AS [" + AAZtrXh6Csw6sZEfUgMn(43270) + "]" + count),
+                NumberTable = Query("SELECT " + OtherNumber + " AS [" + DecodeString(20600) + "]" + count),
+                TowerTable = Query("SELECT CELLID AS [" + DecodeString(43270) + "]" + count),
                 ImeiTable = Query("SELECT IMEI AS [IMEI]" + count),
                 DurationTable = Query("SELECT DURATION AS [Duration]" + count),
                 PortedInboundTableName = "PORTEDINBOUND_" + table,
@@ -131,7 +131,7 @@ namespace CDRDataAnalysis
 
         private DataTable Query(string sql)
         {
-            SQLiteCommand command = BLGvLtBYfe.CreateCommand();
+            SQLiteCommand command = cdrConnection.CreateCommand();
             command.CommandText = sql;
             DataTable table = new DataTable();
             using (SQLiteDataReader reader = command.ExecuteReader())
@@ -139,11 +139,11 @@ namespace CDRDataAnalysis
             return table;
         }
 
-        private void TyXuiIejI6(object sender, RunWorkerCompletedEventArgs e)
+        private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Error != null)
             {
-                USGc6Jh68TuovdYfca1M(oPdp0Uj8qr, e.Error.Message);
+                SetItemText(statusLabel, e.Error.Message);
                 return;
             }
             tabslist tab = (tabslist)e.Result;
@@ -151,72 +151,72 @@ namespace CDRDataAnalysis
             FillList(tab.ListView, tab.CdrTable);
             TabPage page = new TabPage(tab.TabName) { Name = tab.TabName };
             page.Controls.Add(tab.ListView);
-            tCd0R0ERhl.Add(tab);
-            w7bpWHOGf6.TabPages.Add(page);
-            if (w7bpWHOGf6.SelectedTab == page)
-                MainTabPage_SelectedIndexChanged(w7bpWHOGf6, EventArgs.Empty);
+            openTabs.Add(tab);
+            mainTabControl.TabPages.Add(page);
+            if (mainTabControl.SelectedTab == page)
+                MainTabPage_SelectedIndexChanged(mainTabControl, EventArgs.Empty);
             else
-                w7bpWHOGf6.SelectedTab = page;
+                mainTabControl.SelectedTab = page;
         }
 
         public void GroupByIMEI()
         {
-            FillList(gNBpzOMcHD, Gko0rdm2cH);
+            FillList(imeiGroupList, imeiTable);
         }
 
         public void GroupByDuration()
         {
-            FillList(kUjp1REZ2e, fxhv9KbHGC);
+            FillList(durationGroupList, durationTable);
         }
 
         private void FillList(FastObjectListView olv, DataTable table)
         {
-            wdYP2OhMmBdam8KPVL1d(olv);
+            ClearList(olv);
             if (table == null)
                 return;
             foreach (DataColumn column in table.Columns)
             {
                 OLVColumn c = new OLVColumn();
-                IOL9DehMwbsmP3ywysII(c, column.ColumnName == AAZtrXh6Csw6sZEfUgMn(20616) ? 40 : 150);
-                KgGSDLhMTTtdGREQVoJU(c, column.ColumnName);
-                jnThcThMMrMDfHidp2ry(c, column.ColumnName);
-                XxE271hMJadgnpBi5FNu(c, true);
-                YB0EPUhMO1tC0lvQVLK4(c, EJlR34hMvYSBlkDKMX3n(100, 150, 75));
-                VMl4LAhMErDf34TdHygh(dhhEHYhMa9xnj1i6ZAL1(olv), c);
+                SetColumnWidth(c, column.ColumnName == DecodeString(20616) ? 40 : 150);
+                SetAspectName(c, column.ColumnName);
+                SetColumnText(c, column.ColumnName);
+                SetColumnVisible(c, true);
+                SetHeaderForeColor(c, ColorFromRgb(100, 150, 75));
+                AddColumn(GetAllColumns(olv), c);
             }
-            rMgPh1hMKPWAAFxD7PCw(olv, jpH1VKhwD2b4eL4SUQOY(table));
+            SetListObjects(olv, GetRows(table));
         }
 
         private void filter_Changed(object sender, EventArgs e)
         {
-            if (Q1JveAx8lI != null)
-                TimedFilter(Q1JveAx8lI, filterTextBox.Text, filterComboBox.SelectedIndex);
+            if (currentCallsList != null)
+                TimedFilter(currentCallsList, filterTextBox.Text, filterComboBox.SelectedIndex);
         }
 
-        private void FZM6j3x9bV(object sender, FormClosedEventArgs e) { tBav7ln7ZE = null; ort7CUhN45paZOWpxX5W(this, true); }
-        private void Kk6pDG85K5(object sender, FormClosedEventArgs e) { tBav7ln7ZE = null; ort7CUhN45paZOWpxX5W(this, true); }
-        private void tXmpFkqSdN(object sender, FormClosedEventArgs e) { tBav7ln7ZE = null; ort7CUhN45paZOWpxX5W(this, true); }
-        private void NEHpRtFYFp(object sender, FormClosedEventArgs e) { tBav7ln7ZE = null; ort7CUhN45paZOWpxX5W(this, true); }
-        private void BrupmZwpGL(object sender, FormClosedEventArgs e) { tBav7ln7ZE = null; ort7CUhN45paZOWpxX5W(this, true); }
-        private void Bbr6ddATcO(object sender, FormClosedEventArgs e) { prNvHIm9rP = null; ort7CUhN45paZOWpxX5W(this, true); }
-        private void Mvc6epeVml(object sender, FormClosedEventArgs e) { ISSv1Bh1BU = null; ort7CUhN45paZOWpxX5W(this, true); }
+        private void maxCallReport_FormClosed(object sender, FormClosedEventArgs e) { maxCallReport = null; SetEnabled(this, true); }
+        private void portedInboundReport_FormClosed(object sender, FormClosedEventArgs e) { maxCallReport = null; SetEnabled(this, true); }
+        private void portedOutboundReport_FormClosed(object sender, FormClosedEventArgs e) { maxCallReport = null; SetEnabled(this, true); }
+        private void inboundReport_FormClosed(object sender, FormClosedEventArgs e) { maxCallReport = null; SetEnabled(this, true); }
+        private void outboundReport_FormClosed(object sender, FormClosedEventArgs e) { maxCallReport = null; SetEnabled(this, true); }
+        private void usersForm_FormClosed(object sender, FormClosedEventArgs e) { usersForm = null; SetEnabled(this, true); }
+        private void toolsForm_FormClosed(object sender, FormClosedEventArgs e) { toolsForm = null; SetEnabled(this, true); }
 
         // The windows opened with no state from Form1.
         private void ShowWindow(Form form)
         {
-            EInonbhM2cWQqtfQLKgB(form, this);
-            sEEu4uhMWoEA7Gd9IPJZ(form, FormStartPosition.CenterScreen);
-            PLVg1rhN834Djq9TCUP7(form);
+            SetOwner(form, this);
+            SetStartPosition(form, FormStartPosition.CenterScreen);
+            ShowForm(form);
         }
 
         private void advanceSearchToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AdvanceSearch search = new AdvanceSearch();
-            foreach (TreeNode node in MsFph686C6.Nodes[VoSvWOZeQG].Nodes)
-                if (node.Checked || node == MsFph686C6.SelectedNode)
+            foreach (TreeNode node in tablesTreeView.Nodes[cdrNodeName].Nodes)
+                if (node.Checked || node == tablesTreeView.SelectedNode)
                     search.SearchKeys.Add(node.Text);
-            search.searchType = AAZtrXh6Csw6sZEfUgMn(12752);
-            search.cdrDataBase_conn = BLGvLtBYfe;
+            search.searchType = DecodeString(12752);
+            search.cdrDataBase_conn = cdrConnection;
             ShowWindow(search);
         }
 
@@ -229,56 +229,56 @@ namespace CDRDataAnalysis
         private void lawAndActsToolStripMenuItem_Click(object sender, EventArgs e) { ShowWindow(new LawAndActs()); }
 
         // One-line proxies: each stands for the framework call it wraps.
-        private static void wdYP2OhMmBdam8KPVL1d(ObjectListView olv) { olv.Clear(); }
-        private static void IOL9DehMwbsmP3ywysII(OLVColumn c, int width) { c.Width = width; }
-        private static void KgGSDLhMTTtdGREQVoJU(OLVColumn c, string name) { c.AspectName = name; }
-        private static void jnThcThMMrMDfHidp2ry(OLVColumn c, string text) { c.Text = text; }
-        private static void XxE271hMJadgnpBi5FNu(OLVColumn c, bool visible) { c.IsVisible = visible; }
-        private static Color EJlR34hMvYSBlkDKMX3n(int r, int g, int b) { return Color.FromArgb(r, g, b); }
-        private static void YB0EPUhMO1tC0lvQVLK4(OLVColumn c, Color color) { c.HeaderForeColor = color; }
-        private static void VMl4LAhMErDf34TdHygh(List<OLVColumn> columns, OLVColumn c) { columns.Add(c); }
-        private static List<OLVColumn> dhhEHYhMa9xnj1i6ZAL1(ObjectListView olv) { return olv.AllColumns; }
-        private static DataRowCollection jpH1VKhwD2b4eL4SUQOY(DataTable table) { return table.Rows; }
-        private static void rMgPh1hMKPWAAFxD7PCw(ObjectListView olv, IEnumerable rows) { olv.SetObjects(rows); }
-        private static bool L3HtrkhMzPDRC7676UAd(string s) { return string.IsNullOrEmpty(s); }
-        private static TextMatchFilter hs7o7WhafB04rv549eUY(ObjectListView olv, string[] texts) { return TextMatchFilter.Contains(olv, texts); }
-        private static object Pfro7hhahPkhfsDm24WM(ObjectListView olv, string[] texts) { return TextMatchFilter.Prefix(olv, texts); }
-        private static TextMatchFilter LoDa6jhardweIoEfcXht(ObjectListView olv, string[] texts) { return TextMatchFilter.Regex(olv, texts); }
-        private static IRenderer D954mWhaYBuoBT8Or0cc(ObjectListView olv) { return olv.DefaultRenderer; }
-        private static void Hu8nQvhaRlofvS4CrYW0(ObjectListView olv, IRenderer renderer) { olv.DefaultRenderer = renderer; }
-        private static void kKESNNhakYXuldu5mm5V(ObjectListView olv, IModelFilter filter) { olv.ModelFilter = filter; }
-        private static IEnumerable GOm0BChac9RAx4rNovVw(ObjectListView olv) { return olv.Objects; }
-        private static void USGc6Jh68TuovdYfca1M(ToolStripItem item, string text) { item.Text = text; }
-        private static long WlPisHha4QquRIV87viW(Stopwatch sw) { return sw.ElapsedMilliseconds; }
-        private static string iskCQlhapttMIldU1MgV(string format, object arg0) { return string.Format(format, arg0); }
-        private static string EPQq66ha5qbNwrs9PCXo(string format, object arg0, object arg1, object arg2) { return string.Format(format, arg0, arg1, arg2); }
-        private static int Hn7Xy1haV2QiE62eNsxu(ListView.ListViewItemCollection items) { return items.Count; }
-        private static ListView.ListViewItemCollection jOu65nhag5wFwyp49M3l(ListView olv) { return olv.Items; }
-        private static int qmFKR4haST0OOw4dsw5r(ICollection list) { return list.Count; }
-        private static DialogResult yUC9pDhMLXe2bV7jCP7Y(string text, string caption) { return MessageBox.Show(text, caption); }
-        private static bool lpnsPDhTh05O7Kimb40n(string a, string b) { return a != b; }
-        private static void ort7CUhN45paZOWpxX5W(Control control, bool enabled) { control.Enabled = enabled; }
-        private static void EInonbhM2cWQqtfQLKgB(Form form, Form owner) { form.Owner = owner; }
-        private static void dHdnhOhaFYonmSNccTOL(MaxCallReport report, SQLiteConnection conn) { report.Connection = conn; }
-        private static void QYTHe5ha8LHsepMjxK0i(MaxCallReport report, string name) { report.MaxCallTableName = name; }
-        private static void XSlRvShawQnwkQxVANUv(MaxCallReport report, string key) { report.keytype = key; }
-        private static void WZelTKhaNV91qn1euDYB(MaxCallReport report, SQLiteConnection conn) { report.CdrConnection = conn; }
-        private static string DBkVSIhMk6f5OiSwMELC(Control control) { return control.Text; }
-        private static TabPage atIYyxhM3FMcaSvs0IQs(TabControl tabs) { return tabs.SelectedTab; }
-        private static void oHjyLyhaT0T60yfhJxvR(MaxCallReport report, string name) { report.TableName = name; }
-        private static void sEEu4uhMWoEA7Gd9IPJZ(Form form, FormStartPosition position) { form.StartPosition = position; }
-        private static void PLVg1rhN834Djq9TCUP7(Form form) { form.Show(); }
-        private static int gFKFQohMeo7ttieYe0Wh(TabControl tabs) { return tabs.TabCount; }
-        private static string pOCjE2hMXgkoAPiZh7l8(tabslist t) { return t.TabName; }
-        private static FastObjectListView S5ft7chMbJLjSY8o94Bg(tabslist t) { return t.ListView; }
-        private static DataTable EYdYlFhMoLk4GTPuw3Mo(tabslist t) { return t.CdrTable; }
-        private static DataTable UawlHhhMitmhq0y8h7je(tabslist t) { return t.NumberTable; }
-        private static string FNteyyhMxNoAAKDUfnhS(tabslist t) { return t.PortedInboundTableName; }
-        private static string WVm6AxhMBqKhr9Mvy9mo(tabslist t) { return t.PortedOutboundTableName; }
-        private static DataTable mDpPe1hMjxRnt9GduF8m(tabslist t) { return t.ImeiTable; }
-        private static DataTable V3qiB4hMQqqGsDCsc4xJ(tabslist t) { return t.TowerTable; }
-        private static string WYemZ1hMqiTlELkZ5ISS(tabslist t) { return t.InboundTableName; }
-        private static DataTable Nc3Nq2hMDGA2MN2Hoksp(tabslist t) { return t.DurationTable; }
-        private static string bjSj2RhMuyiR7lKbl3YK(tabslist t) { return t.OutboundTableName; }
+        private static void ClearList(ObjectListView olv) { olv.Clear(); }
+        private static void SetColumnWidth(OLVColumn c, int width) { c.Width = width; }
+        private static void SetAspectName(OLVColumn c, string name) { c.AspectName = name; }
+        private static void SetColumnText(OLVColumn c, string text) { c.Text = text; }
+        private static void SetColumnVisible(OLVColumn c, bool visible) { c.IsVisible = visible; }
+        private static Color ColorFromRgb(int r, int g, int b) { return Color.FromArgb(r, g, b); }
+        private static void SetHeaderForeColor(OLVColumn c, Color color) { c.HeaderForeColor = color; }
+        private static void AddColumn(List<OLVColumn> columns, OLVColumn c) { columns.Add(c); }
+        private static List<OLVColumn> GetAllColumns(ObjectListView olv) { return olv.AllColumns; }
+        private static DataRowCollection GetRows(DataTable table) { return table.Rows; }
+        private static void SetListObjects(ObjectListView olv, IEnumerable rows) { olv.SetObjects(rows); }
+        private static bool IsNullOrEmptyString(string s) { return string.IsNullOrEmpty(s); }
+        private static TextMatchFilter ContainsFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Contains(olv, texts); }
+        private static object PrefixFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Prefix(olv, texts); }
+        private static TextMatchFilter RegexFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Regex(olv, texts); }
+        private static IRenderer GetDefaultRenderer(ObjectListView olv) { return olv.DefaultRenderer; }
+        private static void SetDefaultRenderer(ObjectListView olv, IRenderer renderer) { olv.DefaultRenderer = renderer; }
+        private static void SetModelFilter(ObjectListView olv, IModelFilter filter) { olv.ModelFilter = filter; }
+        private static IEnumerable GetObjects(ObjectListView olv) { return olv.Objects; }
+        private static void SetItemText(ToolStripItem item, string text) { item.Text = text; }
+        private static long GetElapsedMilliseconds(Stopwatch sw) { return sw.ElapsedMilliseconds; }
+        private static string FormatWithOneArgument(string format, object arg0) { return string.Format(format, arg0); }
+        private static string FormatWithThreeArguments(string format, object arg0, object arg1, object arg2) { return string.Format(format, arg0, arg1, arg2); }
+        private static int GetListItemCount(ListView.ListViewItemCollection items) { return items.Count; }
+        private static ListView.ListViewItemCollection GetListItems(ListView olv) { return olv.Items; }
+        private static int GetCollectionCount(ICollection list) { return list.Count; }
+        private static DialogResult ShowMessage(string text, string caption) { return MessageBox.Show(text, caption); }
+        private static bool StringsDiffer(string a, string b) { return a != b; }
+        private static void SetEnabled(Control control, bool enabled) { control.Enabled = enabled; }
+        private static void SetOwner(Form form, Form owner) { form.Owner = owner; }
+        private static void SetReportConnection(MaxCallReport report, SQLiteConnection conn) { report.Connection = conn; }
+        private static void SetReportMaxCallTableName(MaxCallReport report, string name) { report.MaxCallTableName = name; }
+        private static void SetReportKeyType(MaxCallReport report, string key) { report.keytype = key; }
+        private static void SetReportCdrConnection(MaxCallReport report, SQLiteConnection conn) { report.CdrConnection = conn; }
+        private static string GetControlText(Control control) { return control.Text; }
+        private static TabPage GetSelectedTab(TabControl tabs) { return tabs.SelectedTab; }
+        private static void SetReportTableName(MaxCallReport report, string name) { report.TableName = name; }
+        private static void SetStartPosition(Form form, FormStartPosition position) { form.StartPosition = position; }
+        private static void ShowForm(Form form) { form.Show(); }
+        private static int GetTabCount(TabControl tabs) { return tabs.TabCount; }
+        private static string GetTabName(tabslist t) { return t.TabName; }
+        private static FastObjectListView GetTabListView(tabslist t) { return t.ListView; }
+        private static DataTable GetTabCdrTable(tabslist t) { return t.CdrTable; }
+        private static DataTable GetTabNumberTable(tabslist t) { return t.NumberTable; }
+        private static string GetTabPortedInboundTableName(tabslist t) { return t.PortedInboundTableName; }
+        private static string GetTabPortedOutboundTableName(tabslist t) { return t.PortedOutboundTableName; }
+        private static DataTable GetTabImeiTable(tabslist t) { return t.ImeiTable; }
+        private static DataTable GetTabTowerTable(tabslist t) { return t.TowerTable; }
+        private static string GetTabInboundTableName(tabslist t) { return t.InboundTableName; }
+        private static DataTable GetTabDurationTable(tabslist t) { return t.DurationTable; }
+        private static string GetTabOutboundTableName(tabslist t) { return t.OutboundTableName; }
     }
 }

@@ -15,107 +15,107 @@ namespace CDRDataAnalysis
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GroupByTower()
         {
-            wdYP2OhMmBdam8KPVL1d(GIfpc0fTuU);
+            ClearList(towerGroupList);
 
-            if (oSUvBfR6xe == null)
+            if (towerTable == null)
                 return;
 
-            DataColumnCollection dcc = oSUvBfR6xe.Columns;
+            DataColumnCollection dcc = towerTable.Columns;
             int TotalColumns = dcc.Count;
 
             for (int index = 0; index < TotalColumns; index++)
             {
                 BrightIdeasSoftware.OLVColumn c = new BrightIdeasSoftware.OLVColumn();
 
-                if (dcc[index].ColumnName == AAZtrXh6Csw6sZEfUgMn(20616))
-                    IOL9DehMwbsmP3ywysII(c, 40);
-                else if (dcc[index].ColumnName == AAZtrXh6Csw6sZEfUgMn(43270))
-                    IOL9DehMwbsmP3ywysII(c, 120);
+                if (dcc[index].ColumnName == DecodeString(20616))
+                    SetColumnWidth(c, 40);
+                else if (dcc[index].ColumnName == DecodeString(43270))
+                    SetColumnWidth(c, 120);
                 else
-                    IOL9DehMwbsmP3ywysII(c, 200);
+                    SetColumnWidth(c, 200);
 
-                KgGSDLhMTTtdGREQVoJU(c, dcc[index].ColumnName);
-                jnThcThMMrMDfHidp2ry(c, dcc[index].ColumnName);
-                XxE271hMJadgnpBi5FNu(c, true);
+                SetAspectName(c, dcc[index].ColumnName);
+                SetColumnText(c, dcc[index].ColumnName);
+                SetColumnVisible(c, true);
 
-                System.Drawing.Color headerColor = EJlR34hMvYSBlkDKMX3n(100, 150, 75);
-                YB0EPUhMO1tC0lvQVLK4(c, headerColor);
+                System.Drawing.Color headerColor = ColorFromRgb(100, 150, 75);
+                SetHeaderForeColor(c, headerColor);
 
-                VMl4LAhMErDf34TdHygh(dhhEHYhMa9xnj1i6ZAL1(GIfpc0fTuU), c);
+                AddColumn(GetAllColumns(towerGroupList), c);
             }
 
-            rMgPh1hMKPWAAFxD7PCw(GIfpc0fTuU, jpH1VKhwD2b4eL4SUQOY(oSUvBfR6xe));
+            SetListObjects(towerGroupList, GetRows(towerTable));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GroupByNumber()
         {
-            wdYP2OhMmBdam8KPVL1d(dHppHeIaq8);
+            ClearList(numberGroupList);
 
-            if (EDPvMMmY5h == null)
+            if (numberTable == null)
                 return;
 
-            DataColumnCollection dcc = EDPvMMmY5h.Columns;
+            DataColumnCollection dcc = numberTable.Columns;
             int TotalColumns = dcc.Count;
 
             for (int index = 0; index < TotalColumns; index++)
             {
                 BrightIdeasSoftware.OLVColumn c = new BrightIdeasSoftware.OLVColumn();
 
-                if (dcc[index].ColumnName == AAZtrXh6Csw6sZEfUgMn(20616))
-                    IOL9DehMwbsmP3ywysII(c, 40);
-                else if (dcc[index].ColumnName == AAZtrXh6Csw6sZEfUgMn(20600))
-                    IOL9DehMwbsmP3ywysII(c, 80);
+                if (dcc[index].ColumnName == DecodeString(20616))
+                    SetColumnWidth(c, 40);
+                else if (dcc[index].ColumnName == DecodeString(20600))
+                    SetColumnWidth(c, 80);
                 else
-                    IOL9DehMwbsmP3ywysII(c, 200);
+                    SetColumnWidth(c, 200);
 
-                KgGSDLhMTTtdGREQVoJU(c, dcc[index].ColumnName);
-                jnThcThMMrMDfHidp2ry(c, dcc[index].ColumnName);
-                XxE271hMJadgnpBi5FNu(c, true);
+                SetAspectName(c, dcc[index].ColumnName);
+                SetColumnText(c, dcc[index].ColumnName);
+                SetColumnVisible(c, true);
 
-                System.Drawing.Color headerColor = EJlR34hMvYSBlkDKMX3n(100, 150, 75);
-                YB0EPUhMO1tC0lvQVLK4(c, headerColor);
+                System.Drawing.Color headerColor = ColorFromRgb(100, 150, 75);
+                SetHeaderForeColor(c, headerColor);
 
-                VMl4LAhMErDf34TdHygh(dhhEHYhMa9xnj1i6ZAL1(dHppHeIaq8), c);
+                AddColumn(GetAllColumns(numberGroupList), c);
             }
 
-            rMgPh1hMKPWAAFxD7PCw(dHppHeIaq8, jpH1VKhwD2b4eL4SUQOY(EDPvMMmY5h));
+            SetListObjects(numberGroupList, GetRows(numberTable));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void TimedFilter(BrightIdeasSoftware.ObjectListView olv, string txt, int matchKind)
         {
             BrightIdeasSoftware.TextMatchFilter filter = null;
-            if (!L3HtrkhMzPDRC7676UAd(txt))
+            if (!IsNullOrEmptyString(txt))
             {
                 switch (matchKind)
                 {
                     default:
                     case 0:
-                        filter = hs7o7WhafB04rv549eUY(olv, new string[] { txt });
+                        filter = ContainsFilter(olv, new string[] { txt });
                         break;
                     case 1:
-                        filter = (BrightIdeasSoftware.TextMatchFilter)Pfro7hhahPkhfsDm24WM(olv, new string[] { txt });
+                        filter = (BrightIdeasSoftware.TextMatchFilter)PrefixFilter(olv, new string[] { txt });
                         break;
                     case 2:
-                        filter = LoDa6jhardweIoEfcXht(olv, new string[] { txt });
+                        filter = RegexFilter(olv, new string[] { txt });
                         break;
                 }
             }
 
-            if (D954mWhaYBuoBT8Or0cc(olv) == null)
-                Hu8nQvhaRlofvS4CrYW0(olv, new BrightIdeasSoftware.HighlightTextRenderer(filter));
+            if (GetDefaultRenderer(olv) == null)
+                SetDefaultRenderer(olv, new BrightIdeasSoftware.HighlightTextRenderer(filter));
 
             Stopwatch sw = new Stopwatch();
             sw.Start();
-            kKESNNhakYXuldu5mm5V(olv, filter);
+            SetModelFilter(olv, filter);
             sw.Stop();
 
-            IList viewableObjects = GOm0BChac9RAx4rNovVw(olv) as IList;
+            IList viewableObjects = GetObjects(olv) as IList;
             if (viewableObjects == null)
-                USGc6Jh68TuovdYfca1M(oPdp0Uj8qr, iskCQlhapttMIldU1MgV(AAZtrXh6Csw6sZEfUgMn(2554), WlPisHha4QquRIV87viW(sw)));
+                SetItemText(statusLabel, FormatWithOneArgument(DecodeString(2554), GetElapsedMilliseconds(sw)));
             else
-                USGc6Jh68TuovdYfca1M(oPdp0Uj8qr, EPQq66ha5qbNwrs9PCXo(AAZtrXh6Csw6sZEfUgMn(2592), qmFKR4haST0OOw4dsw5r(viewableObjects), Hn7Xy1haV2QiE62eNsxu(jOu65nhag5wFwyp49M3l(olv)), WlPisHha4QquRIV87viW(sw)));
+                SetItemText(statusLabel, FormatWithThreeArguments(DecodeString(2592), GetCollectionCount(viewableObjects), GetListItemCount(GetListItems(olv)), GetElapsedMilliseconds(sw)));
         }
 
         private void opeenNetInfoMaxtoolStripMenuItem_Click(object sender, EventArgs e)
@@ -123,46 +123,46 @@ namespace CDRDataAnalysis
             if (!LCheckStatus())
                 return;
 
-            if (Q6avxe6H5k == "" || Q6avxe6H5k == null)
+            if (caseName == "" || caseName == null)
             {
-                yUC9pDhMLXe2bV7jCP7Y(AAZtrXh6Csw6sZEfUgMn(70986), AAZtrXh6Csw6sZEfUgMn(3078));
+                ShowMessage(DecodeString(70986), DecodeString(3078));
                 return;
             }
 
-            if (!lpnsPDhTh05O7Kimb40n(pUuvQplnAN, ""))
+            if (!StringsDiffer(portedInboundTableName, ""))
             {
-                yUC9pDhMLXe2bV7jCP7Y(AAZtrXh6Csw6sZEfUgMn(71110), AAZtrXh6Csw6sZEfUgMn(28990));
+                ShowMessage(DecodeString(71110), DecodeString(28990));
                 return;
             }
 
             try
             {
-                if (tBav7ln7ZE == null)
+                if (maxCallReport == null)
                 {
-                    ort7CUhN45paZOWpxX5W(this, false);
+                    SetEnabled(this, false);
 
-                    tBav7ln7ZE = new MaxCallReport();
-                    EInonbhM2cWQqtfQLKgB(tBav7ln7ZE, this);
+                    maxCallReport = new MaxCallReport();
+                    SetOwner(maxCallReport, this);
 
-                    dHdnhOhaFYonmSNccTOL(tBav7ln7ZE, DadvisfotM);
-                    tBav7ln7ZE.Text = AAZtrXh6Csw6sZEfUgMn(12752);
-                    QYTHe5ha8LHsepMjxK0i(tBav7ln7ZE, WURvtmU2Yq);
-                    XSlRvShawQnwkQxVANUv(tBav7ln7ZE, VoSvWOZeQG);
-                    tBav7ln7ZE.OpenCaseTableList = QSD0UJFnIC;
-                    WZelTKhaNV91qn1euDYB(tBav7ln7ZE, BLGvLtBYfe);
-                    oHjyLyhaT0T60yfhJxvR(tBav7ln7ZE, DBkVSIhMk6f5OiSwMELC(atIYyxhM3FMcaSvs0IQs(w7bpWHOGf6)));
+                    SetReportConnection(maxCallReport, caseConnection);
+                    maxCallReport.Text = DecodeString(12752);
+                    SetReportMaxCallTableName(maxCallReport, cdrTableName);
+                    SetReportKeyType(maxCallReport, cdrNodeName);
+                    maxCallReport.OpenCaseTableList = cdrTableNames;
+                    SetReportCdrConnection(maxCallReport, cdrConnection);
+                    SetReportTableName(maxCallReport, GetControlText(GetSelectedTab(mainTabControl)));
 
-                    sEEu4uhMWoEA7Gd9IPJZ(tBav7ln7ZE, FormStartPosition.CenterScreen);
-                    tBav7ln7ZE.FormClosed += new FormClosedEventHandler(FZM6j3x9bV);//for knowing when the form has been closed
+                    SetStartPosition(maxCallReport, FormStartPosition.CenterScreen);
+                    maxCallReport.FormClosed += new FormClosedEventHandler(maxCallReport_FormClosed);//for knowing when the form has been closed
 
-                    PLVg1rhN834Djq9TCUP7(tBav7ln7ZE);
+                    ShowForm(maxCallReport);
                 }
             }
             catch (Exception ex)
             {
-                tBav7ln7ZE = null;
-                ort7CUhN45paZOWpxX5W(this, true);
-                yUC9pDhMLXe2bV7jCP7Y(ex.Message, Text);
+                maxCallReport = null;
+                SetEnabled(this, true);
+                ShowMessage(ex.Message, Text);
             }
         }
 
@@ -170,18 +170,18 @@ namespace CDRDataAnalysis
         {
             if (LCheckStatus())
             {
-                if (prNvHIm9rP == null)
+                if (usersForm == null)
                 {
-                    ort7CUhN45paZOWpxX5W(this, false);
+                    SetEnabled(this, false);
 
-                    prNvHIm9rP = new Users();
+                    usersForm = new Users();
 
-                    EInonbhM2cWQqtfQLKgB(prNvHIm9rP, this);
+                    SetOwner(usersForm, this);
 
-                    sEEu4uhMWoEA7Gd9IPJZ(prNvHIm9rP, FormStartPosition.CenterScreen);
-                    prNvHIm9rP.FormClosed += new FormClosedEventHandler(Bbr6ddATcO);
+                    SetStartPosition(usersForm, FormStartPosition.CenterScreen);
+                    usersForm.FormClosed += new FormClosedEventHandler(usersForm_FormClosed);
 
-                    PLVg1rhN834Djq9TCUP7(prNvHIm9rP);
+                    ShowForm(usersForm);
                 }
             }
         }
@@ -190,48 +190,48 @@ namespace CDRDataAnalysis
         {
             if (LCheckStatus())
             {
-                if (ISSv1Bh1BU == null)
+                if (toolsForm == null)
                 {
-                    ort7CUhN45paZOWpxX5W(this, false);
+                    SetEnabled(this, false);
 
-                    ISSv1Bh1BU = new Tools();
+                    toolsForm = new Tools();
 
-                    EInonbhM2cWQqtfQLKgB(ISSv1Bh1BU, this);
+                    SetOwner(toolsForm, this);
 
-                    sEEu4uhMWoEA7Gd9IPJZ(ISSv1Bh1BU, FormStartPosition.CenterScreen);
-                    ISSv1Bh1BU.FormClosed += new FormClosedEventHandler(Mvc6epeVml);
+                    SetStartPosition(toolsForm, FormStartPosition.CenterScreen);
+                    toolsForm.FormClosed += new FormClosedEventHandler(toolsForm_FormClosed);
 
-                    PLVg1rhN834Djq9TCUP7(ISSv1Bh1BU);
+                    ShowForm(toolsForm);
                 }
             }
         }
 
         private void MainTabPage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TabPage myTabPage = atIYyxhM3FMcaSvs0IQs(w7bpWHOGf6);
+            TabPage myTabPage = GetSelectedTab(mainTabControl);
 
-            if (myTabPage != null && lpnsPDhTh05O7Kimb40n(DBkVSIhMk6f5OiSwMELC(myTabPage), ""))
+            if (myTabPage != null && StringsDiffer(GetControlText(myTabPage), ""))
             {
-                foreach (tabslist DataReturns in tCd0R0ERhl)
+                foreach (tabslist DataReturns in openTabs)
                 {
-                    if (pOCjE2hMXgkoAPiZh7l8(DataReturns) == myTabPage.Name)
+                    if (GetTabName(DataReturns) == myTabPage.Name)
                     {
-                        Q1JveAx8lI = (BrightIdeasSoftware.FastObjectListView)S5ft7chMbJLjSY8o94Bg(DataReturns);
-                        I8XvbJVFRA = (System.Data.DataTable)EYdYlFhMoLk4GTPuw3Mo(DataReturns);
-                        EDPvMMmY5h = (System.Data.DataTable)UawlHhhMitmhq0y8h7je(DataReturns);
-                        pUuvQplnAN = (string)FNteyyhMxNoAAKDUfnhS(DataReturns);
-                        FwgvhpOpCu = (string)WVm6AxhMBqKhr9Mvy9mo(DataReturns);
-                        Gko0rdm2cH = (System.Data.DataTable)mDpPe1hMjxRnt9GduF8m(DataReturns);
-                        oSUvBfR6xe = (System.Data.DataTable)V3qiB4hMQqqGsDCsc4xJ(DataReturns);
-                        TaKvjVF7xp = (string)WYemZ1hMqiTlELkZ5ISS(DataReturns);
-                        fxhv9KbHGC = (System.Data.DataTable)Nc3Nq2hMDGA2MN2Hoksp(DataReturns);
-                        pn1vdAsxgV = (string)bjSj2RhMuyiR7lKbl3YK(DataReturns);
+                        currentCallsList = (BrightIdeasSoftware.FastObjectListView)GetTabListView(DataReturns);
+                        cdrTable = (System.Data.DataTable)GetTabCdrTable(DataReturns);
+                        numberTable = (System.Data.DataTable)GetTabNumberTable(DataReturns);
+                        portedInboundTableName = (string)GetTabPortedInboundTableName(DataReturns);
+                        portedOutboundTableName = (string)GetTabPortedOutboundTableName(DataReturns);
+                        imeiTable = (System.Data.DataTable)GetTabImeiTable(DataReturns);
+                        towerTable = (System.Data.DataTable)GetTabTowerTable(DataReturns);
+                        inboundTableName = (string)GetTabInboundTableName(DataReturns);
+                        durationTable = (System.Data.DataTable)GetTabDurationTable(DataReturns);
+                        outboundTableName = (string)GetTabOutboundTableName(DataReturns);
                         break;
                     }
                 }
             }
 
-            if (gFKFQohMeo7ttieYe0Wh(w7bpWHOGf6) > 0)
+            if (GetTabCount(mainTabControl) > 0)
             {
                 GroupByNumber();
 
@@ -243,13 +243,13 @@ namespace CDRDataAnalysis
             }
             else
             {
-                wdYP2OhMmBdam8KPVL1d(gNBpzOMcHD);
+                ClearList(imeiGroupList);
 
-                wdYP2OhMmBdam8KPVL1d(dHppHeIaq8);
+                ClearList(numberGroupList);
 
-                wdYP2OhMmBdam8KPVL1d(kUjp1REZ2e);
+                ClearList(durationGroupList);
 
-                wdYP2OhMmBdam8KPVL1d(GIfpc0fTuU);
+                ClearList(towerGroupList);
             }
         }
     }

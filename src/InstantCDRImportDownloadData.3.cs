@@ -19,72 +19,72 @@ namespace CDRDataAnalysis
             {
                 if (MaxCallTableName != "")
                 {
-                    dG6qnAtSsG = new DataTable();
+                    maxCallData = new DataTable();
                     if (InvokeRequired)
                     {
                         Invoke((MethodInvoker)delegate
                         {
-                            KXOapMlni1.Style = ProgressBarStyle.Marquee;
-                            KXOapMlni1.MarqueeAnimationSpeed = 30;
+                            downloadProgressBar.Style = ProgressBarStyle.Marquee;
+                            downloadProgressBar.MarqueeAnimationSpeed = 30;
                         });
                     }
                     else
                     {
-                        KXOapMlni1.Style = ProgressBarStyle.Marquee;
-                        KXOapMlni1.MarqueeAnimationSpeed = 30;
+                        downloadProgressBar.Style = ProgressBarStyle.Marquee;
+                        downloadProgressBar.MarqueeAnimationSpeed = 30;
                     }
                     try
                     {
                         SQLiteTransaction transaction = tempcdrDataBase_conn.BeginTransaction();
-                        u5VqDoIbP7 = tempcdrDataBase_conn.CreateCommand();
+                        sqlCommand = tempcdrDataBase_conn.CreateCommand();
                         string tableName = "[" + (MaxCallTableName ?? "").Replace("]", "]]") + "]";
                         string sql = "";
-                        if (MVkqJWKk0w == "46M")
+                        if (cdrOperator == "46M")
                         {
                             sql = "SELECT * FROM " + tableName;
                         }
-                        else if (MVkqJWKk0w == "47M")
+                        else if (cdrOperator == "47M")
                         {
                             sql = "SELECT * FROM " + tableName;
                         }
-                        else if (MVkqJWKk0w == "48M")
+                        else if (cdrOperator == "48M")
                         {
                             sql = "SELECT * FROM " + tableName;
                         }
-                        else if (MVkqJWKk0w == "58M")
+                        else if (cdrOperator == "58M")
                         {
                             sql = "SELECT * FROM " + tableName;
                         }
-                        else if (MVkqJWKk0w == "59M")
+                        else if (cdrOperator == "59M")
                         {
                             sql = "SELECT * FROM " + tableName;
                         }
                         try
                         {
-                            u5VqDoIbP7.CommandText = sql;
-                            SQLiteDataReader reader = u5VqDoIbP7.ExecuteReader();
-                            dG6qnAtSsG = new DataTable();
-                            dG6qnAtSsG.Load(reader);
+                            sqlCommand.CommandText = sql;
+                            SQLiteDataReader reader = sqlCommand.ExecuteReader();
+                            maxCallData = new DataTable();
+                            maxCallData.Load(reader);
                         }
                         catch (Exception ex)
                         {
                             ExceptionLogging.SendErrorToText(ex);
-                            dG6qnAtSsG = null;
+                            maxCallData = null;
                         }
-                        if (dG6qnAtSsG != null)
+                        if (maxCallData != null)
                         {
                             if (InvokeRequired)
                             {
                                 Invoke((MethodInvoker)delegate
                                 {
-                                    KXOapMlni1.Maximum = dG6qnAtSsG.Rows.Count;
+                                    downloadProgressBar.Maximum = maxCallData.Rows.Count;
                                 });
                             }
                             else
                             {
-                                KXOapMlni1.Maximum = dG6qnAtSsG.Rows.Count;
+                                downloadProgressBar.Maximum = maxCallData.Rows.Count;
                             }
-                            if (MVkqJWKk0w == "59M")
+                            if (cdrOperator == "59M")
                             {
                                 DataTable dataTable = new DataTable();
                                 try
@@ -95,27 +95,27 @@ namespace CDRDataAnalysis
                                     dataTable.Columns.Add("CALL_START_TIME_4", typeof(string));
                                     dataTable.Columns.Add("CALL_TIME", typeof(string));
                                     dataTable.Columns.Add("TEST_1", typeof(string));
-                                    foreach (DataRow mCDRDATA in dG6qnAtSsG.Rows)
+                                    foreach (DataRow mCDRDATA in maxCallData.Rows)
                                     {
                                         i++;
                                         if (InvokeRequired)
                                         {
                                             Invoke((MethodInvoker)delegate
                                             {
-                                                KXOapMlni1.Value = i;
+                                                downloadProgressBar.Value = i;
                                             });
                                         }
                                         else
                                         {
-                                            KXOapMlni1.Value = i;
+                                            downloadProgressBar.Value = i;
                                         }
                                         object[] array = new object[5];
                                         GetIMEIUsedNumber(mCDRDATA["CDR_UN_NUMBER"].ToString());
                                         array[0] = mCDRDATA["CDR_UN_NUMBER"];
                                         array[1] = mCDRDATA["INTEGER_NAME"];
                                         array[2] = mCDRDATA["CALL_START_TIME_4"];
-                                        array[3] = aShqZ8fRUp[0];
-                                        array[4] = aShqZ8fRUp[1];
+                                        array[3] = callCountAndImeis[0];
+                                        array[4] = callCountAndImeis[1];
                                         dataTable.Rows.Add(array);
                                     }
                                 }
@@ -124,9 +124,9 @@ namespace CDRDataAnalysis
                                     ExceptionLogging.SendErrorToText(ex);
                                     dataTable = null;
                                 }
-                                dG6qnAtSsG = dataTable;
+                                maxCallData = dataTable;
                             }
-                            if (MVkqJWKk0w == "48M")
+                            if (cdrOperator == "48M")
                             {
                                 int j = 0;
                                 DataTable dataTable3 = new DataTable();
@@ -138,7 +138,7 @@ namespace CDRDataAnalysis
                                 dataTable3.Columns.Add("LAC", typeof(string));
                                 dataTable3.Columns.Add("CI", typeof(string));
                                 dataTable3.Columns.Add("BTS_TYPENAME", typeof(string));
-                                foreach (DataRow mCDRDATA3 in dG6qnAtSsG.Rows)
+                                foreach (DataRow mCDRDATA3 in maxCallData.Rows)
                                 {
                                     object[] array3 = new object[8];
                                     j++;
@@ -146,12 +146,12 @@ namespace CDRDataAnalysis
                                     {
                                         Invoke((MethodInvoker)delegate
                                         {
-                                            KXOapMlni1.Value = j;
+                                            downloadProgressBar.Value = j;
                                         });
                                     }
                                     else
                                     {
-                                        KXOapMlni1.Value = j;
+                                        downloadProgressBar.Value = j;
                                     }
                                     try
                                     {
@@ -210,7 +210,7 @@ namespace CDRDataAnalysis
                                         ExceptionLogging.SendErrorToText(ex);
                                     }
                                 }
-                                dG6qnAtSsG = dataTable3;
+                                maxCallData = dataTable3;
                             }
                         }
                         transaction.Commit();
@@ -220,7 +220,7 @@ namespace CDRDataAnalysis
                     }
                     if (InvokeRequired)
                     {
-                        Invoke(new MethodInvoker(ypmaaK0MEc));
+                        Invoke(new MethodInvoker(ShowRowCount));
                     }
                 }
             }
@@ -229,9 +229,9 @@ namespace CDRDataAnalysis
             }
             if (InvokeRequired)
             {
-                Invoke(new MethodInvoker(mQfaqVClJX));
+                Invoke(new MethodInvoker(WriteCsv));
             }
-            else if (dG6qnAtSsG != null)
+            else if (maxCallData != null)
             {
                 string text2 = string.Empty;
                 try
@@ -240,14 +240,14 @@ namespace CDRDataAnalysis
                     int num = 0;
                     DateTime now = DateTime.Now;
                     string text = now.ToString("yyyy_MM_dd");
-                    fileStream = new FileStream(Path.Combine(Q1PqaXCiOs, "mCDRNoData_" + MVkqJWKk0w + text + ".csv"), FileMode.Create);
+                    fileStream = new FileStream(Path.Combine(downloadPath, "mCDRNoData_" + cdrOperator + text + ".csv"), FileMode.Create);
                     StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default, 512);
                     try
                     {
-                        foreach (DataColumn column in dG6qnAtSsG.Columns)
+                        foreach (DataColumn column in maxCallData.Columns)
                         {
                             text2 = text2 + "\"" + column + "\"";
-                            if (num != dG6qnAtSsG.Columns.Count - 1)
+                            if (num != maxCallData.Columns.Count - 1)
                             {
                                 text2 = text2 + ",";
                             }
@@ -255,7 +255,7 @@ namespace CDRDataAnalysis
                         }
                         streamWriter.WriteLine(text2);
                         streamWriter.Flush();
-                        foreach (DataRow row in dG6qnAtSsG.Rows)
+                        foreach (DataRow row in maxCallData.Rows)
                         {
                             text2 = "";
                             object[] value = row.ItemArray;
@@ -273,7 +273,7 @@ namespace CDRDataAnalysis
                             streamWriter.Flush();
                         }
                         streamWriter.Close();
-                        dN1aiG9yRT.Text = MVkqJWKk0w + " 无批次IMEI详单数据已保存为";
+                        downloadFilePathLabel.Text = cdrOperator + " 无批次IMEI详单数据已保存为";
                         MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");
                     }
                     finally
@@ -293,14 +293,14 @@ namespace CDRDataAnalysis
             {
                 Invoke((MethodInvoker)delegate
                 {
-                    KXOapMlni1.Style = ProgressBarStyle.Continuous;
-                    KXOapMlni1.MarqueeAnimationSpeed = 0;
+                    downloadProgressBar.Style = ProgressBarStyle.Continuous;
+                    downloadProgressBar.MarqueeAnimationSpeed = 0;
                 });
             }
             else
             {
-                KXOapMlni1.Style = ProgressBarStyle.Continuous;
-                KXOapMlni1.MarqueeAnimationSpeed = 0;
+                downloadProgressBar.Style = ProgressBarStyle.Continuous;
+                downloadProgressBar.MarqueeAnimationSpeed = 0;
             }
         }
     }

@@ -27,15 +27,15 @@ namespace CDRDataAnalysis
         private ToolStripStatusLabel toolStripStatusLabel1;
 
         // The code-behind's names for the designer's controls and choices.
-        private ProgressBar KXOapMlni1 { get { return progressBar; } }
-        private Label dN1aiG9yRT { get { return lblDownloadFilePath; } }
+        private ProgressBar downloadProgressBar { get { return progressBar; } }
+        private Label downloadFilePathLabel { get { return lblDownloadFilePath; } }
         public string MaxCallTableName = "";
-        private string MVkqJWKk0w = "";
-        private string Q1PqaXCiOs = "";
-        private string[] aShqZ8fRUp = { "", "" };
-        private DataTable dG6qnAtSsG;
+        private string cdrOperator = "";
+        private string downloadPath = "";
+        private string[] callCountAndImeis = { "", "" };
+        private DataTable maxCallData;
         private SQLiteConnection tempcdrDataBase_conn;
-        private SQLiteCommand u5VqDoIbP7;
+        private SQLiteCommand sqlCommand;
         private readonly BackgroundWorker downloadWorker = new BackgroundWorker();
 
         public InstantCDRImportDownloadData()
@@ -80,10 +80,10 @@ namespace CDRDataAnalysis
         // The choices become the fields LoadMaxCallData reads; the download page's buttons work once all are made.
         private void UpdateState()
         {
-            MVkqJWKk0w = cboCDROperator.Text;
+            cdrOperator = cboCDROperator.Text;
             MaxCallTableName = cboTableType.Text;
-            Q1PqaXCiOs = txtDownloadPath.Text;
-            bool ready = MVkqJWKk0w != "" && MaxCallTableName != "" && Directory.Exists(Q1PqaXCiOs);
+            downloadPath = txtDownloadPath.Text;
+            bool ready = cdrOperator != "" && MaxCallTableName != "" && Directory.Exists(downloadPath);
             wizardPageSelectStun.NextEnabled = ready;
             tableLayoutPanel1.Enabled = ready && !downloadWorker.IsBusy;
         }
@@ -91,7 +91,7 @@ namespace CDRDataAnalysis
         private void cboCDROperator_SelectedIndexChanged(object sender, EventArgs e)
         {
             UpdateState();
-            lblDownloadFilePath.Text = MVkqJWKk0w;
+            lblDownloadFilePath.Text = cdrOperator;
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -118,10 +118,10 @@ namespace CDRDataAnalysis
         private void btnStatus_Click(object sender, EventArgs e) { RunDownload(); }
         private void btnServiceProvider_Click(object sender, EventArgs e) { RunDownload(); }
 
-        // aShqZ8fRUp = [calls of the number in the table, the IMEIs it used].
+        // callCountAndImeis = [calls of the number in the table, the IMEIs it used].
         private void GetIMEIUsedNumber(string number)
         {
-            aShqZ8fRUp = new[] { "", "" };
+            callCountAndImeis = new[] { "", "" };
             try
             {
                 SQLiteCommand command = tempcdrDataBase_conn.CreateCommand();
@@ -130,7 +130,7 @@ namespace CDRDataAnalysis
                 using (SQLiteDataReader reader = command.ExecuteReader())
                 {
                     if (reader.Read())
-                        aShqZ8fRUp = new[] { reader[0].ToString(), reader[1].ToString() };
+                        callCountAndImeis = new[] { reader[0].ToString(), reader[1].ToString() };
                 }
             }
             catch (Exception ex)
@@ -139,26 +139,26 @@ namespace CDRDataAnalysis
             }
         }
 
-        private void ypmaaK0MEc()
+        private void ShowRowCount()
         {
-            toolStripStatusLabel1.Text = (dG6qnAtSsG == null ? 0 : dG6qnAtSsG.Rows.Count) + " rows read from " + MaxCallTableName;
+            toolStripStatusLabel1.Text = (maxCallData == null ? 0 : maxCallData.Rows.Count) + " rows read from " + MaxCallTableName;
         }
 
         // Writes the rows to the CSV in the chosen folder, as LoadMaxCallData does on the UI thread.
-        private void mQfaqVClJX()
+        private void WriteCsv()
         {
-            if (dG6qnAtSsG == null)
+            if (maxCallData == null)
                 return;
             try
             {
-                string path = Path.Combine(Q1PqaXCiOs, "mCDRNoData_" + MVkqJWKk0w + DateTime.Now.ToString("yyyy_MM_dd") + ".csv");
+                string path = Path.Combine(downloadPath, "mCDRNoData_" + cdrOperator + DateTime.Now.ToString("yyyy_MM_dd") + ".csv");
                 using (StreamWriter writer = new StreamWriter(new FileStream(path, FileMode.Create), Encoding.Default, 512))
                 {
-                    writer.WriteLine(string.Join(",", dG6qnAtSsG.Columns.Cast<DataColumn>().Select(c => "\"" + c + "\"")));
-                    foreach (DataRow row in dG6qnAtSsG.Rows)
+                    writer.WriteLine(string.Join(",", maxCallData.Columns.Cast<DataColumn>().Select(c => "\"" + c + "\"")));
+                    foreach (DataRow row in maxCallData.Rows)
                         writer.WriteLine(string.Join(",", row.ItemArray.Select(v => "\"" + v.ToString().Replace(",", "").Replace("\"", "\"\"") + "\"")));
                 }
-                dN1aiG9yRT.Text = MVkqJWKk0w + " 无批次IMEI详单数据已保存为";
+                downloadFilePathLabel.Text = cdrOperator + " 无批次IMEI详单数据已保存为";
                 MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");
             }
             catch (Exception ex)

@@ -16,23 +16,23 @@ namespace CDRDataAnalysis
         private void InitializeComponent()
         {
             this.tabControl = new System.Windows.Forms.TabControl();
-            this.FTtkY9uUMP = new BrightIdeasSoftware.FastObjectListView();
-            this.dDZkZ1wZax = new BrightIdeasSoftware.FastObjectListView();
-            this.pAbkaFWAND = new BrightIdeasSoftware.FastObjectListView();
-            this.HQekqbk3RV = new BrightIdeasSoftware.FastObjectListView();
-            this.s6ekT8pB82 = new BrightIdeasSoftware.FastObjectListView();
-            this.OcRk8ysN75 = new BrightIdeasSoftware.FastObjectListView();
+            this.icaList = new BrightIdeasSoftware.FastObjectListView();
+            this.mvaList = new BrightIdeasSoftware.FastObjectListView();
+            this.faaList = new BrightIdeasSoftware.FastObjectListView();
+            this.jjaList = new BrightIdeasSoftware.FastObjectListView();
+            this.poaList = new BrightIdeasSoftware.FastObjectListView();
+            this.tpaList = new BrightIdeasSoftware.FastObjectListView();
             this.tabControl.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl
             // 
-            Tools.AddPage(this.tabControl, "ICA", this.FTtkY9uUMP);
-            Tools.AddPage(this.tabControl, "MVA", this.dDZkZ1wZax);
-            Tools.AddPage(this.tabControl, "FAA", this.pAbkaFWAND);
-            Tools.AddPage(this.tabControl, "JJA", this.HQekqbk3RV);
-            Tools.AddPage(this.tabControl, "POA", this.s6ekT8pB82);
-            Tools.AddPage(this.tabControl, "TPA", this.OcRk8ysN75);
+            Tools.AddPage(this.tabControl, "ICA", this.icaList);
+            Tools.AddPage(this.tabControl, "MVA", this.mvaList);
+            Tools.AddPage(this.tabControl, "FAA", this.faaList);
+            Tools.AddPage(this.tabControl, "JJA", this.jjaList);
+            Tools.AddPage(this.tabControl, "POA", this.poaList);
+            Tools.AddPage(this.tabControl, "TPA", this.tpaList);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Name = "tabControl";
             this.tabControl.TabIndex = 0;
@@ -50,11 +50,11 @@ namespace CDRDataAnalysis
         }
 
         private System.Windows.Forms.TabControl tabControl;
-        private BrightIdeasSoftware.FastObjectListView FTtkY9uUMP;
-        private BrightIdeasSoftware.FastObjectListView dDZkZ1wZax;
-        private BrightIdeasSoftware.FastObjectListView pAbkaFWAND;
-        private BrightIdeasSoftware.FastObjectListView HQekqbk3RV;
-        private BrightIdeasSoftware.FastObjectListView s6ekT8pB82;
-        private BrightIdeasSoftware.FastObjectListView OcRk8ysN75;
+        private BrightIdeasSoftware.FastObjectListView icaList;
+        private BrightIdeasSoftware.FastObjectListView mvaList;
+        private BrightIdeasSoftware.FastObjectListView faaList;
+        private BrightIdeasSoftware.FastObjectListView jjaList;
+        private BrightIdeasSoftware.FastObjectListView poaList;
+        private BrightIdeasSoftware.FastObjectListView tpaList;
     }
 }

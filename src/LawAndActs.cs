@@ -10,7 +10,7 @@ namespace CDRDataAnalysis
 {
     public partial class LawAndActs : Form
     {
-        private SQLiteConnection MFbSdwjnn5;
+        private SQLiteConnection connection;
 
         public LawAndActs()
         {
@@ -19,7 +19,7 @@ namespace CDRDataAnalysis
 
         private void LawAndActs_Load(object sender, EventArgs e)
         {
-            MFbSdwjnn5 = Databases.Open("LawDatabase");
+            connection = Databases.Open("LawDatabase");
             ICA();
             MVA();
             FAA();
@@ -30,7 +30,7 @@ namespace CDRDataAnalysis
 
         private void LawAndActs_FormClosed(object sender, FormClosedEventArgs e)
         {
-            MFbSdwjnn5.Close();
+            connection.Close();
         }
 
         public void ICA()
@@ -38,7 +38,7 @@ namespace CDRDataAnalysis
             DataTable table = new DataTable();
             try
             {
-                SQLiteCommand command = MFbSdwjnn5.CreateCommand();
+                SQLiteCommand command = connection.CreateCommand();
                 command.CommandText = "SELECT " +
                      "a.REF_ITEM_ID, a.FUNDING_KEY,a.BUDGET_CODE,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE,b.UNITBOQ2A " +
                  "FROM BOQ a " +
@@ -71,13 +71,13 @@ namespace CDRDataAnalysis
                     column.Sortable = true;
                     column.Searchable = true;
 
-                    FTtkY9uUMP.AllColumns.Add(column);
+                    icaList.AllColumns.Add(column);
 
                 }
 
 
-                FTtkY9uUMP.RebuildColumns();
-                FTtkY9uUMP.SetObjects(table.DefaultView);
+                icaList.RebuildColumns();
+                icaList.SetObjects(table.DefaultView);
             }
             catch (Exception ex)
             {
@@ -90,7 +90,7 @@ namespace CDRDataAnalysis
             DataTable table = new DataTable();
             try
             {
-                SQLiteCommand command = MFbSdwjnn5.CreateCommand();
+                SQLiteCommand command = connection.CreateCommand();
                 command.CommandText = "SELECT " +
                       "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ2B " +
                   "FROM BOQ a " +
@@ -123,11 +123,11 @@ namespace CDRDataAnalysis
                     column.Sortable = true;
                     column.Searchable = true;
 
-                    dDZkZ1wZax.AllColumns.Add(column);
+                    mvaList.AllColumns.Add(column);
                 }
 
-                dDZkZ1wZax.RebuildColumns();
-                dDZkZ1wZax.SetObjects(table.DefaultView);
+                mvaList.RebuildColumns();
+                mvaList.SetObjects(table.DefaultView);
             }
             catch (Exception ex)
             {
@@ -141,7 +141,7 @@ namespace CDRDataAnalysis
             DataTable table = new DataTable();
             try
             {
-                SQLiteCommand command = MFbSdwjnn5.CreateCommand();
+                SQLiteCommand command = connection.CreateCommand();
                 command.CommandText = "SELECT " +
                       "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ2C " +
                   "FROM BOQ a " +
@@ -174,11 +174,11 @@ namespace CDRDataAnalysis
                     column.Sortable = true;
                     column.Searchable = true;
 
-                    pAbkaFWAND.AllColumns.Add(column);
+                    faaList.AllColumns.Add(column);
                 }
 
-                pAbkaFWAND.RebuildColumns();
-                pAbkaFWAND.SetObjects(table.DefaultView);
+                faaList.RebuildColumns();
+                faaList.SetObjects(table.DefaultView);
             }
             catch (Exception ex)
             {
@@ -192,7 +192,7 @@ namespace CDRDataAnalysis
             DataTable table = new DataTable();
             try
             {
-                SQLiteCommand command = MFbSdwjnn5.CreateCommand();
+                SQLiteCommand command = connection.CreateCommand();
                 command.CommandText = "SELECT " +
                        "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ2D " +
                    "FROM BOQ a " +
@@ -225,11 +225,11 @@ namespace CDRDataAnalysis
                     column.Sortable = true;
                     column.Searchable = true;
 
-                    HQekqbk3RV.AllColumns.Add(column);
+                    jjaList.AllColumns.Add(column);
                 }
 
-                HQekqbk3RV.RebuildColumns();
-                HQekqbk3RV.SetObjects(table.DefaultView);
+                jjaList.RebuildColumns();
+                jjaList.SetObjects(table.DefaultView);
             }
             catch (Exception ex)
             {
@@ -243,7 +243,7 @@ namespace CDRDataAnalysis
             DataTable table = new DataTable();
             try
             {
-                SQLiteCommand command = MFbSdwjnn5.CreateCommand();
+                SQLiteCommand command = connection.CreateCommand();
                 command.CommandText = "SELECT " +
                        "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ3A " +
                    "FROM BOQ a " +
@@ -276,11 +276,11 @@ namespace CDRDataAnalysis
                     column.Sortable = true;
                     column.Searchable = true;
 
-                    s6ekT8pB82.AllColumns.Add(column);
+                    poaList.AllColumns.Add(column);
                 }
 
-                s6ekT8pB82.RebuildColumns();
-                s6ekT8pB82.SetObjects(table.DefaultView);
+                poaList.RebuildColumns();
+                poaList.SetObjects(table.DefaultView);
             }
             catch (Exception ex)
             {
@@ -294,7 +294,7 @@ namespace CDRDataAnalysis
             DataTable table = new DataTable();
             try
             {
-                SQLiteCommand command = MFbSdwjnn5.CreateCommand();
+                SQLiteCommand command = connection.CreateCommand();
                 command.CommandText = "SELECT " +
                        "a.REF_ITEM_ID, a.FUNDING_KEY,a.BOQ_REF,a.ITEM_DESCRIPTN,a.QTY,a.UNIT,a.THP_RATE,a.THP_CODE, b.BOQ3CD4 " +
                    "FROM BOQ a " +
@@ -327,11 +327,11 @@ namespace CDRDataAnalysis
                     column.Sortable = true;
                     column.Searchable = true;
 
-                    OcRk8ysN75.AllColumns.Add(column);
+                    tpaList.AllColumns.Add(column);
                 }
 
-                OcRk8ysN75.RebuildColumns();
-                OcRk8ysN75.SetObjects(table.DefaultView);
+                tpaList.RebuildColumns();
+                tpaList.SetObjects(table.DefaultView);
             }
             catch (Exception ex)
             {

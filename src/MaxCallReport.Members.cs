@@ -19,35 +19,35 @@ namespace CDRDataAnalysis
 {
     public partial class MaxCallReport
     {
-        private IContainer bZb8wTW4TT;
-        private SplitContainer z4A8saF2wp, zQSGJ86mXd, fnOGgyD3gF;
-        private FastObjectListView zdV8EUnrRb, rxj8AdpEYd;
-        private ContextMenuStrip T2g8d1uI2w, OStGwaxViO;
-        private ToolStripMenuItem mwd8exCKCN, PGLGy11VXd, z6RG3D3Zsn, PvTGlpnt4H, RUV8IZm9uu, eVl85jj72W, kkQ8Nhvb6l, DiI8tl9REo, W8iGUggMC2, AK6GftJnW8, CXOGr2Xf5B, mCYGn88q8m, oguGTLZEkt, tH1Gs3lxXw, jNfGExZYYC, Fq6GAc3Hpv, TmZGK9K9yM;
-        private TabControl WEJ8YjQfAN;
-        private TabPage J0C8oEAU92, v5L8Zt5AeA, S1E8hjARh8, RTD8T50Kld, LYM88FCOpZ;
-        private WebBrowser KxS8a8ltLb, Jn58jNGqrh;
-        private TrackBar vu5GDklEev;
-        private GMapControl ERI8z987lb;
-        private Microsoft.Glee.GraphViewerGdi.GViewer S2D8GbxcU3;
-        private LinkLabel byH8qaOIBF, Afj8nqNs1R, d2b8SK50ip;
-        private ComboBox f3n8JelQ2H, tJy8MB1qYj;
-        private TextBox Tu88Knk4dY, MIQ8vE5vNR, RHW87wUlsc;
-        private Label XmQ8golG9G, o6Z8bonVwA, tOq8X0QZyA, YGI8crSGJp, ltW8BHKpDK, eXaGYelud0;
-        private GroupBox qE18krKD0G, MEDGCcxBM1;
-        private RadioButton QxO8L3HVEH, j8u80AFl9u, W708OYSuFG, eBr8xpbKfC, aog81U16A7;
-        private PictureBox Ect8u4mF5a, ObE82wYcd9;
-        private CheckBox CBn86p68S7, KCD8p6KKE8, ERTGFVVPC4, PjAGRnPKhK, wukGmVTC9Z, VQxG8cW4KA;
-        private Button caP8iGYa8Y, qiQ8Vvfi60, qiS8Q0yriW, Jh7Gqa2GnE;
-        private DateTimePicker xuy8WBJXIl, XLk8Hv4RWp, s5Y841QcdD, FMA8PNNQxG;
-        private TreeView bB889vwZnV;
-        private ProgressBar rfnGZhwbBl;
-        private SkinFramework.SkinningManager eoMGaWY7DY;
+        private IContainer components;
+        private SplitContainer contactsSplitContainer, tablesSplitContainer, optionsSplitContainer;
+        private FastObjectListView contactsList, callDetailsList;
+        private ContextMenuStrip contactsContextMenu, callDetailsContextMenu;
+        private ToolStripMenuItem contactsExportMenuItem, contactsClipboardMenuItem, contactsCsvMenuItem, contactsTextFileMenuItem, copyNumberMenuItem, showCellsOnMapMenuItem, showCallGraphMenuItem, showSummaryMenuItem, showCallDetailsMenuItem, selectAllMenuItem, advanceSearchMenuItem, showOnlyContactMenuItem, showAllContactsMenuItem, callDetailsOutputMenuItem, callDetailsClipboardMenuItem, callDetailsCsvMenuItem, callDetailsExcelMenuItem;
+        private TabControl contactTabControl;
+        private TabPage callDetailsTabPage, summaryTabPage, reportTabPage, cellMapTabPage, callGraphTabPage;
+        private WebBrowser summaryBrowser, reportBrowser;
+        private TrackBar zoomTrackBar;
+        private GMapControl cellMap;
+        private Microsoft.Glee.GraphViewerGdi.GViewer callGraphViewer;
+        private LinkLabel pleaseWaitLinkLabel, numberLinkLabel, resetAllOptionsLinkLabel;
+        private ComboBox sortByComboBox, callTypeComboBox;
+        private TextBox numberTextBox, customTopTextBox, showTopTextBox;
+        private Label totalLabel, showTopLabel, callPeriodFromLabel, callPeriodToLabel, callTypeLabel, pleaseWaitLabel;
+        private GroupBox periodGroupBox, showTopGroupBox;
+        private RadioButton customTopRadioButton, top7RadioButton, top5RadioButton, top3RadioButton, topAllRadioButton;
+        private PictureBox applySeparatorPictureBox, datesOnlySeparatorPictureBox;
+        private CheckBox datesOnlyCheckBox, timesOnlyCheckBox, incomingCheckBox, outgoingCheckBox, selectAllTablesCheckBox, summaryCheckBox;
+        private Button applyButton, clearButton, refreshButton, closeButton;
+        private DateTimePicker fromDatePicker, fromTimePicker, toDatePicker, toTimePicker;
+        private TreeView tablesTreeView;
+        private ProgressBar progressBar;
+        private SkinFramework.SkinningManager skinningManager;
 
         private SQLiteConnection cdrDataBase_conn;
-        private SQLiteCommand wfgTNp3WGI;
+        private SQLiteCommand sqlCommand;
         private DataTable Maintable, dated;
-        private object[] srr8RRHQH8 = new object[4];
+        private object[] callInfo = new object[4];
         public string MaxCallTableName;
         public string keytype = "";
 
@@ -71,72 +71,72 @@ namespace CDRDataAnalysis
 
         public MaxCallReport()
         {
-            UniT9WO64h();
+            InitializeComponent();
             worker.DoWork += (s, e) => Work(((bool[])e.Argument)[0], ((bool[])e.Argument)[1]);
             worker.RunWorkerCompleted += backgroundWorker_RunWorkerCompleted;
             worker.RunWorkerCompleted += (s, e) =>
             {
-                rfnGZhwbBl.Visible = eXaGYelud0.Visible = false;
+                progressBar.Visible = pleaseWaitLabel.Visible = false;
                 List<string> dates = Rows().Select(r => Cell(r, "CDRDATETIME")).Where(d => d != "").ToList();
                 DateTime first, last;
                 if (dated != CdrTable && DateTime.TryParse(dates.Min(), out first) && DateTime.TryParse(dates.Max(), out last))
                 {
                     dated = CdrTable;
-                    xuy8WBJXIl.Value = XLk8Hv4RWp.Value = first;
-                    s5Y841QcdD.Value = FMA8PNNQxG.Value = last;
+                    fromDatePicker.Value = fromTimePicker.Value = first;
+                    toDatePicker.Value = toTimePicker.Value = last;
                 }
                 if (again) Start();
             };
-            rfnGZhwbBl.Style = ProgressBarStyle.Marquee;
-            vu5GDklEev.Minimum = ERI8z987lb.MinZoom = 2;
-            vu5GDklEev.Maximum = ERI8z987lb.MaxZoom = 18;
-            vu5GDklEev.ValueChanged += (s, e) => ERI8z987lb.Zoom = vu5GDklEev.Value;
-            foreach (RadioButton radio in new[] { aog81U16A7, eBr8xpbKfC, W708OYSuFG, j8u80AFl9u })
+            progressBar.Style = ProgressBarStyle.Marquee;
+            zoomTrackBar.Minimum = cellMap.MinZoom = 2;
+            zoomTrackBar.Maximum = cellMap.MaxZoom = 18;
+            zoomTrackBar.ValueChanged += (s, e) => cellMap.Zoom = zoomTrackBar.Value;
+            foreach (RadioButton radio in new[] { topAllRadioButton, top3RadioButton, top5RadioButton, top7RadioButton })
                 radio.CheckedChanged += (s, e) => { if (((RadioButton)s).Checked) Rerun(); };
-            ERTGFVVPC4.CheckedChanged += (s, e) => Rerun();
-            PjAGRnPKhK.CheckedChanged += (s, e) => Rerun();
-            wukGmVTC9Z.CheckedChanged += (s, e) => CheckTables(n => wukGmVTC9Z.Checked || BaseName(n.Text) == home);
-            MIQ8vE5vNR.TextChanged += (s, e) => { if (QxO8L3HVEH.Checked) Rerun(); };
+            incomingCheckBox.CheckedChanged += (s, e) => Rerun();
+            outgoingCheckBox.CheckedChanged += (s, e) => Rerun();
+            selectAllTablesCheckBox.CheckedChanged += (s, e) => CheckTables(n => selectAllTablesCheckBox.Checked || BaseName(n.Text) == home);
+            customTopTextBox.TextChanged += (s, e) => { if (customTopRadioButton.Checked) Rerun(); };
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                bZb8wTW4TT?.Dispose();
+                components?.Dispose();
                 worker.Dispose();
             }
             base.Dispose(disposing);
         }
 
-        private static string HyIiODhcaxoGkUyLxiYB(int id) { return Form1.AAZtrXh6Csw6sZEfUgMn(id); }
+        private static string DecodeString(int id) { return Form1.DecodeString(id); }
 
         // One-line proxies: each stands for the framework call it wraps.
-        private static void dtcxfFhSIhLvTHvQyfeO(FastObjectListView olv, bool value) { olv.AllowColumnReorder = value; }
-        private static void Fm0PFShSt9ZUrHDS6Bcs(FastObjectListView olv, bool value) { olv.AutoArrange = value; }
-        private static void SGgj2oh4ZpyIZmeXHZtp(FastObjectListView olv, bool value) { olv.UseAlternatingBackColors = value; }
-        private static void ysKbdRhSo4SbsK7MS4Ut(FastObjectListView olv, bool value) { olv.UseCustomSelectionColors = value; }
-        private static void FYjxJdh40qXAqgJ07Ias(FastObjectListView olv, bool value) { olv.UseFiltering = value; }
-        private static void jZEicjh4Iw9P3Ak5c7cA(FastObjectListView olv, bool value) { olv.UseHotItem = value; }
-        private static void hbYfW2hSBuJcg0ZdS2mB(FastObjectListView olv, EventHandler handler) { olv.SelectedIndexChanged += handler; }
-        private static void oZxr7rhg4GD4nNr2Pq3M(FastObjectListView olv, bool value) { olv.ShowImagesOnSubItems = value; }
-        private static void xyvcU6hgpSDw7nqZZPBW(FastObjectListView olv, bool value) { olv.ShowItemToolTips = value; }
-        private static void jYokAFhgxKK1lFVjQ2eo(TextBox box, EventHandler handler) { box.TextChanged += handler; }
-        private static void nqIX4YhgQUjAJohPOZOO(RadioButton radio, EventHandler handler) { radio.CheckedChanged += handler; }
-        private static void eRJY7hhVCTfSxIrVtxkh(ComboBox combo, EventHandler handler) { combo.SelectedIndexChanged += handler; }
-        private static void tJ1eKJhVdAcG9URCWZPf(TreeView tree, bool value) { tree.CheckBoxes = value; }
-        private static void YpjUJihVc7VjloA4PYK0(TreeView tree, bool value) { tree.FullRowSelect = value; }
-        private static void tQKIl9hV41px0ZE2oZJZ(TreeView tree, bool value) { tree.HideSelection = value; }
-        private static void wYvJX7hVp9BGEJ9NC9kI(TreeView tree, int value) { tree.Indent = value; }
-        private static void b1So5UhVSBb5MB2EnTbs(TreeView tree, TreeViewEventHandler handler) { tree.AfterCheck += handler; }
-        private static void y03YLrhVg5VT6igUGgHc(TreeView tree, TreeViewEventHandler handler) { tree.AfterSelect += handler; }
-        private static void RPbFNYhV88DE1uo1SeXJ(SkinFramework.SkinningManager manager, SkinFramework.DefaultSkin skin) { manager.DefaultSkin = skin; }
-        private static void II3hsThVwBtCGUOHfJjE(SkinFramework.SkinningManager manager, MaxCallReport form) { manager.ParentForm = form; }
-        private static void Plort4hV9RjuBYVJoQ8o(MaxCallReport form, EventHandler handler) { form.Load += handler; }
-        private static System.Drawing.Color vhwduMhgNiSE9IYNmOEY() { return System.Drawing.Color.Navy; }
-        private static System.Drawing.Color oWPBTjhgJxU7ECo2rIcL() { return System.Drawing.Color.Transparent; }
-        private static System.Drawing.Color CIIwq2hgzDrsR9biJoBh() { return System.Drawing.Color.SteelBlue; }
-        private static System.Drawing.Color EZWpoghVMLWee26AnV98() { return System.Drawing.Color.White; }
+        private static void SetAllowColumnReorder(FastObjectListView olv, bool value) { olv.AllowColumnReorder = value; }
+        private static void SetAutoArrange(FastObjectListView olv, bool value) { olv.AutoArrange = value; }
+        private static void SetUseAlternatingBackColors(FastObjectListView olv, bool value) { olv.UseAlternatingBackColors = value; }
+        private static void SetUseCustomSelectionColors(FastObjectListView olv, bool value) { olv.UseCustomSelectionColors = value; }
+        private static void SetUseFiltering(FastObjectListView olv, bool value) { olv.UseFiltering = value; }
+        private static void SetUseHotItem(FastObjectListView olv, bool value) { olv.UseHotItem = value; }
+        private static void AddListSelectedIndexChangedHandler(FastObjectListView olv, EventHandler handler) { olv.SelectedIndexChanged += handler; }
+        private static void SetShowImagesOnSubItems(FastObjectListView olv, bool value) { olv.ShowImagesOnSubItems = value; }
+        private static void SetShowItemToolTips(FastObjectListView olv, bool value) { olv.ShowItemToolTips = value; }
+        private static void AddTextChangedHandler(TextBox box, EventHandler handler) { box.TextChanged += handler; }
+        private static void AddCheckedChangedHandler(RadioButton radio, EventHandler handler) { radio.CheckedChanged += handler; }
+        private static void AddComboSelectedIndexChangedHandler(ComboBox combo, EventHandler handler) { combo.SelectedIndexChanged += handler; }
+        private static void SetCheckBoxes(TreeView tree, bool value) { tree.CheckBoxes = value; }
+        private static void SetFullRowSelect(TreeView tree, bool value) { tree.FullRowSelect = value; }
+        private static void SetHideSelection(TreeView tree, bool value) { tree.HideSelection = value; }
+        private static void SetIndent(TreeView tree, int value) { tree.Indent = value; }
+        private static void AddAfterCheckHandler(TreeView tree, TreeViewEventHandler handler) { tree.AfterCheck += handler; }
+        private static void AddAfterSelectHandler(TreeView tree, TreeViewEventHandler handler) { tree.AfterSelect += handler; }
+        private static void SetDefaultSkin(SkinFramework.SkinningManager manager, SkinFramework.DefaultSkin skin) { manager.DefaultSkin = skin; }
+        private static void SetSkinParentForm(SkinFramework.SkinningManager manager, MaxCallReport form) { manager.ParentForm = form; }
+        private static void AddLoadHandler(MaxCallReport form, EventHandler handler) { form.Load += handler; }
+        private static System.Drawing.Color GetMapEmptyTileColor() { return System.Drawing.Color.Navy; }
+        private static System.Drawing.Color GetTransparentBackColor() { return System.Drawing.Color.Transparent; }
+        private static System.Drawing.Color GetSeparatorColor() { return System.Drawing.Color.SteelBlue; }
+        private static System.Drawing.Color GetFormBackColor() { return System.Drawing.Color.White; }
 
         private static string Cell(DataRow row, string column)
         {
@@ -195,9 +195,9 @@ namespace CDRDataAnalysis
 
         private SQLiteCommand Command(string sql)
         {
-            wfgTNp3WGI = cdrDataBase_conn.CreateCommand();
-            wfgTNp3WGI.CommandText = sql;
-            return wfgTNp3WGI;
+            sqlCommand = cdrDataBase_conn.CreateCommand();
+            sqlCommand.CommandText = sql;
+            return sqlCommand;
         }
 
         private DataTable Read(string table)
@@ -260,12 +260,12 @@ namespace CDRDataAnalysis
 
         private void ReadOptions()
         {
-            typeFilter = tJy8MB1qYj.SelectedIndex > 0 ? tJy8MB1qYj.Text : null;
-            numberFilter = Tu88Knk4dY.Text.Trim();
-            direction = ERTGFVVPC4.Checked == PjAGRnPKhK.Checked ? (bool?)null : ERTGFVVPC4.Checked;
-            RadioButton radio = new[] { eBr8xpbKfC, W708OYSuFG, j8u80AFl9u }.FirstOrDefault(r => r.Checked);
-            if (!int.TryParse(QxO8L3HVEH.Checked ? MIQ8vE5vNR.Text : radio?.Text, out top)) top = 0;
-            tables = bB889vwZnV.Nodes.Cast<TreeNode>().Where(n => n.Checked).Select(n => BaseName(n.Text)).ToList();
+            typeFilter = callTypeComboBox.SelectedIndex > 0 ? callTypeComboBox.Text : null;
+            numberFilter = numberTextBox.Text.Trim();
+            direction = incomingCheckBox.Checked == outgoingCheckBox.Checked ? (bool?)null : incomingCheckBox.Checked;
+            RadioButton radio = new[] { top3RadioButton, top5RadioButton, top7RadioButton }.FirstOrDefault(r => r.Checked);
+            if (!int.TryParse(customTopRadioButton.Checked ? customTopTextBox.Text : radio?.Text, out top)) top = 0;
+            tables = tablesTreeView.Nodes.Cast<TreeNode>().Where(n => n.Checked).Select(n => BaseName(n.Text)).ToList();
         }
 
         private void Start()
@@ -273,8 +273,8 @@ namespace CDRDataAnalysis
             bool[] job = { CdrTable == null || reload, refresh || reload };
             again = refresh = reload = false;
             ReadOptions();
-            rfnGZhwbBl.Visible = eXaGYelud0.Visible = true;
-            eXaGYelud0.BringToFront();
+            progressBar.Visible = pleaseWaitLabel.Visible = true;
+            pleaseWaitLabel.BringToFront();
             worker.RunWorkerAsync(job);
         }
 
@@ -297,22 +297,22 @@ namespace CDRDataAnalysis
             return html.Append("</table></body></html>").ToString();
         }
 
-        private string Chosen() { return (zdV8EUnrRb.SelectedObject as DataRow)?["Number"].ToString(); }
+        private string Chosen() { return (contactsList.SelectedObject as DataRow)?["Number"].ToString(); }
 
         // A contact chosen: its calls, cells on the map, the graph and the two pages.
-        private void HD1TJF3GZe(object sender, EventArgs e)
+        private void contactsList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DataRow contact = zdV8EUnrRb.SelectedObject as DataRow;
-            if (contact == null || CdrTable == null || zdV8EUnrRb.SelectedIndices.Count > 1) return;
+            DataRow contact = contactsList.SelectedObject as DataRow;
+            if (contact == null || CdrTable == null || contactsList.SelectedIndices.Count > 1) return;
             string number = contact["Number"].ToString();
             DataTable calls = CdrTable.Clone();
             foreach (DataRow row in Passing().Where(r => Contact(r) == number).OrderBy(r => Cell(r, "CDRDATETIME"), StringComparer.Ordinal))
                 calls.ImportRow(row);
-            rxj8AdpEYd.Clear();
+            callDetailsList.Clear();
             foreach (DataColumn column in calls.Columns)
-                rxj8AdpEYd.AllColumns.Add(new OLVColumn(column.ColumnName, column.ColumnName) { Width = 100 });
-            rxj8AdpEYd.RebuildColumns();
-            rxj8AdpEYd.SetObjects(calls.Rows);
+                callDetailsList.AllColumns.Add(new OLVColumn(column.ColumnName, column.ColumnName) { Width = 100 });
+            callDetailsList.RebuildColumns();
+            callDetailsList.SetObjects(calls.Rows);
 
             GMapOverlay overlay = new GMapOverlay("cells");
             Dictionary<string, CellSite> sites = CellSite.Load();
@@ -321,10 +321,10 @@ namespace CDRDataAnalysis
                 if (sites.TryGetValue(cell.Key, out site))
                     overlay.Markers.Add(new GMarkerGoogle(new PointLatLng(site.Lat, site.Lng), GMarkerGoogleType.red)
                     { ToolTipText = cell.Key + " " + site.Address + " (" + cell.Count() + ")", Tag = cell.Key });
-            ERI8z987lb.Overlays.Clear();
-            ERI8z987lb.Overlays.Add(overlay);
-            if (ERI8z987lb.ZoomAndCenterMarkers("cells"))
-                vu5GDklEev.Value = (int)ERI8z987lb.Zoom;
+            cellMap.Overlays.Clear();
+            cellMap.Overlays.Add(overlay);
+            if (cellMap.ZoomAndCenterMarkers("cells"))
+                zoomTrackBar.Value = (int)cellMap.Zoom;
 
             // Each contact is tied to the subscriber of its own calls, with their count.
             Graph graph = new Graph("graph");
@@ -338,60 +338,60 @@ namespace CDRDataAnalysis
                     }
             graph.AddNode(number).Attr.Fillcolor = System.Drawing.Color.Gold;
             string subscriber = string.Join(", ", calls.Rows.Cast<DataRow>().Select(Subscriber).Distinct());
-            S2D8GbxcU3.Graph = graph;
-            if (VQxG8cW4KA.Checked) WEJ8YjQfAN.SelectedTab = v5L8Zt5AeA;
+            callGraphViewer.Graph = graph;
+            if (summaryCheckBox.Checked) contactTabControl.SelectedTab = summaryTabPage;
 
-            srr8RRHQH8 = new object[4];
+            callInfo = new object[4];
             GetCallInfo(number);
             List<string[]> summary = Maintable.Columns.Cast<DataColumn>().Select(c => new[] { c.ColumnName, contact[c].ToString() }).ToList();
-            if (srr8RRHQH8[3] != null)
-                summary.Add(new[] { MaxCallTableName.Replace("Called", "Caller"), srr8RRHQH8[3] + " × " + srr8RRHQH8[1] + ", " + srr8RRHQH8[0] + ":" + srr8RRHQH8[2] });
-            KxS8a8ltLb.DocumentText = Html(subscriber + " - " + number, summary);
-            Jn58jNGqrh.DocumentText = Html(number, new[] { calls.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() }
+            if (callInfo[3] != null)
+                summary.Add(new[] { MaxCallTableName.Replace("Called", "Caller"), callInfo[3] + " × " + callInfo[1] + ", " + callInfo[0] + ":" + callInfo[2] });
+            summaryBrowser.DocumentText = Html(subscriber + " - " + number, summary);
+            reportBrowser.DocumentText = Html(number, new[] { calls.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() }
                 .Concat(calls.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(v => v.ToString()).ToArray())));
         }
 
         // A call chosen: the map centres on its cell.
-        private void xa9TqCcmXf(object sender, EventArgs e)
+        private void callDetailsList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DataRow call = rxj8AdpEYd.SelectedObject as DataRow;
-            GMapMarker marker = call == null ? null : ERI8z987lb.Overlays.SelectMany(o => o.Markers).FirstOrDefault(m => (string)m.Tag == Cell(call, "CELLID"));
-            if (marker != null) ERI8z987lb.Position = marker.Position;
+            DataRow call = callDetailsList.SelectedObject as DataRow;
+            GMapMarker marker = call == null ? null : cellMap.Overlays.SelectMany(o => o.Markers).FirstOrDefault(m => (string)m.Tag == Cell(call, "CELLID"));
+            if (marker != null) cellMap.Position = marker.Position;
         }
 
-        private void Dh3TEJpD35(object sender, EventArgs e)
+        private void MaxCallReport_Load(object sender, EventArgs e)
         {
             home = BaseName(string.IsNullOrEmpty(TableName) ? MaxCallTableName : TableName);
             if (MaxCallTableName == null || !MaxCallTableName.StartsWith("MaxCall_Called_"))
                 MaxCallTableName = "MaxCall_Called_" + Regex.Replace(home, @"\W", "_");
             filling = true;
             foreach (string name in (OpenCaseTableList ?? Databases.CdrTables(cdrDataBase_conn)).Union(new[] { home }))
-                bB889vwZnV.Nodes.Add(name, name).Checked = BaseName(name) == home;
+                tablesTreeView.Nodes.Add(name, name).Checked = BaseName(name) == home;
             filling = false;
-            tJy8MB1qYj.SelectedIndex = 0;
+            callTypeComboBox.SelectedIndex = 0;
             refresh = true;
             Start();
         }
 
-        private void eviTKG594A(object sender, PaintEventArgs e) { }
+        private void contactsSplitContainer_Panel1_Paint(object sender, PaintEventArgs e) { }
 
-        private void oqaT24ditU(object sender, WebBrowserDocumentCompletedEventArgs e) { }
+        private void summaryBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) { }
 
-        private void NrrTgO6ud7(object sender, EventArgs e) { Rerun(); }
+        private void numberTextBox_TextChanged(object sender, EventArgs e) { Rerun(); }
 
-        private void RuNTGGA9UU(object sender, EventArgs e) { Rerun(); }
+        private void callTypeComboBox_SelectedIndexChanged(object sender, EventArgs e) { Rerun(); }
 
-        private void Q07TBDTyBQ(object sender, EventArgs e)
+        private void customTopRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            MIQ8vE5vNR.Visible = QxO8L3HVEH.Checked;
-            if (QxO8L3HVEH.Checked) Rerun();
+            customTopTextBox.Visible = customTopRadioButton.Checked;
+            if (customTopRadioButton.Checked) Rerun();
         }
 
         // Period: from / to date and time; Dates Only takes whole days, Times Only (Daily) the time range on every day (both: both).
-        private void PVpTMGvVo1(object sender, EventArgs e)
+        private void applyButton_Click(object sender, EventArgs e)
         {
-            bool dates = CBn86p68S7.Checked, times = KCD8p6KKE8.Checked;
-            DateTime from = xuy8WBJXIl.Value.Date + XLk8Hv4RWp.Value.TimeOfDay, to = s5Y841QcdD.Value.Date + FMA8PNNQxG.Value.TimeOfDay;
+            bool dates = datesOnlyCheckBox.Checked, times = timesOnlyCheckBox.Checked;
+            DateTime from = fromDatePicker.Value.Date + fromTimePicker.Value.TimeOfDay, to = toDatePicker.Value.Date + toTimePicker.Value.TimeOfDay;
             periodFrom = times && !dates ? null : (dates ? from.Date : from).ToString(Stamp);
             periodTo = times && !dates ? null : (dates ? to.Date.AddDays(1).AddSeconds(-1) : to).ToString(Stamp);
             dailyFrom = times ? from.ToString("HH:mm:ss") : null;
@@ -399,29 +399,29 @@ namespace CDRDataAnalysis
             Rerun();
         }
 
-        private void efQT4kwvrC(object sender, EventArgs e)
+        private void clearButton_Click(object sender, EventArgs e)
         {
             periodFrom = periodTo = dailyFrom = dailyTo = null;
             Rerun();
         }
 
         // Reset every option.
-        private void o5oTuVfLrp(object sender, LinkLabelLinkClickedEventArgs e)
+        private void resetAllOptionsLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            CBn86p68S7.Checked = KCD8p6KKE8.Checked = ERTGFVVPC4.Checked = PjAGRnPKhK.Checked = false;
-            tJy8MB1qYj.SelectedIndex = 0;
-            Tu88Knk4dY.Text = MIQ8vE5vNR.Text = "";
-            aog81U16A7.Checked = true;
-            efQT4kwvrC(sender, e);
+            datesOnlyCheckBox.Checked = timesOnlyCheckBox.Checked = incomingCheckBox.Checked = outgoingCheckBox.Checked = false;
+            callTypeComboBox.SelectedIndex = 0;
+            numberTextBox.Text = customTopTextBox.Text = "";
+            topAllRadioButton.Checked = true;
+            clearButton_Click(sender, e);
         }
 
         // Refresh: the checked tables read again.
-        private void uumTk54KRL(object sender, EventArgs e) { E5OTWOiy7M(sender, null); }
+        private void refreshButton_Click(object sender, EventArgs e) { tablesTreeView_AfterCheck(sender, null); }
 
-        private void G4NTPrSejV(object sender, EventArgs e) { Close(); }
+        private void closeButton_Click(object sender, EventArgs e) { Close(); }
 
         // The checked tables make the report's rows.
-        private void E5OTWOiy7M(object sender, TreeViewEventArgs e)
+        private void tablesTreeView_AfterCheck(object sender, TreeViewEventArgs e)
         {
             if (filling) return;
             reload = true;
@@ -429,7 +429,7 @@ namespace CDRDataAnalysis
         }
 
         // A table chosen by name: the report shows that table alone.
-        private void X5BTSP4Psv(object sender, TreeViewEventArgs e)
+        private void tablesTreeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
             if (e.Action != TreeViewAction.Unknown) CheckTables(n => n == e.Node);
         }
@@ -437,38 +437,38 @@ namespace CDRDataAnalysis
         private void CheckTables(Func<TreeNode, bool> check)
         {
             filling = true;
-            foreach (TreeNode node in bB889vwZnV.Nodes)
+            foreach (TreeNode node in tablesTreeView.Nodes)
                 node.Checked = check(node);
             filling = false;
-            E5OTWOiy7M(null, null);
+            tablesTreeView_AfterCheck(null, null);
         }
 
-        private void Q0qTXmiAZs(object sender, EventArgs e) { ExportData.CopyToClipboard(zdV8EUnrRb); }
-        private void JjZTx5cLoc(object sender, EventArgs e) { ExportData.Export(zdV8EUnrRb, "CSV"); }
-        private void Q3PTHeYun6(object sender, EventArgs e) { ExportData.Export(zdV8EUnrRb, "Text"); }
-        private void IQWTOeQ2hM(object sender, EventArgs e) { ExportData.CopyToClipboard(rxj8AdpEYd); }
-        private void Xe3T1KGqN0(object sender, EventArgs e) { ExportData.Export(rxj8AdpEYd, "CSV"); }
-        private void kEhTcQ4X8P(object sender, EventArgs e) { ExportData.Export(rxj8AdpEYd, "Excel"); }
+        private void contactsClipboardMenuItem_Click(object sender, EventArgs e) { ExportData.CopyToClipboard(contactsList); }
+        private void contactsCsvMenuItem_Click(object sender, EventArgs e) { ExportData.Export(contactsList, "CSV"); }
+        private void contactsTextFileMenuItem_Click(object sender, EventArgs e) { ExportData.Export(contactsList, "Text"); }
+        private void callDetailsClipboardMenuItem_Click(object sender, EventArgs e) { ExportData.CopyToClipboard(callDetailsList); }
+        private void callDetailsCsvMenuItem_Click(object sender, EventArgs e) { ExportData.Export(callDetailsList, "CSV"); }
+        private void callDetailsExcelMenuItem_Click(object sender, EventArgs e) { ExportData.Export(callDetailsList, "Excel"); }
 
         // The contacts' menu: copy the number, the contact's views, select all, search the number, this contact only / all contacts.
-        private void dYTTV5Uyj8(object sender, EventArgs e) { if (Chosen() != null) Clipboard.SetText(Chosen()); }
-        private void k9vTic3Bv3(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = RTD8T50Kld; }
-        private void MBuT6499Au(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = LYM88FCOpZ; }
-        private void iQdTpaoF9o(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = v5L8Zt5AeA; }
-        private void Fd0TLPBsNn(object sender, EventArgs e) { WEJ8YjQfAN.SelectedTab = J0C8oEAU92; }
-        private void nMyTvUXkmX(object sender, EventArgs e) { zdV8EUnrRb.SelectedObjects = zdV8EUnrRb.FilteredObjects.Cast<object>().ToList(); }
-        private void z19T08gVvg(object sender, EventArgs e)
+        private void copyNumberMenuItem_Click(object sender, EventArgs e) { if (Chosen() != null) Clipboard.SetText(Chosen()); }
+        private void showCellsOnMapMenuItem_Click(object sender, EventArgs e) { contactTabControl.SelectedTab = cellMapTabPage; }
+        private void showCallGraphMenuItem_Click(object sender, EventArgs e) { contactTabControl.SelectedTab = callGraphTabPage; }
+        private void showSummaryMenuItem_Click(object sender, EventArgs e) { contactTabControl.SelectedTab = summaryTabPage; }
+        private void showCallDetailsMenuItem_Click(object sender, EventArgs e) { contactTabControl.SelectedTab = callDetailsTabPage; }
+        private void selectAllMenuItem_Click(object sender, EventArgs e) { contactsList.SelectedObjects = contactsList.FilteredObjects.Cast<object>().ToList(); }
+        private void advanceSearchMenuItem_Click(object sender, EventArgs e)
         {
             if (Chosen() == null) return;
-            AdvanceSearch search = new AdvanceSearch { searchType = HyIiODhcaxoGkUyLxiYB(12752), searchValue = Chosen(), cdrDataBase_conn = cdrDataBase_conn, Owner = this };
+            AdvanceSearch search = new AdvanceSearch { searchType = DecodeString(12752), searchValue = Chosen(), cdrDataBase_conn = cdrDataBase_conn, Owner = this };
             search.SearchKeys.AddRange(tables);
             search.Show();
         }
-        private void kw4TbTGW2C(object sender, EventArgs e) { Tu88Knk4dY.Text = Chosen() ?? ""; }
-        private void LC2T7NZAPP(object sender, EventArgs e)
+        private void showOnlyContactMenuItem_Click(object sender, EventArgs e) { numberTextBox.Text = Chosen() ?? ""; }
+        private void showAllContactsMenuItem_Click(object sender, EventArgs e)
         {
-            Tu88Knk4dY.Text = "";
-            aog81U16A7.Checked = true;
+            numberTextBox.Text = "";
+            topAllRadioButton.Checked = true;
         }
     }
 }

@@ -13,12 +13,12 @@ namespace CDRDataAnalysis
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            XmQ8golG9G.Text = "کل: " + Maintable.Rows.Count.ToString();
+            totalLabel.Text = "کل: " + Maintable.Rows.Count.ToString();
             DataColumnCollection columns = Maintable.Columns;
             int count = columns.Count;
-            zdV8EUnrRb.Clear();
-            rxj8AdpEYd.Clear();
-            zdV8EUnrRb.ContextMenuStrip = T2g8d1uI2w;
+            contactsList.Clear();
+            callDetailsList.Clear();
+            contactsList.ContextMenuStrip = contactsContextMenu;
             for (int i = 0; i < count; i++)
             {
                 OLVColumn oLVColumn = new OLVColumn();
@@ -54,17 +54,17 @@ namespace CDRDataAnalysis
                 oLVColumn.AspectName = columns[i].ToString();
                 oLVColumn.Text = columns[i].ToString();
                 oLVColumn.IsVisible = true;
-                zdV8EUnrRb.AllColumns.Add(oLVColumn);
+                contactsList.AllColumns.Add(oLVColumn);
             }
-            zdV8EUnrRb.RebuildColumns();
+            contactsList.RebuildColumns();
 
             if (keytype == "0")
             {
-                zdV8EUnrRb.ShowGroups = false;
-                zdV8EUnrRb.UseAlternatingBackColors = false;
+                contactsList.ShowGroups = false;
+                contactsList.UseAlternatingBackColors = false;
             }
 
-            zdV8EUnrRb.SetObjects(Maintable.Rows);
+            contactsList.SetObjects(Maintable.Rows);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,17 +75,17 @@ namespace CDRDataAnalysis
                 DataTable dataTable = new DataTable();
                 string text = MaxCallTableName;
                 text = text.Replace("Called", "Caller");
-                wfgTNp3WGI = cdrDataBase_conn.CreateCommand();
-                wfgTNp3WGI.CommandText = "SELECT CallType,minute,sec,Count FROM " + text + " WHERE Number Like @number";
-                wfgTNp3WGI.Parameters.AddWithValue("@number", number);
-                SQLiteDataReader sQLiteDataReader = wfgTNp3WGI.ExecuteReader();
+                sqlCommand = cdrDataBase_conn.CreateCommand();
+                sqlCommand.CommandText = "SELECT CallType,minute,sec,Count FROM " + text + " WHERE Number Like @number";
+                sqlCommand.Parameters.AddWithValue("@number", number);
+                SQLiteDataReader sQLiteDataReader = sqlCommand.ExecuteReader();
                 dataTable.Load(sQLiteDataReader);
                 foreach (DataRow item in dataTable.Rows)
                 {
-                    srr8RRHQH8[1] = item["CallType"];
-                    srr8RRHQH8[3] = item["Count"];
-                    srr8RRHQH8[0] = item["minute"];
-                    srr8RRHQH8[2] = item["sec"];
+                    callInfo[1] = item["CallType"];
+                    callInfo[3] = item["Count"];
+                    callInfo[0] = item["minute"];
+                    callInfo[2] = item["sec"];
                 }
             }
             catch (Exception ex)

@@ -4,8 +4,8 @@ namespace CDRDataAnalysis
 {
     public partial class Form1
     {
-        // The one string table behind the four decoders (AAZtrXh6Csw6sZEfUgMn, AdvanceSearch.DecodeString,
-        // FindNumberFinderMap.ResolveString, MaxCallReport.HyIiODhcaxoGkUyLxiYB): one id space, each text chosen from its use.
+        // The one string table behind the four decoders (Form1.DecodeString, AdvanceSearch.DecodeString,
+        // FindNumberFinderMap.ResolveString, MaxCallReport.DecodeString): one id space, each text chosen from its use.
         private static readonly Dictionary<int, string> StringTable = new Dictionary<int, string>
         {
             { 494, "'" },  // closes the date filter
@@ -241,7 +241,7 @@ namespace CDRDataAnalysis
             { 79770, " rows" },
         };
 
-        internal static string AAZtrXh6Csw6sZEfUgMn(int id)
+        internal static string DecodeString(int id)
         {
             string text;
             if (!StringTable.TryGetValue(id, out text))

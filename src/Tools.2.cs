@@ -39,7 +39,7 @@ namespace CDRDataAnalysis
         {
             try
             {
-                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                SQLiteCommand cmd = this.connection.CreateCommand();
                 cmd.CommandText = "Select * from Handset";
                 DataTable dataTable = new DataTable();
                 using (cmd)
@@ -68,10 +68,10 @@ namespace CDRDataAnalysis
                     idC.HeaderForeColor = BackcolorGroup;
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
-                    this.WxPlhL0fG8.Columns.Add(idC);
+                    this.handsetList.Columns.Add(idC);
                     i++;
                 }
-                this.WxPlhL0fG8.SetObjects(dataTable.Rows);
+                this.handsetList.SetObjects(dataTable.Rows);
             }
             catch (Exception ex)
             {
@@ -83,7 +83,7 @@ namespace CDRDataAnalysis
         {
             try
             {
-                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                SQLiteCommand cmd = this.connection.CreateCommand();
                 cmd.CommandText = "Select * from Pincode_Record";
                 DataTable dataTable = new DataTable();
                 using (cmd)
@@ -112,10 +112,10 @@ namespace CDRDataAnalysis
                     idC.HeaderForeColor = BackcolorGroup;
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
-                    this.cUmldI17LR.Columns.Add(idC);
+                    this.pincodeList.Columns.Add(idC);
                     i++;
                 }
-                this.cUmldI17LR.SetObjects(dataTable.Rows);
+                this.pincodeList.SetObjects(dataTable.Rows);
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace CDRDataAnalysis
         {
             try
             {
-                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                SQLiteCommand cmd = this.connection.CreateCommand();
                 cmd.CommandText = "Select * from PolStation_Record";
                 DataTable dataTable = new DataTable();
                 using (cmd)
@@ -156,10 +156,10 @@ namespace CDRDataAnalysis
                     idC.HeaderForeColor = BackcolorGroup;
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
-                    this.nSdljWBPMr.Columns.Add(idC);
+                    this.policeStationList.Columns.Add(idC);
                     i++;
                 }
-                this.nSdljWBPMr.SetObjects(dataTable.Rows);
+                this.policeStationList.SetObjects(dataTable.Rows);
             }
             catch (Exception ex)
             {
@@ -171,7 +171,7 @@ namespace CDRDataAnalysis
         {
             try
             {
-                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                SQLiteCommand cmd = this.connection.CreateCommand();
                 cmd.CommandText = "Select * from RTO_Record";
                 DataTable dataTable = new DataTable();
                 using (cmd)
@@ -200,10 +200,10 @@ namespace CDRDataAnalysis
                     idC.HeaderForeColor = BackcolorGroup;
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
-                    this.C3Hl9ZKhdF.Columns.Add(idC);
+                    this.rtoList.Columns.Add(idC);
                     i++;
                 }
-                this.C3Hl9ZKhdF.SetObjects(dataTable.Rows);
+                this.rtoList.SetObjects(dataTable.Rows);
             }
             catch (Exception ex)
             {
@@ -215,7 +215,7 @@ namespace CDRDataAnalysis
         {
             try
             {
-                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                SQLiteCommand cmd = this.connection.CreateCommand();
                 cmd.CommandText = "Select * from Lrn";
                 DataTable dataTable = new DataTable();
                 using (cmd)
@@ -244,10 +244,10 @@ namespace CDRDataAnalysis
                     idC.HeaderForeColor = BackcolorGroup;
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
-                    this.ABWlQQdNOV.Columns.Add(idC);
+                    this.lrnList.Columns.Add(idC);
                     i++;
                 }
-                this.ABWlQQdNOV.SetObjects(dataTable.Rows);
+                this.lrnList.SetObjects(dataTable.Rows);
             }
             catch (Exception ex)
             {

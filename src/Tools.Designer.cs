@@ -20,11 +20,11 @@ namespace CDRDataAnalysis
             this.isdList = new BrightIdeasSoftware.FastObjectListView();
             this.mscList = new BrightIdeasSoftware.FastObjectListView();
             this.marketingList = new BrightIdeasSoftware.FastObjectListView();
-            this.ABWlQQdNOV = new BrightIdeasSoftware.FastObjectListView();
-            this.C3Hl9ZKhdF = new BrightIdeasSoftware.FastObjectListView();
-            this.nSdljWBPMr = new BrightIdeasSoftware.FastObjectListView();
-            this.cUmldI17LR = new BrightIdeasSoftware.FastObjectListView();
-            this.WxPlhL0fG8 = new BrightIdeasSoftware.FastObjectListView();
+            this.lrnList = new BrightIdeasSoftware.FastObjectListView();
+            this.rtoList = new BrightIdeasSoftware.FastObjectListView();
+            this.policeStationList = new BrightIdeasSoftware.FastObjectListView();
+            this.pincodeList = new BrightIdeasSoftware.FastObjectListView();
+            this.handsetList = new BrightIdeasSoftware.FastObjectListView();
             this.tabControl.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -34,11 +34,11 @@ namespace CDRDataAnalysis
             AddPage(this.tabControl, "ISD", this.isdList);
             AddPage(this.tabControl, "MSC", this.mscList);
             AddPage(this.tabControl, "Marketing", this.marketingList);
-            AddPage(this.tabControl, "LRN", this.ABWlQQdNOV);
-            AddPage(this.tabControl, "RTO", this.C3Hl9ZKhdF);
-            AddPage(this.tabControl, "Police Stations", this.nSdljWBPMr);
-            AddPage(this.tabControl, "Pincodes", this.cUmldI17LR);
-            AddPage(this.tabControl, "Handsets", this.WxPlhL0fG8);
+            AddPage(this.tabControl, "LRN", this.lrnList);
+            AddPage(this.tabControl, "RTO", this.rtoList);
+            AddPage(this.tabControl, "Police Stations", this.policeStationList);
+            AddPage(this.tabControl, "Pincodes", this.pincodeList);
+            AddPage(this.tabControl, "Handsets", this.handsetList);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Name = "tabControl";
             this.tabControl.TabIndex = 0;
@@ -70,10 +70,10 @@ namespace CDRDataAnalysis
         private BrightIdeasSoftware.FastObjectListView isdList;
         private BrightIdeasSoftware.FastObjectListView mscList;
         private BrightIdeasSoftware.FastObjectListView marketingList;
-        private BrightIdeasSoftware.FastObjectListView ABWlQQdNOV;
-        private BrightIdeasSoftware.FastObjectListView C3Hl9ZKhdF;
-        private BrightIdeasSoftware.FastObjectListView nSdljWBPMr;
-        private BrightIdeasSoftware.FastObjectListView cUmldI17LR;
-        private BrightIdeasSoftware.FastObjectListView WxPlhL0fG8;
+        private BrightIdeasSoftware.FastObjectListView lrnList;
+        private BrightIdeasSoftware.FastObjectListView rtoList;
+        private BrightIdeasSoftware.FastObjectListView policeStationList;
+        private BrightIdeasSoftware.FastObjectListView pincodeList;
+        private BrightIdeasSoftware.FastObjectListView handsetList;
     }
 }

@@ -8,11 +8,11 @@ namespace CDRDataAnalysis
 {
     public partial class Tools : Form
     {
-        private SQLiteConnection F9swCdvXGV;
+        private SQLiteConnection connection;
 
         public void OpenConnection()
         {
-            this.F9swCdvXGV = Databases.Open("ReferenceDatabase");
+            this.connection = Databases.Open("ReferenceDatabase");
         }
 
         public void LoadMCCMNC()
@@ -40,7 +40,7 @@ namespace CDRDataAnalysis
         {
             try
             {
-                SQLiteCommand cmd = this.F9swCdvXGV.CreateCommand();
+                SQLiteCommand cmd = this.connection.CreateCommand();
                 cmd.CommandText = "Select * from " + table;
                 DataTable dataTable = new DataTable();
                 using (cmd)
@@ -68,8 +68,8 @@ namespace CDRDataAnalysis
 
         private void Tools_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (this.F9swCdvXGV != null)
-                this.F9swCdvXGV.Close();
+            if (this.connection != null)
+                this.connection.Close();
         }
     }
 }

@@ -38,11 +38,11 @@ namespace CDRDataAnalysis.Tests
         // Double-clicks a tree node as the user does.
         static List<string> DoubleClick(Form1 form, string parent, string node)
         {
-            TreeNode n = Field<TreeView>(form, "MsFph686C6").Nodes[parent].Nodes[node];
-            return Act(() => Call(form, "MsFph686C6_NodeMouseDoubleClick", form, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 2, 0, 0)));
+            TreeNode n = Field<TreeView>(form, "tablesTreeView").Nodes[parent].Nodes[node];
+            return Act(() => Call(form, "tablesTreeView_NodeMouseDoubleClick", form, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 2, 0, 0)));
         }
 
-        static TabControl Tabs(Form1 form) { return Field<TabControl>(form, "w7bpWHOGf6"); }
+        static TabControl Tabs(Form1 form) { return Field<TabControl>(form, "mainTabControl"); }
 
         static void Open(Form1 form, string table)
         {
@@ -64,7 +64,7 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Assert.True(form.Visible);
-                TreeView tree = Field<TreeView>(form, "MsFph686C6");
+                TreeView tree = Field<TreeView>(form, "tablesTreeView");
                 Assert.NotNull(tree.Nodes["CDR"].Nodes[table + "B"]);
                 Assert.NotNull(tree.Nodes["PORTED OUTBOUND"].Nodes["PORTEDOUTBOUND_" + table]);
             }
@@ -78,7 +78,7 @@ namespace CDRDataAnalysis.Tests
             {
                 Open(form, table);
                 Assert.Equal(table, Tabs(form).SelectedTab.Text);
-                Assert.Equal(3, Field<FastObjectListView>(form, "Q1JveAx8lI").GetItemCount());
+                Assert.Equal(3, Field<FastObjectListView>(form, "currentCallsList").GetItemCount());
                 Assert.Empty(DoubleClick(form, "CDR", table));
                 Assert.Equal(1, Tabs(form).TabCount);
             }
@@ -91,18 +91,18 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Open(form, table);
-                Assert.Equal(Text(20600), Field<FastObjectListView>(form, "dHppHeIaq8").AllColumns[0].Text);
-                Assert.Equal("2:9111111111,2", First(form, "dHppHeIaq8"));
-                Assert.Equal("2:C1,2", First(form, "GIfpc0fTuU"));
-                Assert.Equal("2:IMEI1,2", First(form, "gNBpzOMcHD"));
-                Assert.Equal(3, Field<FastObjectListView>(form, "kUjp1REZ2e").GetItemCount());
+                Assert.Equal(Text(20600), Field<FastObjectListView>(form, "numberGroupList").AllColumns[0].Text);
+                Assert.Equal("2:9111111111,2", First(form, "numberGroupList"));
+                Assert.Equal("2:C1,2", First(form, "towerGroupList"));
+                Assert.Equal("2:IMEI1,2", First(form, "imeiGroupList"));
+                Assert.Equal(3, Field<FastObjectListView>(form, "durationGroupList").GetItemCount());
                 Open(form, table + "B");
-                Assert.Equal("1:C9,1", First(form, "GIfpc0fTuU"));
+                Assert.Equal("1:C9,1", First(form, "towerGroupList"));
                 Tabs(form).SelectedIndex = 0;
-                Assert.Equal("2:C1,2", First(form, "GIfpc0fTuU"));
+                Assert.Equal("2:C1,2", First(form, "towerGroupList"));
                 Tabs(form).TabPages.Clear();
                 Call(form, "MainTabPage_SelectedIndexChanged", form, EventArgs.Empty);
-                foreach (string list in new[] { "dHppHeIaq8", "GIfpc0fTuU", "gNBpzOMcHD", "kUjp1REZ2e" })
+                foreach (string list in new[] { "numberGroupList", "towerGroupList", "imeiGroupList", "durationGroupList" })
                     Assert.Equal(0, Field<FastObjectListView>(form, list).GetItemCount());
             }
         }
@@ -114,11 +114,11 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Open(form, table);
-                var olv = Field<FastObjectListView>(form, "Q1JveAx8lI");
+                var olv = Field<FastObjectListView>(form, "currentCallsList");
                 Field<TextBox>(form, "filterTextBox").Text = "9222";
                 Assert.Equal(1, olv.GetItemCount());
                 string pattern = Regex.Escape(Text(2592)).Replace(@"\{0}", "3").Replace(@"\{1}", "1").Replace(@"\{2}", @"\d+");
-                Assert.Matches("^" + pattern + "$", Field<ToolStripStatusLabel>(form, "oPdp0Uj8qr").Text);
+                Assert.Matches("^" + pattern + "$", Field<ToolStripStatusLabel>(form, "statusLabel").Text);
                 Field<ComboBox>(form, "filterComboBox").SelectedIndex = 2;
                 Field<TextBox>(form, "filterTextBox").Text = "Out.*ing$";
                 Assert.Equal(2, olv.GetItemCount());
@@ -133,18 +133,18 @@ namespace CDRDataAnalysis.Tests
             {
                 Open(form, table);
                 Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty));
-                var report = Field<MaxCallReport>(form, "tBav7ln7ZE");
+                var report = Field<MaxCallReport>(form, "maxCallReport");
                 Assert.NotNull(report);
                 Assert.Equal(table, report.TableName);
                 Assert.False(form.Enabled);
                 Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty));
-                Assert.Same(report, Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.Same(report, Field<MaxCallReport>(form, "maxCallReport"));
                 report.Close();
                 Assert.True(form.Enabled);
-                Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.Null(Field<MaxCallReport>(form, "maxCallReport"));
 
                 DoubleClick(form, "INBOUND", "INBOUND_" + table);
-                report = Field<MaxCallReport>(form, "tBav7ln7ZE");
+                report = Field<MaxCallReport>(form, "maxCallReport");
                 Assert.Equal("INBOUND", report.Text);
                 Assert.Equal(3, report.CdrTable.Rows.Count);
                 report.Close();
@@ -163,17 +163,17 @@ namespace CDRDataAnalysis.Tests
 
                 // A PORTED INBOUND report leaves its table chosen; with no tab open the menu's open then fails and says so.
                 DoubleClick(form, "PORTED INBOUND", "PORTEDINBOUND_" + table);
-                Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
+                Field<MaxCallReport>(form, "maxCallReport").Close();
                 Assert.Equal(new[] { form.Text }, Act(menu));
-                Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.Null(Field<MaxCallReport>(form, "maxCallReport"));
                 Assert.True(form.Enabled);
                 Open(form, table);
                 Act(menu);
-                Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
+                Field<MaxCallReport>(form, "maxCallReport").Close();
 
-                typeof(Form1).GetField("Q6avxe6H5k", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "");
+                typeof(Form1).GetField("caseName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "");
                 Assert.Equal(new[] { Text(3078) }, Act(menu));
-                Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                Assert.Null(Field<MaxCallReport>(form, "maxCallReport"));
                 Assert.True(form.Enabled);
             }
         }
@@ -185,12 +185,12 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 DoubleClick(form, "INBOUND", "INBOUND_" + table);
-                Field<MaxCallReport>(form, "tBav7ln7ZE").Close();
+                Field<MaxCallReport>(form, "maxCallReport").Close();
                 Exec("CdrDatabase", "DROP TABLE " + table + "B");
                 foreach (string parent in new[] { "INBOUND", "OUTBOUND", "PORTED INBOUND", "PORTED OUTBOUND" })
                 {
                     Assert.Equal(new[] { form.Text }, DoubleClick(form, parent, parent.Replace(" ", "") + "_" + table + "B"));
-                    Assert.Null(Field<MaxCallReport>(form, "tBav7ln7ZE"));
+                    Assert.Null(Field<MaxCallReport>(form, "maxCallReport"));
                     Assert.True(form.Enabled);
                 }
             }
@@ -202,11 +202,11 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Call(form, "userToolStripMenuItem_Click", form, EventArgs.Empty);
-                Users users = Field<Users>(form, "prNvHIm9rP");
+                Users users = Field<Users>(form, "usersForm");
                 Assert.False(form.Enabled);
                 users.Close();
                 Assert.True(form.Enabled);
-                Assert.Null(Field<Users>(form, "prNvHIm9rP"));
+                Assert.Null(Field<Users>(form, "usersForm"));
             }
         }
     }

@@ -83,7 +83,7 @@ namespace CDRDataAnalysis.Tests
             using (Form1 main = new Form1())
             {
                 main.Show();
-                Assert.NotNull(Field<TreeView>(main, "MsFph686C6").Nodes["CDR"].Nodes[t]);
+                Assert.NotNull(Field<TreeView>(main, "tablesTreeView").Nodes["CDR"].Nodes[t]);
             }
 
             Import(path);

@@ -63,11 +63,11 @@ namespace CDRDataAnalysis.Tests
         {
             using (MaxCallReport report = Open())
             {
-                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                FastObjectListView list = Field<FastObjectListView>(report, "contactsList");
                 Assert.Equal(new[] { A, B, C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
                 Assert.Equal(new[] { "Number=" + A, "Count=4", "ده به=3", "گرفتی از=1", "Duration=135", "CallType=Voice Outgoing, Voice Incoming, SMS Outgoing", "Date=2024-01-03" }, Row(list, A));
                 Assert.Equal(new[] { "Number=" + B, "Count=1", "ده به=0", "گرفتی از=1", "Duration=100", "CallType=Voice Incoming", "Date=2024-01-05" }, Row(list, B));
-                Assert.Contains("3", Field<Label>(report, "XmQ8golG9G").Text);
+                Assert.Contains("3", Field<Label>(report, "totalLabel").Text);
             }
         }
 
@@ -78,14 +78,14 @@ namespace CDRDataAnalysis.Tests
                 Exec(reference, "INSERT INTO CELLSITE VALUES ('" + cell + "1', 28.6, 77.2, 'Delhi'), ('" + cell + "2', 19.0, 72.8, 'Mumbai')");
             using (MaxCallReport report = Open())
             {
-                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
+                FastObjectListView list = Field<FastObjectListView>(report, "contactsList");
                 list.SelectedObject = list.FilteredObjects.Cast<DataRow>().First();
-                Click(report, "HD1TJF3GZe");
-                Assert.Equal(4, Field<FastObjectListView>(report, "rxj8AdpEYd").GetItemCount());
-                GMapControl map = Field<GMapControl>(report, "ERI8z987lb");
+                Click(report, "contactsList_SelectedIndexChanged");
+                Assert.Equal(4, Field<FastObjectListView>(report, "callDetailsList").GetItemCount());
+                GMapControl map = Field<GMapControl>(report, "cellMap");
                 Assert.Equal(new[] { cell + "1", cell + "2" }, map.Overlays.SelectMany(o => o.Markers).Select(m => (string)m.Tag).OrderBy(t => t));
-                Assert.Equal(4, Field<GViewer>(report, "S2D8GbxcU3").Graph.NodeCount);
-                Assert.Equal(S, Field<GViewer>(report, "S2D8GbxcU3").Graph.Nodes[0].Id);
+                Assert.Equal(4, Field<GViewer>(report, "callGraphViewer").Graph.NodeCount);
+                Assert.Equal(S, Field<GViewer>(report, "callGraphViewer").Graph.Nodes[0].Id);
             }
         }
 
@@ -94,19 +94,19 @@ namespace CDRDataAnalysis.Tests
         {
             using (MaxCallReport report = Open())
             {
-                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
-                Field<DateTimePicker>(report, "xuy8WBJXIl").Value = Field<DateTimePicker>(report, "XLk8Hv4RWp").Value = new DateTime(2024, 1, 2);
-                Field<DateTimePicker>(report, "s5Y841QcdD").Value = Field<DateTimePicker>(report, "FMA8PNNQxG").Value = new DateTime(2024, 1, 5, 8, 0, 0);
-                Click(report, "PVpTMGvVo1");
+                FastObjectListView list = Field<FastObjectListView>(report, "contactsList");
+                Field<DateTimePicker>(report, "fromDatePicker").Value = Field<DateTimePicker>(report, "fromTimePicker").Value = new DateTime(2024, 1, 2);
+                Field<DateTimePicker>(report, "toDatePicker").Value = Field<DateTimePicker>(report, "toTimePicker").Value = new DateTime(2024, 1, 5, 8, 0, 0);
+                Click(report, "applyButton_Click");
                 Wait(report);
                 Assert.Equal(new[] { "Number=" + A, "Count=3", "ده به=2", "گرفتی از=1", "Duration=75", "CallType=Voice Outgoing, Voice Incoming, SMS Outgoing", "Date=2024-01-03" }, Row(list, A));
                 Assert.Equal(1, list.GetItemCount());
 
-                Click(report, "efQT4kwvrC");
+                Click(report, "clearButton_Click");
                 Wait(report);
                 Assert.Equal(3, list.GetItemCount());
 
-                ComboBox type = Field<ComboBox>(report, "tJy8MB1qYj");
+                ComboBox type = Field<ComboBox>(report, "callTypeComboBox");
                 type.SelectedIndex = type.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("SMS"));
                 Wait(report);
                 Assert.Equal(new[] { A, C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
@@ -118,20 +118,20 @@ namespace CDRDataAnalysis.Tests
         {
             using (MaxCallReport report = Open())
             {
-                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
-                Field<RadioButton>(report, "QxO8L3HVEH").Checked = true;
-                Assert.True(Field<TextBox>(report, "MIQ8vE5vNR").Visible);
-                Field<TextBox>(report, "MIQ8vE5vNR").Text = "2";
-                Field<CheckBox>(report, "ERTGFVVPC4").Checked = true;
+                FastObjectListView list = Field<FastObjectListView>(report, "contactsList");
+                Field<RadioButton>(report, "customTopRadioButton").Checked = true;
+                Assert.True(Field<TextBox>(report, "customTopTextBox").Visible);
+                Field<TextBox>(report, "customTopTextBox").Text = "2";
+                Field<CheckBox>(report, "incomingCheckBox").Checked = true;
                 Wait(report);
                 Assert.Equal(new[] { A, B }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
                 Assert.Equal("Count=1", Row(list, A)[1]);
 
-                Call(report, "o5oTuVfLrp", null, null);
+                Call(report, "resetAllOptionsLinkLabel_LinkClicked", null, null);
                 Wait(report);
                 Assert.Equal(3, list.GetItemCount());
                 list.SelectedObject = list.FilteredObjects.Cast<DataRow>().Last();
-                Click(report, "kw4TbTGW2C");
+                Click(report, "showOnlyContactMenuItem_Click");
                 Wait(report);
                 Assert.Equal(new[] { C }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
             }
@@ -143,20 +143,20 @@ namespace CDRDataAnalysis.Tests
             string copy = table + "_B";
             using (MaxCallReport report = Open(copy))
             {
-                FastObjectListView list = Field<FastObjectListView>(report, "zdV8EUnrRb");
-                TreeView tree = Field<TreeView>(report, "bB889vwZnV");
+                FastObjectListView list = Field<FastObjectListView>(report, "contactsList");
+                TreeView tree = Field<TreeView>(report, "tablesTreeView");
                 Assert.Equal(new[] { table }, tree.Nodes.Cast<TreeNode>().Where(n => n.Checked).Select(n => n.Text));
                 tree.Nodes[copy].Checked = true;
                 Wait(report);
                 Assert.Equal("Count=7", Row(list, A)[1]);
                 report.GetCallInfo(B);
-                Assert.Equal(1L, Field<object[]>(report, "srr8RRHQH8")[3]);
+                Assert.Equal(1L, Field<object[]>(report, "callInfo")[3]);
                 list.SelectedObject = list.FilteredObjects.Cast<DataRow>().Single(r => (string)r["Number"] == D);
-                Click(report, "HD1TJF3GZe");
+                Click(report, "contactsList_SelectedIndexChanged");
                 Assert.Equal(new[] { S + ">1>" + B, S + ">1>" + C, S + ">4>" + A, T + ">1>" + B, T + ">1>" + D, T + ">3>" + A },
-                    Field<GViewer>(report, "S2D8GbxcU3").Graph.Edges.Select(e => e.SourceNode.Id + ">" + e.LabelText + ">" + e.TargetNode.Id).OrderBy(e => e));
+                    Field<GViewer>(report, "callGraphViewer").Graph.Edges.Select(e => e.SourceNode.Id + ">" + e.LabelText + ">" + e.TargetNode.Id).OrderBy(e => e));
 
-                Call(report, "X5BTSP4Psv", tree, new TreeViewEventArgs(tree.Nodes[copy], TreeViewAction.ByMouse));
+                Call(report, "tablesTreeView_AfterSelect", tree, new TreeViewEventArgs(tree.Nodes[copy], TreeViewAction.ByMouse));
                 Wait(report);
                 Assert.Equal(new[] { A, B, D }, list.FilteredObjects.Cast<DataRow>().Select(r => (string)r["Number"]));
             }
@@ -169,10 +169,10 @@ namespace CDRDataAnalysis.Tests
             using (MaxCallReport report = Open(copy))
             {
                 Exec("CdrDatabase", "DROP TABLE " + copy);
-                TreeView tree = Field<TreeView>(report, "bB889vwZnV");
+                TreeView tree = Field<TreeView>(report, "tablesTreeView");
                 List<string> boxes = Act(() => { tree.Nodes[copy].Checked = true; Wait(report); });
                 Assert.Equal(new[] { report.Text }, boxes);
-                Assert.Equal("Count=4", Row(Field<FastObjectListView>(report, "zdV8EUnrRb"), A)[1]);
+                Assert.Equal("Count=4", Row(Field<FastObjectListView>(report, "contactsList"), A)[1]);
             }
         }
 
@@ -183,7 +183,7 @@ namespace CDRDataAnalysis.Tests
             {
                 Assert.Equal("MaxCall_Called_" + table, report.MaxCallTableName);
                 report.GetCallInfo(B);
-                Assert.Equal(new object[] { 1L, "Voice Incoming", 40L, 1L }, Field<object[]>(report, "srr8RRHQH8"));
+                Assert.Equal(new object[] { 1L, "Voice Incoming", 40L, 1L }, Field<object[]>(report, "callInfo"));
             }
         }
     }

@@ -24,7 +24,7 @@ namespace CDRDataAnalysis.Tests
         public static T Field<T>(object target, string name) { return (T)target.GetType().GetField(name, Any).GetValue(target); }
 
         // A text of the program's string table.
-        public static string Text(int id) { return (string)typeof(Form1).GetMethod("AAZtrXh6Csw6sZEfUgMn", Any).Invoke(null, new object[] { id }); }
+        public static string Text(int id) { return (string)typeof(Form1).GetMethod("DecodeString", Any).Invoke(null, new object[] { id }); }
 
         public static void Exec(SQLiteConnection conn, string sql)
         {

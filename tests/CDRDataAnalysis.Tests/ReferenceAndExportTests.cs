@@ -22,7 +22,7 @@ namespace CDRDataAnalysis.Tests
         public void ToolsListsEveryReferenceTable()
         {
             string[] tables = { "MCCMNC", "ISD", "MSC", "Marketing", "Lrn", "RTO_Record", "PolStation_Record", "Pincode_Record", "Handset" };
-            string[] lists = { "mccMncList", "isdList", "mscList", "marketingList", "ABWlQQdNOV", "C3Hl9ZKhdF", "nSdljWBPMr", "cUmldI17LR", "WxPlhL0fG8" };
+            string[] lists = { "mccMncList", "isdList", "mscList", "marketingList", "lrnList", "rtoList", "policeStationList", "pincodeList", "handsetList" };
             using (SQLiteConnection conn = Databases.Open("ReferenceDatabase"))
             {
                 foreach (string table in tables)
@@ -64,7 +64,7 @@ namespace CDRDataAnalysis.Tests
             using (LawAndActs law = new LawAndActs())
             {
                 law.Show();
-                string[] lists = { "FTtkY9uUMP", "dDZkZ1wZax", "pAbkaFWAND", "HQekqbk3RV", "s6ekT8pB82", "OcRk8ysN75" };
+                string[] lists = { "icaList", "mvaList", "faaList", "jjaList", "poaList", "tpaList" };
                 string[] last = { "u2a", "2b", "2c", "2d", "3a", "3cd4" };
                 for (int i = 0; i < lists.Length; i++)
                 {
