@@ -35,7 +35,7 @@ namespace CDRDataAnalysis
             this.LoadTable(this.marketingList, "Marketing");
         }
 
-        // the loaders of Tools.2.cs, for the tables they don't name
+        // Fills a list with the columns and rows of a reference table, for the tables without a loader of their own
         private void LoadTable(FastObjectListView list, string table)
         {
             try

@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace CDRDataAnalysis
-{
-    public partial class InstantCDRImportDownloadData : Form
-    {
-    }
-}
