@@ -71,22 +71,13 @@ namespace CDRDataAnalysis
         private Label endCellLabel;
         private RadioButton endCellRadioButton;
 
-        // Set by the caller (Form1) before Show().
+        // Set by the caller (Form1 or MaxCallReport) before Show().
         public List<string> SearchKeys = new List<string>();
-        public string searchType = "", keytype = "", searchValue = "", secondSearchValue = "", thirdSearchValue = "", thirdSearchMode = "", eTNoContent = "";
+        public string searchType = "", keytype = "", searchValue = "", secondSearchValue = "", thirdSearchValue = "", thirdSearchMode = "", endCellPattern = "";
         public SQLiteConnection cdrDataBase_conn;
         private List<DataTable> resultsList;
         private SQLiteCommand sqlCommand;
         private bool syncing;
-
-        // The code-behind's names for the designer's controls.
-        private Label label3 => rowCountLabel;
-        private FastObjectListView applicationSearchedlist => resultListView;
-        private TextBox searchValueTextBox => simNumberTextBox;
-        private TextBox secondSearchValueTextBox => calledNumberTextBox;
-        private TextBox thirdSearchValueTextBox => startCellTextBox;
-        private TextBox eNoContent => endCellTextBox;
-        private RadioButton searchValueCheckBox => containRadioButton;
 
         public AdvanceSearch()
         {
@@ -153,11 +144,11 @@ namespace CDRDataAnalysis
         private void startCellRadioButton_CheckedChanged(object sender, EventArgs e) { ChooseMode(startCellRadioButton, 38954, startCellGroupBox); }
         private void endCellRadioButton_CheckedChanged(object sender, EventArgs e) { ChooseMode(endCellRadioButton, 38954, endCellGroupBox); }
 
-        // Search with what the user typed: the values Form1 passed give way to the text boxes.
+        // Search with what the user typed: the values the caller passed give way to the text boxes.
         private void searchButton_Click(object sender, EventArgs e)
         {
-            searchValue = searchValueCheckBox.Checked ? searchValueTextBox.Text : "";
-            secondSearchValue = thirdSearchValue = eTNoContent = "";
+            searchValue = containRadioButton.Checked ? simNumberTextBox.Text : "";
+            secondSearchValue = thirdSearchValue = endCellPattern = "";
             RunSearch();
         }
 
@@ -218,7 +209,7 @@ namespace CDRDataAnalysis
             DataRow cell = startCellListView.SelectedObject as DataRow;
             string id = cell == null ? null : (string)cell["CELLID"];
             resultListView.ModelFilter = id == null ? null : new ModelFilter(o => Convert.ToString(((DataRow)o)[StartCell]) == id);
-            label3.Text = resultListView.GetItemCount() + DecodeString(79770);
+            rowCountLabel.Text = resultListView.GetItemCount() + DecodeString(79770);
         }
 
         private void resultExportExcelMenuItem_Click(object sender, EventArgs e) { ExportData.Export(resultListView, "Excel"); }

@@ -20,7 +20,7 @@ namespace CDRDataAnalysis
                 {
                     MessageBox.Show((string)DecodeString(13782), (string)DecodeString(3078));
                 }
-                label3.Text = (string)DecodeString(78896);
+                rowCountLabel.Text = (string)DecodeString(78896);
                 if (searchType == (string)DecodeString(12752))
                 {
                     foreach (string keyValue in SearchKeys)
@@ -31,14 +31,14 @@ namespace CDRDataAnalysis
                             sqlCommand = cdrDataBase_conn.CreateCommand();
                             string tableName = keyValue.Replace((string)DecodeString(12830), "");
                             string query = "";
-                            if (searchValueCheckBox.Checked || searchValue != "")
+                            if (containRadioButton.Checked || searchValue != "")
                             {
                                 query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78988) + "@value" + DecodeString(19504);
                                 sqlCommand.Parameters.AddWithValue("@value", searchValue);
                             }
                             else
                             {
-                                string enteredValue = searchValueTextBox.Text;
+                                string enteredValue = simNumberTextBox.Text;
                                 query = DecodeString(13872) + tableName + DecodeString(13892) + keyValue + DecodeString(78930) + "@value" + DecodeString(78978);
                                 sqlCommand.Parameters.AddWithValue("@value", enteredValue);
                             }
@@ -79,7 +79,7 @@ namespace CDRDataAnalysis
                             }
                             else
                             {
-                                string enteredValue = secondSearchValueTextBox.Text;
+                                string enteredValue = calledNumberTextBox.Text;
                                 query = DecodeString(13872) + tableName + DecodeString(79030) + item + DecodeString(79164) + "@value" + DecodeString(6734);
                                 sqlCommand.Parameters.AddWithValue("@value", enteredValue);
                             }
@@ -105,9 +105,9 @@ namespace CDRDataAnalysis
                 }
                 else if (searchType == (string)DecodeString(38954))
                 {
-                    if (eTNoContent == "")
+                    if (endCellPattern == "")
                     {
-                        eTNoContent = DecodeString(74946) + eNoContent.Text + DecodeString(74946);
+                        endCellPattern = DecodeString(74946) + endCellTextBox.Text + DecodeString(74946);
                     }
                     foreach (string item in SearchKeys)
                     {
@@ -120,7 +120,7 @@ namespace CDRDataAnalysis
                             if (thirdSearchMode != (string)DecodeString(78880))
                             {
                                 query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79674) + "@value" + DecodeString(6734);
-                                sqlCommand.Parameters.AddWithValue("@value", thirdSearchValueTextBox.Text);
+                                sqlCommand.Parameters.AddWithValue("@value", startCellTextBox.Text);
                             }
                             else if (thirdSearchValue != "")
                             {
@@ -129,7 +129,7 @@ namespace CDRDataAnalysis
                             else
                             {
                                 query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79608) + "@value" + DecodeString(6734);
-                                sqlCommand.Parameters.AddWithValue("@value", eTNoContent);
+                                sqlCommand.Parameters.AddWithValue("@value", endCellPattern);
                             }
                             if (dateFilterCheckBox.Checked)
                             {
@@ -152,11 +152,11 @@ namespace CDRDataAnalysis
                     }
                     allDataTable = MergeTables(resultsList);
                 }
-                applicationSearchedlist.Clear();
+                resultListView.Clear();
                 if (keytype == (string)DecodeString(6960))
                 {
-                    applicationSearchedlist.ShowGroups = false;
-                    applicationSearchedlist.ShowItemCountOnGroups = false;
+                    resultListView.ShowGroups = false;
+                    resultListView.ShowItemCountOnGroups = false;
                 }
                 try
                 {
@@ -177,13 +177,13 @@ namespace CDRDataAnalysis
                             titleColumns.HeaderForeColor = headerColor;
                             titleColumns.AutoCompleteEditor = true;
                             titleColumns.Searchable = true;
-                            applicationSearchedlist.Columns.Add(titleColumns);
+                            resultListView.Columns.Add(titleColumns);
                         }
                         catch
                         {
                         }
                     }
-                    applicationSearchedlist.SetObjects(allDataTable.Rows);
+                    resultListView.SetObjects(allDataTable.Rows);
                 }
                 catch (Exception ex)
                 {
@@ -198,7 +198,7 @@ namespace CDRDataAnalysis
             }
             if (allDataTable != null)
             {
-                label3.Text = allDataTable.Rows.Count.ToString() + DecodeString(79770);
+                rowCountLabel.Text = allDataTable.Rows.Count.ToString() + DecodeString(79770);
             }
         }
     }

@@ -24,14 +24,14 @@ namespace CDRDataAnalysis
                     {
                         Invoke((MethodInvoker)delegate
                         {
-                            downloadProgressBar.Style = ProgressBarStyle.Marquee;
-                            downloadProgressBar.MarqueeAnimationSpeed = 30;
+                            progressBar.Style = ProgressBarStyle.Marquee;
+                            progressBar.MarqueeAnimationSpeed = 30;
                         });
                     }
                     else
                     {
-                        downloadProgressBar.Style = ProgressBarStyle.Marquee;
-                        downloadProgressBar.MarqueeAnimationSpeed = 30;
+                        progressBar.Style = ProgressBarStyle.Marquee;
+                        progressBar.MarqueeAnimationSpeed = 30;
                     }
                     try
                     {
@@ -77,12 +77,12 @@ namespace CDRDataAnalysis
                             {
                                 Invoke((MethodInvoker)delegate
                                 {
-                                    downloadProgressBar.Maximum = maxCallData.Rows.Count;
+                                    progressBar.Maximum = maxCallData.Rows.Count;
                                 });
                             }
                             else
                             {
-                                downloadProgressBar.Maximum = maxCallData.Rows.Count;
+                                progressBar.Maximum = maxCallData.Rows.Count;
                             }
                             if (cdrOperator == "59M")
                             {
@@ -102,12 +102,12 @@ namespace CDRDataAnalysis
                                         {
                                             Invoke((MethodInvoker)delegate
                                             {
-                                                downloadProgressBar.Value = i;
+                                                progressBar.Value = i;
                                             });
                                         }
                                         else
                                         {
-                                            downloadProgressBar.Value = i;
+                                            progressBar.Value = i;
                                         }
                                         object[] array = new object[5];
                                         GetIMEIUsedNumber(mCDRDATA["CDR_UN_NUMBER"].ToString());
@@ -146,12 +146,12 @@ namespace CDRDataAnalysis
                                     {
                                         Invoke((MethodInvoker)delegate
                                         {
-                                            downloadProgressBar.Value = j;
+                                            progressBar.Value = j;
                                         });
                                     }
                                     else
                                     {
-                                        downloadProgressBar.Value = j;
+                                        progressBar.Value = j;
                                     }
                                     try
                                     {
@@ -273,7 +273,7 @@ namespace CDRDataAnalysis
                             streamWriter.Flush();
                         }
                         streamWriter.Close();
-                        downloadFilePathLabel.Text = cdrOperator + " 无批次IMEI详单数据已保存为";
+                        lblDownloadFilePath.Text = cdrOperator + " 无批次IMEI详单数据已保存为";
                         MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");
                     }
                     finally
@@ -293,14 +293,14 @@ namespace CDRDataAnalysis
             {
                 Invoke((MethodInvoker)delegate
                 {
-                    downloadProgressBar.Style = ProgressBarStyle.Continuous;
-                    downloadProgressBar.MarqueeAnimationSpeed = 0;
+                    progressBar.Style = ProgressBarStyle.Continuous;
+                    progressBar.MarqueeAnimationSpeed = 0;
                 });
             }
             else
             {
-                downloadProgressBar.Style = ProgressBarStyle.Continuous;
-                downloadProgressBar.MarqueeAnimationSpeed = 0;
+                progressBar.Style = ProgressBarStyle.Continuous;
+                progressBar.MarqueeAnimationSpeed = 0;
             }
         }
     }

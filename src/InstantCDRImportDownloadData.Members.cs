@@ -26,9 +26,6 @@ namespace CDRDataAnalysis
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel toolStripStatusLabel1;
 
-        // The code-behind's names for the designer's controls and choices.
-        private ProgressBar downloadProgressBar { get { return progressBar; } }
-        private Label downloadFilePathLabel { get { return lblDownloadFilePath; } }
         public string MaxCallTableName = "";
         private string cdrOperator = "";
         private string downloadPath = "";
@@ -158,7 +155,7 @@ namespace CDRDataAnalysis
                     foreach (DataRow row in maxCallData.Rows)
                         writer.WriteLine(string.Join(",", row.ItemArray.Select(v => "\"" + v.ToString().Replace(",", "").Replace("\"", "\"\"") + "\"")));
                 }
-                downloadFilePathLabel.Text = cdrOperator + " 无批次IMEI详单数据已保存为";
+                lblDownloadFilePath.Text = cdrOperator + " 无批次IMEI详单数据已保存为";
                 MessageBox.Show("开始保存非批次IMEI数据到检材路径下成功！", "提示");
             }
             catch (Exception ex)
