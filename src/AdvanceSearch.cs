@@ -18,10 +18,10 @@ namespace CDRDataAnalysis
                 resultsList = new List<DataTable>();
                 if (SearchKeys.Count == 0)
                 {
-                    MessageBox.Show((string)DecodeString(13782), (string)DecodeString(3078));
+                    MessageBox.Show(DecodeString(13782), DecodeString(3078));
                 }
-                rowCountLabel.Text = (string)DecodeString(78896);
-                if (searchType == (string)DecodeString(12752))
+                rowCountLabel.Text = DecodeString(78896);
+                if (searchType == DecodeString(12752))
                 {
                     foreach (string keyValue in SearchKeys)
                     {
@@ -29,7 +29,7 @@ namespace CDRDataAnalysis
                         {
                             DataTable keyTable = new DataTable();
                             sqlCommand = cdrDataBase_conn.CreateCommand();
-                            string tableName = keyValue.Replace((string)DecodeString(12830), "");
+                            string tableName = keyValue.Replace(DecodeString(12830), "");
                             string query = "";
                             if (containRadioButton.Checked || searchValue != "")
                             {
@@ -44,8 +44,8 @@ namespace CDRDataAnalysis
                             }
                             if (dateFilterCheckBox.Checked)
                             {
-                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString((string)DecodeString(13098));
-                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString((string)DecodeString(13098));
+                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString(DecodeString(13098));
+                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString(DecodeString(13098));
                                 query = query + DecodeString(78454) + fromDate + DecodeString(13194) + toDate + DecodeString(494);
                             }
                             query = query + DecodeString(32186);
@@ -62,7 +62,7 @@ namespace CDRDataAnalysis
                     }
                     allDataTable = MergeTables(resultsList);
                 }
-                else if (searchType == (string)DecodeString(39364))
+                else if (searchType == DecodeString(39364))
                 {
                     foreach (string item in SearchKeys)
                     {
@@ -70,7 +70,7 @@ namespace CDRDataAnalysis
                         {
                             DataTable keyTable = new DataTable();
                             sqlCommand = cdrDataBase_conn.CreateCommand();
-                            string tableName = item.Replace((string)DecodeString(21722), "");
+                            string tableName = item.Replace(DecodeString(21722), "");
                             string query = "";
                             if (secondSearchValue != "")
                             {
@@ -85,8 +85,8 @@ namespace CDRDataAnalysis
                             }
                             if (dateFilterCheckBox.Checked)
                             {
-                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString((string)DecodeString(13098));
-                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString((string)DecodeString(13098));
+                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString(DecodeString(13098));
+                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString(DecodeString(13098));
                                 query = query + DecodeString(78454) + fromDate + DecodeString(13194) + toDate + DecodeString(494);
                             }
                             query = query + DecodeString(79246);
@@ -103,7 +103,7 @@ namespace CDRDataAnalysis
                     }
                     allDataTable = MergeTables(resultsList);
                 }
-                else if (searchType == (string)DecodeString(38954))
+                else if (searchType == DecodeString(38954))
                 {
                     if (endCellPattern == "")
                     {
@@ -115,9 +115,9 @@ namespace CDRDataAnalysis
                         {
                             DataTable keyTable = new DataTable();
                             sqlCommand = cdrDataBase_conn.CreateCommand();
-                            string tableName = item.Replace((string)DecodeString(21916), "");
+                            string tableName = item.Replace(DecodeString(21916), "");
                             string query = "";
-                            if (thirdSearchMode != (string)DecodeString(78880))
+                            if (thirdSearchMode != DecodeString(78880))
                             {
                                 query = DecodeString(13872) + tableName + DecodeString(79292) + item + DecodeString(79674) + "@value" + DecodeString(6734);
                                 sqlCommand.Parameters.AddWithValue("@value", startCellTextBox.Text);
@@ -134,8 +134,8 @@ namespace CDRDataAnalysis
                             if (dateFilterCheckBox.Checked)
                             {
                                 Application.DoEvents();
-                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString((string)DecodeString(13098));
-                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString((string)DecodeString(13098));
+                                string fromDate = Convert.ToDateTime(fromDatePicker.Text + DecodeString(500) + fromTimePicker.Text).ToString(DecodeString(13098));
+                                string toDate = Convert.ToDateTime(toDatePicker.Text + DecodeString(500) + toTimePicker.Text).ToString(DecodeString(13098));
                                 query = query + DecodeString(78454) + fromDate + DecodeString(13194) + toDate + DecodeString(494);
                             }
                             query = query + DecodeString(79734);
@@ -153,7 +153,7 @@ namespace CDRDataAnalysis
                     allDataTable = MergeTables(resultsList);
                 }
                 resultListView.Clear();
-                if (keytype == (string)DecodeString(6960))
+                if (keytype == DecodeString(6960))
                 {
                     resultListView.ShowGroups = false;
                     resultListView.ShowItemCountOnGroups = false;

@@ -242,7 +242,7 @@ namespace CDRDataAnalysis
         private static void SetListObjects(ObjectListView olv, IEnumerable rows) { olv.SetObjects(rows); }
         private static bool IsNullOrEmptyString(string s) { return string.IsNullOrEmpty(s); }
         private static TextMatchFilter ContainsFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Contains(olv, texts); }
-        private static object PrefixFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Prefix(olv, texts); }
+        private static TextMatchFilter PrefixFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Prefix(olv, texts); }
         private static TextMatchFilter RegexFilter(ObjectListView olv, string[] texts) { return TextMatchFilter.Regex(olv, texts); }
         private static IRenderer GetDefaultRenderer(ObjectListView olv) { return olv.DefaultRenderer; }
         private static void SetDefaultRenderer(ObjectListView olv, IRenderer renderer) { olv.DefaultRenderer = renderer; }

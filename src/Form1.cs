@@ -95,7 +95,7 @@ namespace CDRDataAnalysis
                         filter = ContainsFilter(olv, new string[] { txt });
                         break;
                     case 1:
-                        filter = (BrightIdeasSoftware.TextMatchFilter)PrefixFilter(olv, new string[] { txt });
+                        filter = PrefixFilter(olv, new string[] { txt });
                         break;
                     case 2:
                         filter = RegexFilter(olv, new string[] { txt });
@@ -216,16 +216,16 @@ namespace CDRDataAnalysis
                 {
                     if (GetTabName(DataReturns) == myTabPage.Name)
                     {
-                        currentCallsList = (BrightIdeasSoftware.FastObjectListView)GetTabListView(DataReturns);
-                        cdrTable = (System.Data.DataTable)GetTabCdrTable(DataReturns);
-                        numberTable = (System.Data.DataTable)GetTabNumberTable(DataReturns);
-                        portedInboundTableName = (string)GetTabPortedInboundTableName(DataReturns);
-                        portedOutboundTableName = (string)GetTabPortedOutboundTableName(DataReturns);
-                        imeiTable = (System.Data.DataTable)GetTabImeiTable(DataReturns);
-                        towerTable = (System.Data.DataTable)GetTabTowerTable(DataReturns);
-                        inboundTableName = (string)GetTabInboundTableName(DataReturns);
-                        durationTable = (System.Data.DataTable)GetTabDurationTable(DataReturns);
-                        outboundTableName = (string)GetTabOutboundTableName(DataReturns);
+                        currentCallsList = GetTabListView(DataReturns);
+                        cdrTable = GetTabCdrTable(DataReturns);
+                        numberTable = GetTabNumberTable(DataReturns);
+                        portedInboundTableName = GetTabPortedInboundTableName(DataReturns);
+                        portedOutboundTableName = GetTabPortedOutboundTableName(DataReturns);
+                        imeiTable = GetTabImeiTable(DataReturns);
+                        towerTable = GetTabTowerTable(DataReturns);
+                        inboundTableName = GetTabInboundTableName(DataReturns);
+                        durationTable = GetTabDurationTable(DataReturns);
+                        outboundTableName = GetTabOutboundTableName(DataReturns);
                         break;
                     }
                 }

@@ -280,7 +280,7 @@ namespace CDRDataAnalysis
                     {
                         if (streamWriter != null)
                         {
-                            ((IDisposable)streamWriter).Dispose();
+                            streamWriter.Dispose();
                         }
                     }
                 }

@@ -112,10 +112,10 @@ namespace CDRDataAnalysis
 			optionsSplitContainer.SuspendLayout();
 			this.SuspendLayout();
 
-			contactsSplitContainer.BackgroundImage = (System.Drawing.Image)resources.GetObject((string)DecodeString(48850));
+			contactsSplitContainer.BackgroundImage = (System.Drawing.Image)resources.GetObject(DecodeString(48850));
 			contactsSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
 			contactsSplitContainer.Location = new System.Drawing.Point(0, 0);
-			contactsSplitContainer.Name = (string)DecodeString(1714);
+			contactsSplitContainer.Name = DecodeString(1714);
 			contactsSplitContainer.Panel1.Controls.Add(contactsList);
 			contactsSplitContainer.Panel1.Paint += new System.Windows.Forms.PaintEventHandler(contactsSplitContainer_Panel1_Paint);
 			contactsSplitContainer.Panel2.Controls.Add(contactTabControl);
@@ -129,14 +129,14 @@ namespace CDRDataAnalysis
 			contactsList.CellEditUseWholeCell = false;
 			contactsList.ContextMenuStrip = contactsContextMenu;
 			contactsList.Dock = System.Windows.Forms.DockStyle.Fill;
-			contactsList.Font = new System.Drawing.Font((string)DecodeString(48916), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			contactsList.Font = new System.Drawing.Font(DecodeString(48916), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			contactsList.FullRowSelect = true;
 			contactsList.GridLines = true;
 			contactsList.HideSelection = false;
 			contactsList.HighlightBackgroundColor = System.Drawing.Color.Empty;
 			contactsList.HighlightForegroundColor = System.Drawing.Color.Empty;
 			contactsList.Location = new System.Drawing.Point(0, 0);
-			contactsList.Name = (string)DecodeString(2694);
+			contactsList.Name = DecodeString(2694);
 			contactsList.SelectColumnsOnRightClickBehaviour = BrightIdeasSoftware.ObjectListView.ColumnSelectBehaviour.ModelDialog;
 			contactsList.ShowGroups = false;
 			contactsList.Size = new System.Drawing.Size(239, 412);
@@ -151,85 +151,85 @@ namespace CDRDataAnalysis
 			AddListSelectedIndexChangedHandler(contactsList, new System.EventHandler(contactsList_SelectedIndexChanged));
 
 			contactsContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { contactsExportMenuItem, copyNumberMenuItem, showCellsOnMapMenuItem, showCallGraphMenuItem, showSummaryMenuItem, showCallDetailsMenuItem, selectAllMenuItem, advanceSearchMenuItem, showOnlyContactMenuItem, showAllContactsMenuItem });
-			contactsContextMenu.Name = (string)DecodeString(5058);
+			contactsContextMenu.Name = DecodeString(5058);
 			contactsContextMenu.Size = new System.Drawing.Size(262, 224);
 
 			contactsExportMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { contactsClipboardMenuItem, contactsCsvMenuItem, contactsTextFileMenuItem });
-			contactsExportMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(11362));
-			contactsExportMenuItem.Name = (string)DecodeString(11424);
+			contactsExportMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(11362));
+			contactsExportMenuItem.Name = DecodeString(11424);
 			contactsExportMenuItem.Size = new System.Drawing.Size(261, 22);
-			contactsExportMenuItem.Text = (string)DecodeString(5188);
+			contactsExportMenuItem.Text = DecodeString(5188);
 
-			contactsClipboardMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(5652));
-			contactsClipboardMenuItem.Name = (string)DecodeString(5708);
+			contactsClipboardMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(5652));
+			contactsClipboardMenuItem.Name = DecodeString(5708);
 			contactsClipboardMenuItem.Size = new System.Drawing.Size(136, 22);
-			contactsClipboardMenuItem.Text = (string)DecodeString(5306);
+			contactsClipboardMenuItem.Text = DecodeString(5306);
 			contactsClipboardMenuItem.Click += new System.EventHandler(contactsClipboardMenuItem_Click);
 
-			contactsCsvMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(5856));
-			contactsCsvMenuItem.Name = (string)DecodeString(5914);
+			contactsCsvMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(5856));
+			contactsCsvMenuItem.Name = DecodeString(5914);
 			contactsCsvMenuItem.Size = new System.Drawing.Size(136, 22);
-			contactsCsvMenuItem.Text = (string)DecodeString(5512);
+			contactsCsvMenuItem.Text = DecodeString(5512);
 			contactsCsvMenuItem.Click += new System.EventHandler(contactsCsvMenuItem_Click);
 
-			contactsTextFileMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(48944));
-			contactsTextFileMenuItem.Name = (string)DecodeString(49014);
+			contactsTextFileMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(48944));
+			contactsTextFileMenuItem.Name = DecodeString(49014);
 			contactsTextFileMenuItem.Size = new System.Drawing.Size(136, 22);
-			contactsTextFileMenuItem.Text = (string)DecodeString(49072);
+			contactsTextFileMenuItem.Text = DecodeString(49072);
 			contactsTextFileMenuItem.Click += new System.EventHandler(contactsTextFileMenuItem_Click);
 
-			copyNumberMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(49098));
-			copyNumberMenuItem.Name = (string)DecodeString(49180);
+			copyNumberMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(49098));
+			copyNumberMenuItem.Name = DecodeString(49180);
 			copyNumberMenuItem.Size = new System.Drawing.Size(261, 22);
-			copyNumberMenuItem.Text = (string)DecodeString(49250);
+			copyNumberMenuItem.Text = DecodeString(49250);
 			copyNumberMenuItem.Click += new System.EventHandler(copyNumberMenuItem_Click);
 
-			showCellsOnMapMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(49292));
-			showCellsOnMapMenuItem.Name = (string)DecodeString(49386);
+			showCellsOnMapMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(49292));
+			showCellsOnMapMenuItem.Name = DecodeString(49386);
 			showCellsOnMapMenuItem.Size = new System.Drawing.Size(261, 22);
-			showCellsOnMapMenuItem.Text = (string)DecodeString(49468);
+			showCellsOnMapMenuItem.Text = DecodeString(49468);
 			showCellsOnMapMenuItem.Click += new System.EventHandler(showCellsOnMapMenuItem_Click);
 
-			showCallGraphMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(49524));
-			showCallGraphMenuItem.Name = (string)DecodeString(49614);
+			showCallGraphMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(49524));
+			showCallGraphMenuItem.Name = DecodeString(49614);
 			showCallGraphMenuItem.Size = new System.Drawing.Size(261, 22);
-			showCallGraphMenuItem.Text = (string)DecodeString(49692);
+			showCallGraphMenuItem.Text = DecodeString(49692);
 			showCallGraphMenuItem.Click += new System.EventHandler(showCallGraphMenuItem_Click);
 
-			showSummaryMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(49744));
-			showSummaryMenuItem.Name = (string)DecodeString(49850);
+			showSummaryMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(49744));
+			showSummaryMenuItem.Name = DecodeString(49850);
 			showSummaryMenuItem.Size = new System.Drawing.Size(261, 22);
-			showSummaryMenuItem.Text = (string)DecodeString(49944);
+			showSummaryMenuItem.Text = DecodeString(49944);
 			showSummaryMenuItem.Click += new System.EventHandler(showSummaryMenuItem_Click);
 
-			showCallDetailsMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(50014));
-			showCallDetailsMenuItem.Name = (string)DecodeString(50086);
+			showCallDetailsMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(50014));
+			showCallDetailsMenuItem.Name = DecodeString(50086);
 			showCallDetailsMenuItem.Size = new System.Drawing.Size(261, 22);
-			showCallDetailsMenuItem.Text = (string)DecodeString(50146);
+			showCallDetailsMenuItem.Text = DecodeString(50146);
 			showCallDetailsMenuItem.Click += new System.EventHandler(showCallDetailsMenuItem_Click);
 
-			selectAllMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(50174));
-			selectAllMenuItem.Name = (string)DecodeString(50242);
+			selectAllMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(50174));
+			selectAllMenuItem.Name = DecodeString(50242);
 			selectAllMenuItem.Size = new System.Drawing.Size(261, 22);
-			selectAllMenuItem.Text = (string)DecodeString(50298);
+			selectAllMenuItem.Text = DecodeString(50298);
 			selectAllMenuItem.Click += new System.EventHandler(selectAllMenuItem_Click);
 
-			advanceSearchMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(50322));
-			advanceSearchMenuItem.Name = (string)DecodeString(50416);
+			advanceSearchMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(50322));
+			advanceSearchMenuItem.Name = DecodeString(50416);
 			advanceSearchMenuItem.Size = new System.Drawing.Size(261, 22);
-			advanceSearchMenuItem.Text = (string)DecodeString(50498);
+			advanceSearchMenuItem.Text = DecodeString(50498);
 			advanceSearchMenuItem.Click += new System.EventHandler(advanceSearchMenuItem_Click);
 
-			showOnlyContactMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(50554));
-			showOnlyContactMenuItem.Name = (string)DecodeString(50644);
+			showOnlyContactMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(50554));
+			showOnlyContactMenuItem.Name = DecodeString(50644);
 			showOnlyContactMenuItem.Size = new System.Drawing.Size(261, 22);
-			showOnlyContactMenuItem.Text = (string)DecodeString(50722);
+			showOnlyContactMenuItem.Text = DecodeString(50722);
 			showOnlyContactMenuItem.Click += new System.EventHandler(showOnlyContactMenuItem_Click);
 
-			showAllContactsMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(11616));
-			showAllContactsMenuItem.Name = (string)DecodeString(11696);
+			showAllContactsMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(11616));
+			showAllContactsMenuItem.Name = DecodeString(11696);
 			showAllContactsMenuItem.Size = new System.Drawing.Size(261, 22);
-			showAllContactsMenuItem.Text = (string)DecodeString(50772);
+			showAllContactsMenuItem.Text = DecodeString(50772);
 			showAllContactsMenuItem.Click += new System.EventHandler(showAllContactsMenuItem_Click);
 
 			contactTabControl.Controls.Add(callDetailsTabPage);
@@ -239,18 +239,18 @@ namespace CDRDataAnalysis
 			contactTabControl.Controls.Add(callGraphTabPage);
 			contactTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
 			contactTabControl.Location = new System.Drawing.Point(0, 0);
-			contactTabControl.Name = (string)DecodeString(24598);
+			contactTabControl.Name = DecodeString(24598);
 			contactTabControl.SelectedIndex = 0;
 			contactTabControl.Size = new System.Drawing.Size(580, 412);
 			contactTabControl.TabIndex = 1;
 
 			callDetailsTabPage.Controls.Add(callDetailsList);
 			callDetailsTabPage.Location = new System.Drawing.Point(4, 22);
-			callDetailsTabPage.Name = (string)DecodeString(50810);
+			callDetailsTabPage.Name = DecodeString(50810);
 			callDetailsTabPage.Padding = new System.Windows.Forms.Padding(3);
 			callDetailsTabPage.Size = new System.Drawing.Size(572, 386);
 			callDetailsTabPage.TabIndex = 4;
-			callDetailsTabPage.Text = (string)DecodeString(50146);
+			callDetailsTabPage.Text = DecodeString(50146);
 			callDetailsTabPage.UseVisualStyleBackColor = true;
 
 			callDetailsList.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -263,7 +263,7 @@ namespace CDRDataAnalysis
 			callDetailsList.HighlightBackgroundColor = System.Drawing.Color.Empty;
 			callDetailsList.HighlightForegroundColor = System.Drawing.Color.Empty;
 			callDetailsList.Location = new System.Drawing.Point(3, 3);
-			callDetailsList.Name = (string)DecodeString(1296);
+			callDetailsList.Name = DecodeString(1296);
 			callDetailsList.SelectColumnsOnRightClickBehaviour = BrightIdeasSoftware.ObjectListView.ColumnSelectBehaviour.ModelDialog;
 			callDetailsList.ShowCommandMenuOnRightClick = true;
 			callDetailsList.ShowGroups = false;
@@ -282,46 +282,46 @@ namespace CDRDataAnalysis
 			AddListSelectedIndexChangedHandler(callDetailsList, new System.EventHandler(callDetailsList_SelectedIndexChanged));
 
 			callDetailsContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { callDetailsOutputMenuItem });
-			callDetailsContextMenu.Name = (string)DecodeString(50830);
+			callDetailsContextMenu.Name = DecodeString(50830);
 			callDetailsContextMenu.Size = new System.Drawing.Size(108, 26);
 
 			callDetailsOutputMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { callDetailsClipboardMenuItem, callDetailsCsvMenuItem, callDetailsExcelMenuItem });
-			callDetailsOutputMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(50868));
-			callDetailsOutputMenuItem.Name = (string)DecodeString(50932);
+			callDetailsOutputMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(50868));
+			callDetailsOutputMenuItem.Name = DecodeString(50932);
 			callDetailsOutputMenuItem.Size = new System.Drawing.Size(107, 22);
-			callDetailsOutputMenuItem.Text = (string)DecodeString(33760);
+			callDetailsOutputMenuItem.Text = DecodeString(33760);
 
-			callDetailsClipboardMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(50984));
-			callDetailsClipboardMenuItem.Name = (string)DecodeString(51042);
+			callDetailsClipboardMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(50984));
+			callDetailsClipboardMenuItem.Name = DecodeString(51042);
 			callDetailsClipboardMenuItem.Size = new System.Drawing.Size(116, 22);
-			callDetailsClipboardMenuItem.Text = (string)DecodeString(5306);
+			callDetailsClipboardMenuItem.Text = DecodeString(5306);
 			callDetailsClipboardMenuItem.Click += new System.EventHandler(callDetailsClipboardMenuItem_Click);
 
-			callDetailsCsvMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(51088));
-			callDetailsCsvMenuItem.Name = (string)DecodeString(51148);
+			callDetailsCsvMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(51088));
+			callDetailsCsvMenuItem.Name = DecodeString(51148);
 			callDetailsCsvMenuItem.Size = new System.Drawing.Size(116, 22);
-			callDetailsCsvMenuItem.Text = (string)DecodeString(5512);
+			callDetailsCsvMenuItem.Text = DecodeString(5512);
 			callDetailsCsvMenuItem.Click += new System.EventHandler(callDetailsCsvMenuItem_Click);
 
-			callDetailsExcelMenuItem.Image = (System.Drawing.Image)resources.GetObject((string)DecodeString(11474));
-			callDetailsExcelMenuItem.Name = (string)DecodeString(11540);
+			callDetailsExcelMenuItem.Image = (System.Drawing.Image)resources.GetObject(DecodeString(11474));
+			callDetailsExcelMenuItem.Name = DecodeString(11540);
 			callDetailsExcelMenuItem.Size = new System.Drawing.Size(116, 22);
-			callDetailsExcelMenuItem.Text = (string)DecodeString(11594);
+			callDetailsExcelMenuItem.Text = DecodeString(11594);
 			callDetailsExcelMenuItem.Click += new System.EventHandler(callDetailsExcelMenuItem_Click);
 
 			summaryTabPage.Controls.Add(summaryBrowser);
 			summaryTabPage.Location = new System.Drawing.Point(4, 22);
-			summaryTabPage.Name = (string)DecodeString(51196);
+			summaryTabPage.Name = DecodeString(51196);
 			summaryTabPage.Padding = new System.Windows.Forms.Padding(3);
 			summaryTabPage.Size = new System.Drawing.Size(572, 386);
 			summaryTabPage.TabIndex = 1;
-			summaryTabPage.Text = (string)DecodeString(44082);
+			summaryTabPage.Text = DecodeString(44082);
 			summaryTabPage.UseVisualStyleBackColor = true;
 
 			summaryBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
 			summaryBrowser.Location = new System.Drawing.Point(3, 3);
 			summaryBrowser.MinimumSize = new System.Drawing.Size(20, 20);
-			summaryBrowser.Name = (string)DecodeString(51216);
+			summaryBrowser.Name = DecodeString(51216);
 			summaryBrowser.Size = new System.Drawing.Size(566, 380);
 			summaryBrowser.TabIndex = 0;
 			summaryBrowser.Url = new System.Uri("", System.UriKind.Relative);
@@ -329,34 +329,34 @@ namespace CDRDataAnalysis
 
 			reportTabPage.Controls.Add(reportBrowser);
 			reportTabPage.Location = new System.Drawing.Point(4, 22);
-			reportTabPage.Name = (string)DecodeString(51242);
+			reportTabPage.Name = DecodeString(51242);
 			reportTabPage.Padding = new System.Windows.Forms.Padding(3);
 			reportTabPage.Size = new System.Drawing.Size(572, 386);
 			reportTabPage.TabIndex = 5;
-			reportTabPage.Text = (string)DecodeString(51262);
+			reportTabPage.Text = DecodeString(51262);
 			reportTabPage.UseVisualStyleBackColor = true;
 
 			reportBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
 			reportBrowser.Location = new System.Drawing.Point(3, 3);
 			reportBrowser.MinimumSize = new System.Drawing.Size(20, 20);
-			reportBrowser.Name = (string)DecodeString(51284);
+			reportBrowser.Name = DecodeString(51284);
 			reportBrowser.Size = new System.Drawing.Size(566, 380);
 			reportBrowser.TabIndex = 0;
 
 			cellMapTabPage.Controls.Add(zoomTrackBar);
 			cellMapTabPage.Controls.Add(cellMap);
 			cellMapTabPage.Location = new System.Drawing.Point(4, 22);
-			cellMapTabPage.Name = (string)DecodeString(51310);
+			cellMapTabPage.Name = DecodeString(51310);
 			cellMapTabPage.Padding = new System.Windows.Forms.Padding(3);
 			cellMapTabPage.Size = new System.Drawing.Size(572, 386);
 			cellMapTabPage.TabIndex = 2;
-			cellMapTabPage.Text = (string)DecodeString(51330);
+			cellMapTabPage.Text = DecodeString(51330);
 			cellMapTabPage.UseVisualStyleBackColor = true;
 
 			zoomTrackBar.AutoSize = false;
 			zoomTrackBar.Dock = System.Windows.Forms.DockStyle.Bottom;
 			zoomTrackBar.Location = new System.Drawing.Point(3, 358);
-			zoomTrackBar.Name = (string)DecodeString(6220);
+			zoomTrackBar.Name = DecodeString(6220);
 			zoomTrackBar.Size = new System.Drawing.Size(566, 25);
 			zoomTrackBar.TabIndex = 2;
 
@@ -374,7 +374,7 @@ namespace CDRDataAnalysis
 			cellMap.MinZoom = 2;
 			cellMap.MouseWheelZoomEnabled = true;
 			cellMap.MouseWheelZoomType = GMap.NET.MouseWheelZoomType.MousePositionAndCenter;
-			cellMap.Name = (string)DecodeString(6242);
+			cellMap.Name = DecodeString(6242);
 			cellMap.NegativeMode = false;
 			cellMap.PolygonsEnabled = true;
 			cellMap.RetryLoadTile = 0;
@@ -388,11 +388,11 @@ namespace CDRDataAnalysis
 
 			callGraphTabPage.Controls.Add(callGraphViewer);
 			callGraphTabPage.Location = new System.Drawing.Point(4, 22);
-			callGraphTabPage.Name = (string)DecodeString(51356);
+			callGraphTabPage.Name = DecodeString(51356);
 			callGraphTabPage.Padding = new System.Windows.Forms.Padding(3);
 			callGraphTabPage.Size = new System.Drawing.Size(572, 386);
 			callGraphTabPage.TabIndex = 3;
-			callGraphTabPage.Text = (string)DecodeString(51376);
+			callGraphTabPage.Text = DecodeString(51376);
 			callGraphTabPage.UseVisualStyleBackColor = true;
 
 			callGraphViewer.AsyncLayout = false;
@@ -405,7 +405,7 @@ namespace CDRDataAnalysis
 			callGraphViewer.Graph = null;
 			callGraphViewer.Location = new System.Drawing.Point(3, 3);
 			callGraphViewer.MouseHitDistance = 0.05;
-			callGraphViewer.Name = (string)DecodeString(51404);
+			callGraphViewer.Name = DecodeString(51404);
 			callGraphViewer.NavigationVisible = true;
 			callGraphViewer.PanButtonPressed = false;
 			callGraphViewer.SaveButtonVisible = true;
@@ -415,38 +415,38 @@ namespace CDRDataAnalysis
 			callGraphViewer.ZoomFraction = 0.5;
 			callGraphViewer.ZoomWindowThreshold = 0.05;
 
-			pleaseWaitLinkLabel.Font = new System.Drawing.Font((string)DecodeString(8926), 20.25f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, (byte)0);
+			pleaseWaitLinkLabel.Font = new System.Drawing.Font(DecodeString(8926), 20.25f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, (byte)0);
 			pleaseWaitLinkLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
 			pleaseWaitLinkLabel.Location = new System.Drawing.Point(138, -9);
-			pleaseWaitLinkLabel.Name = (string)DecodeString(5960);
+			pleaseWaitLinkLabel.Name = DecodeString(5960);
 			pleaseWaitLinkLabel.Size = new System.Drawing.Size(404, 55);
 			pleaseWaitLinkLabel.TabIndex = 6;
 			pleaseWaitLinkLabel.TabStop = true;
-			pleaseWaitLinkLabel.Text = (string)DecodeString(51422);
+			pleaseWaitLinkLabel.Text = DecodeString(51422);
 			pleaseWaitLinkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 
 			numberLinkLabel.AutoSize = true;
 			numberLinkLabel.BackColor = GetTransparentBackColor();
 			numberLinkLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
 			numberLinkLabel.Location = new System.Drawing.Point(8, 32);
-			numberLinkLabel.Name = (string)DecodeString(6170);
+			numberLinkLabel.Name = DecodeString(6170);
 			numberLinkLabel.Size = new System.Drawing.Size(35, 13);
 			numberLinkLabel.TabIndex = 4;
 			numberLinkLabel.TabStop = true;
-			numberLinkLabel.Text = (string)DecodeString(51464);
+			numberLinkLabel.Text = DecodeString(51464);
 
 			sortByComboBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			sortByComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			sortByComboBox.FormattingEnabled = true;
 			sortByComboBox.Items.AddRange(new object[] { DecodeString(1868), DecodeString(1888), DecodeString(1904) });
 			sortByComboBox.Location = new System.Drawing.Point(674, 96);
-			sortByComboBox.Name = (string)DecodeString(1918);
+			sortByComboBox.Name = DecodeString(1918);
 			sortByComboBox.Size = new System.Drawing.Size(128, 21);
 			sortByComboBox.TabIndex = 3;
 			sortByComboBox.Visible = false;
 
 			numberTextBox.Location = new System.Drawing.Point(64, 32);
-			numberTextBox.Name = (string)DecodeString(1424);
+			numberTextBox.Name = DecodeString(1424);
 			numberTextBox.Size = new System.Drawing.Size(128, 20);
 			numberTextBox.TabIndex = 0;
 			AddTextChangedHandler(numberTextBox, new System.EventHandler(numberTextBox_TextChanged));
@@ -454,7 +454,7 @@ namespace CDRDataAnalysis
 			totalLabel.AutoSize = true;
 			totalLabel.BackColor = GetTransparentBackColor();
 			totalLabel.Location = new System.Drawing.Point(208, 104);
-			totalLabel.Name = (string)DecodeString(1338);
+			totalLabel.Name = DecodeString(1338);
 			totalLabel.Size = new System.Drawing.Size(0, 13);
 			totalLabel.TabIndex = 3;
 
@@ -475,7 +475,7 @@ namespace CDRDataAnalysis
 			periodGroupBox.Controls.Add(toDatePicker);
 			periodGroupBox.Controls.Add(toTimePicker);
 			periodGroupBox.Location = new System.Drawing.Point(200, 0);
-			periodGroupBox.Name = (string)DecodeString(2838);
+			periodGroupBox.Name = DecodeString(2838);
 			periodGroupBox.Size = new System.Drawing.Size(618, 96);
 			periodGroupBox.TabIndex = 7;
 			periodGroupBox.TabStop = false;
@@ -489,163 +489,163 @@ namespace CDRDataAnalysis
 			showTopGroupBox.Controls.Add(showTopTextBox);
 			showTopGroupBox.Controls.Add(showTopLabel);
 			showTopGroupBox.Location = new System.Drawing.Point(184, 0);
-			showTopGroupBox.Name = (string)DecodeString(1542);
+			showTopGroupBox.Name = DecodeString(1542);
 			showTopGroupBox.Size = new System.Drawing.Size(136, 96);
 			showTopGroupBox.TabIndex = 36;
 			showTopGroupBox.TabStop = false;
 
 			customTopRadioButton.AutoSize = true;
 			customTopRadioButton.Location = new System.Drawing.Point(56, 64);
-			customTopRadioButton.Name = (string)DecodeString(51484);
+			customTopRadioButton.Name = DecodeString(51484);
 			customTopRadioButton.Size = new System.Drawing.Size(67, 17);
 			customTopRadioButton.TabIndex = 23;
-			customTopRadioButton.Text = (string)DecodeString(51512);
+			customTopRadioButton.Text = DecodeString(51512);
 			customTopRadioButton.UseVisualStyleBackColor = true;
 			AddCheckedChangedHandler(customTopRadioButton, new System.EventHandler(customTopRadioButton_CheckedChanged));
 
 			customTopTextBox.Location = new System.Drawing.Point(80, 24);
-			customTopTextBox.Name = (string)DecodeString(51530);
+			customTopTextBox.Name = DecodeString(51530);
 			customTopTextBox.Size = new System.Drawing.Size(48, 20);
 			customTopTextBox.TabIndex = 24;
 			customTopTextBox.Visible = false;
 
 			top7RadioButton.AutoSize = true;
 			top7RadioButton.Location = new System.Drawing.Point(16, 64);
-			top7RadioButton.Name = (string)DecodeString(51554);
+			top7RadioButton.Name = DecodeString(51554);
 			top7RadioButton.Size = new System.Drawing.Size(31, 17);
 			top7RadioButton.TabIndex = 22;
-			top7RadioButton.Text = (string)DecodeString(51582);
+			top7RadioButton.Text = DecodeString(51582);
 			top7RadioButton.UseVisualStyleBackColor = true;
 
 			top5RadioButton.AutoSize = true;
 			top5RadioButton.Location = new System.Drawing.Point(88, 48);
-			top5RadioButton.Name = (string)DecodeString(51588);
+			top5RadioButton.Name = DecodeString(51588);
 			top5RadioButton.Size = new System.Drawing.Size(31, 17);
 			top5RadioButton.TabIndex = 21;
-			top5RadioButton.Text = (string)DecodeString(51616);
+			top5RadioButton.Text = DecodeString(51616);
 			top5RadioButton.UseVisualStyleBackColor = true;
 
 			top3RadioButton.AutoSize = true;
 			top3RadioButton.Location = new System.Drawing.Point(56, 48);
-			top3RadioButton.Name = (string)DecodeString(9168);
+			top3RadioButton.Name = DecodeString(9168);
 			top3RadioButton.Size = new System.Drawing.Size(31, 17);
 			top3RadioButton.TabIndex = 20;
-			top3RadioButton.Text = (string)DecodeString(51622);
+			top3RadioButton.Text = DecodeString(51622);
 			top3RadioButton.UseVisualStyleBackColor = true;
 
 			topAllRadioButton.AutoSize = true;
 			topAllRadioButton.Checked = true;
 			topAllRadioButton.Location = new System.Drawing.Point(16, 48);
-			topAllRadioButton.Name = (string)DecodeString(9088);
+			topAllRadioButton.Name = DecodeString(9088);
 			topAllRadioButton.Size = new System.Drawing.Size(36, 17);
 			topAllRadioButton.TabIndex = 19;
 			topAllRadioButton.TabStop = true;
-			topAllRadioButton.Text = (string)DecodeString(6416);
+			topAllRadioButton.Text = DecodeString(6416);
 			topAllRadioButton.UseVisualStyleBackColor = true;
 
 			showTopTextBox.Location = new System.Drawing.Point(16, 24);
-			showTopTextBox.Name = (string)DecodeString(51628);
+			showTopTextBox.Name = DecodeString(51628);
 			showTopTextBox.Size = new System.Drawing.Size(56, 20);
 			showTopTextBox.TabIndex = 18;
 
 			showTopLabel.AutoSize = true;
 			showTopLabel.Location = new System.Drawing.Point(8, 8);
-			showTopLabel.Name = (string)DecodeString(10832);
+			showTopLabel.Name = DecodeString(10832);
 			showTopLabel.Size = new System.Drawing.Size(56, 13);
 			showTopLabel.TabIndex = 17;
-			showTopLabel.Text = (string)DecodeString(51652);
+			showTopLabel.Text = DecodeString(51652);
 
 			resetAllOptionsLinkLabel.AutoSize = true;
 			resetAllOptionsLinkLabel.Location = new System.Drawing.Point(344, 64);
-			resetAllOptionsLinkLabel.Name = (string)DecodeString(29430);
+			resetAllOptionsLinkLabel.Name = DecodeString(29430);
 			resetAllOptionsLinkLabel.Size = new System.Drawing.Size(168, 13);
 			resetAllOptionsLinkLabel.TabIndex = 35;
 			resetAllOptionsLinkLabel.TabStop = true;
-			resetAllOptionsLinkLabel.Text = (string)DecodeString(51678);
+			resetAllOptionsLinkLabel.Text = DecodeString(51678);
 			resetAllOptionsLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(resetAllOptionsLinkLabel_LinkClicked);
 
 			applySeparatorPictureBox.BackColor = GetSeparatorColor();
 			applySeparatorPictureBox.Location = new System.Drawing.Point(456, 6);
-			applySeparatorPictureBox.Name = (string)DecodeString(51742);
+			applySeparatorPictureBox.Name = DecodeString(51742);
 			applySeparatorPictureBox.Size = new System.Drawing.Size(4, 50);
 			applySeparatorPictureBox.TabIndex = 33;
 			applySeparatorPictureBox.TabStop = false;
 
 			datesOnlySeparatorPictureBox.BackColor = GetSeparatorColor();
 			datesOnlySeparatorPictureBox.Location = new System.Drawing.Point(328, 8);
-			datesOnlySeparatorPictureBox.Name = (string)DecodeString(51768);
+			datesOnlySeparatorPictureBox.Name = DecodeString(51768);
 			datesOnlySeparatorPictureBox.Size = new System.Drawing.Size(4, 88);
 			datesOnlySeparatorPictureBox.TabIndex = 30;
 			datesOnlySeparatorPictureBox.TabStop = false;
 
 			datesOnlyCheckBox.AutoSize = true;
 			datesOnlyCheckBox.Location = new System.Drawing.Point(342, 40);
-			datesOnlyCheckBox.Name = (string)DecodeString(36462);
+			datesOnlyCheckBox.Name = DecodeString(36462);
 			datesOnlyCheckBox.Size = new System.Drawing.Size(105, 17);
 			datesOnlyCheckBox.TabIndex = 27;
-			datesOnlyCheckBox.Text = (string)DecodeString(51794);
+			datesOnlyCheckBox.Text = DecodeString(51794);
 			datesOnlyCheckBox.UseVisualStyleBackColor = true;
 
 			timesOnlyCheckBox.AutoSize = true;
 			timesOnlyCheckBox.Location = new System.Drawing.Point(342, 13);
-			timesOnlyCheckBox.Name = (string)DecodeString(33436);
+			timesOnlyCheckBox.Name = DecodeString(33436);
 			timesOnlyCheckBox.Size = new System.Drawing.Size(111, 17);
 			timesOnlyCheckBox.TabIndex = 26;
-			timesOnlyCheckBox.Text = (string)DecodeString(51834);
+			timesOnlyCheckBox.Text = DecodeString(51834);
 			timesOnlyCheckBox.UseVisualStyleBackColor = true;
 
 			applyButton.Location = new System.Drawing.Point(472, 40);
-			applyButton.Name = (string)DecodeString(3960);
+			applyButton.Name = DecodeString(3960);
 			applyButton.Size = new System.Drawing.Size(75, 24);
 			applyButton.TabIndex = 25;
-			applyButton.Text = (string)DecodeString(51876);
+			applyButton.Text = DecodeString(51876);
 			applyButton.UseVisualStyleBackColor = true;
 			applyButton.Click += new System.EventHandler(applyButton_Click);
 
 			clearButton.Location = new System.Drawing.Point(472, 16);
-			clearButton.Name = (string)DecodeString(4008);
+			clearButton.Name = DecodeString(4008);
 			clearButton.Size = new System.Drawing.Size(75, 24);
 			clearButton.TabIndex = 16;
-			clearButton.Text = (string)DecodeString(6086);
+			clearButton.Text = DecodeString(6086);
 			clearButton.UseVisualStyleBackColor = true;
 			clearButton.Click += new System.EventHandler(clearButton_Click);
 
 			callPeriodFromLabel.AutoSize = true;
 			callPeriodFromLabel.Location = new System.Drawing.Point(8, 8);
-			callPeriodFromLabel.Name = (string)DecodeString(1596);
+			callPeriodFromLabel.Name = DecodeString(1596);
 			callPeriodFromLabel.Size = new System.Drawing.Size(101, 13);
 			callPeriodFromLabel.TabIndex = 9;
-			callPeriodFromLabel.Text = (string)DecodeString(51890);
+			callPeriodFromLabel.Text = DecodeString(51890);
 
 			fromDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			fromDatePicker.Location = new System.Drawing.Point(8, 24);
-			fromDatePicker.Name = (string)DecodeString(11208);
+			fromDatePicker.Name = DecodeString(11208);
 			fromDatePicker.Size = new System.Drawing.Size(88, 20);
 			fromDatePicker.TabIndex = 10;
 
 			fromTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
 			fromTimePicker.Location = new System.Drawing.Point(104, 24);
-			fromTimePicker.Name = (string)DecodeString(11174);
+			fromTimePicker.Name = DecodeString(11174);
 			fromTimePicker.ShowUpDown = true;
 			fromTimePicker.Size = new System.Drawing.Size(72, 20);
 			fromTimePicker.TabIndex = 11;
 
 			callPeriodToLabel.AutoSize = true;
 			callPeriodToLabel.Location = new System.Drawing.Point(88, 48);
-			callPeriodToLabel.Name = (string)DecodeString(51934);
+			callPeriodToLabel.Name = DecodeString(51934);
 			callPeriodToLabel.Size = new System.Drawing.Size(20, 13);
 			callPeriodToLabel.TabIndex = 12;
-			callPeriodToLabel.Text = (string)DecodeString(51934);
+			callPeriodToLabel.Text = DecodeString(51934);
 
 			toDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			toDatePicker.Location = new System.Drawing.Point(8, 64);
-			toDatePicker.Name = (string)DecodeString(11084);
+			toDatePicker.Name = DecodeString(11084);
 			toDatePicker.Size = new System.Drawing.Size(88, 20);
 			toDatePicker.TabIndex = 13;
 
 			toTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
 			toTimePicker.Location = new System.Drawing.Point(104, 64);
-			toTimePicker.Name = (string)DecodeString(11118);
+			toTimePicker.Name = DecodeString(11118);
 			toTimePicker.ShowUpDown = true;
 			toTimePicker.Size = new System.Drawing.Size(72, 20);
 			toTimePicker.TabIndex = 14;
@@ -654,7 +654,7 @@ namespace CDRDataAnalysis
 			callTypeComboBox.FormattingEnabled = true;
 			callTypeComboBox.Items.AddRange(new object[] { DecodeString(36372), DecodeString(37076), DecodeString(36276), DecodeString(36234) });
 			callTypeComboBox.Location = new System.Drawing.Point(64, 8);
-			callTypeComboBox.Name = (string)DecodeString(1464);
+			callTypeComboBox.Name = DecodeString(1464);
 			callTypeComboBox.Size = new System.Drawing.Size(128, 21);
 			callTypeComboBox.TabIndex = 8;
 			AddComboSelectedIndexChangedHandler(callTypeComboBox, new System.EventHandler(callTypeComboBox_SelectedIndexChanged));
@@ -662,10 +662,10 @@ namespace CDRDataAnalysis
 			callTypeLabel.AutoSize = true;
 			callTypeLabel.BackColor = GetTransparentBackColor();
 			callTypeLabel.Location = new System.Drawing.Point(8, 8);
-			callTypeLabel.Name = (string)DecodeString(1382);
+			callTypeLabel.Name = DecodeString(1382);
 			callTypeLabel.Size = new System.Drawing.Size(51, 13);
 			callTypeLabel.TabIndex = 9;
-			callTypeLabel.Text = (string)DecodeString(51942);
+			callTypeLabel.Text = DecodeString(51942);
 
 			tablesTreeView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			SetCheckBoxes(tablesTreeView, true);
@@ -674,17 +674,17 @@ namespace CDRDataAnalysis
 			SetHideSelection(tablesTreeView, false);
 			SetIndent(tablesTreeView, 16);
 			tablesTreeView.Location = new System.Drawing.Point(0, 0);
-			tablesTreeView.Name = (string)DecodeString(11294);
+			tablesTreeView.Name = DecodeString(11294);
 			tablesTreeView.Size = new System.Drawing.Size(149, 542);
 			tablesTreeView.TabIndex = 10;
 			AddAfterCheckHandler(tablesTreeView, new System.Windows.Forms.TreeViewEventHandler(tablesTreeView_AfterCheck));
 			AddAfterSelectHandler(tablesTreeView, new System.Windows.Forms.TreeViewEventHandler(tablesTreeView_AfterSelect));
 
 			refreshButton.Location = new System.Drawing.Point(552, 96);
-			refreshButton.Name = (string)DecodeString(1524);
+			refreshButton.Name = DecodeString(1524);
 			refreshButton.Size = new System.Drawing.Size(72, 24);
 			refreshButton.TabIndex = 12;
-			refreshButton.Text = (string)DecodeString(51966);
+			refreshButton.Text = DecodeString(51966);
 			refreshButton.UseVisualStyleBackColor = true;
 			refreshButton.Visible = false;
 			refreshButton.Click += new System.EventHandler(refreshButton_Click);
@@ -692,36 +692,36 @@ namespace CDRDataAnalysis
 			incomingCheckBox.AutoSize = true;
 			incomingCheckBox.BackColor = GetTransparentBackColor();
 			incomingCheckBox.Location = new System.Drawing.Point(8, 64);
-			incomingCheckBox.Name = (string)DecodeString(51994);
+			incomingCheckBox.Name = DecodeString(51994);
 			incomingCheckBox.Size = new System.Drawing.Size(74, 17);
 			incomingCheckBox.TabIndex = 14;
-			incomingCheckBox.Text = (string)DecodeString(52030);
+			incomingCheckBox.Text = DecodeString(52030);
 			incomingCheckBox.UseVisualStyleBackColor = false;
 
 			outgoingCheckBox.AutoSize = true;
 			outgoingCheckBox.BackColor = GetTransparentBackColor();
 			outgoingCheckBox.Location = new System.Drawing.Point(88, 64);
-			outgoingCheckBox.Name = (string)DecodeString(52050);
+			outgoingCheckBox.Name = DecodeString(52050);
 			outgoingCheckBox.Size = new System.Drawing.Size(73, 17);
 			outgoingCheckBox.TabIndex = 15;
-			outgoingCheckBox.Text = (string)DecodeString(52076);
+			outgoingCheckBox.Text = DecodeString(52076);
 			outgoingCheckBox.UseVisualStyleBackColor = false;
 
 			selectAllTablesCheckBox.AutoSize = true;
 			selectAllTablesCheckBox.BackColor = GetTransparentBackColor();
 			selectAllTablesCheckBox.Location = new System.Drawing.Point(8, 88);
-			selectAllTablesCheckBox.Name = (string)DecodeString(52096);
+			selectAllTablesCheckBox.Name = DecodeString(52096);
 			selectAllTablesCheckBox.Size = new System.Drawing.Size(81, 17);
 			selectAllTablesCheckBox.TabIndex = 16;
-			selectAllTablesCheckBox.Text = (string)DecodeString(50298);
+			selectAllTablesCheckBox.Text = DecodeString(50298);
 			selectAllTablesCheckBox.UseVisualStyleBackColor = false;
 
 			tablesSplitContainer.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-			tablesSplitContainer.BackgroundImage = (System.Drawing.Image)resources.GetObject((string)DecodeString(52126));
+			tablesSplitContainer.BackgroundImage = (System.Drawing.Image)resources.GetObject(DecodeString(52126));
 			tablesSplitContainer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			tablesSplitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
 			tablesSplitContainer.Location = new System.Drawing.Point(8, 8);
-			tablesSplitContainer.Name = (string)DecodeString(11328);
+			tablesSplitContainer.Name = DecodeString(11328);
 			tablesSplitContainer.Panel1.Controls.Add(tablesTreeView);
 			tablesSplitContainer.Panel2.Controls.Add(optionsSplitContainer);
 			tablesSplitContainer.Size = new System.Drawing.Size(980, 544);
@@ -732,7 +732,7 @@ namespace CDRDataAnalysis
 			optionsSplitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
 			optionsSplitContainer.IsSplitterFixed = true;
 			optionsSplitContainer.Location = new System.Drawing.Point(0, 0);
-			optionsSplitContainer.Name = (string)DecodeString(15354);
+			optionsSplitContainer.Name = DecodeString(15354);
 			optionsSplitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
 			optionsSplitContainer.Panel1.BackColor = GetTransparentBackColor();
 			optionsSplitContainer.Panel1.Controls.Add(summaryCheckBox);
@@ -756,23 +756,23 @@ namespace CDRDataAnalysis
 
 			summaryCheckBox.AutoSize = true;
 			summaryCheckBox.Location = new System.Drawing.Point(88, 88);
-			summaryCheckBox.Name = (string)DecodeString(52192);
+			summaryCheckBox.Name = DecodeString(52192);
 			summaryCheckBox.Size = new System.Drawing.Size(77, 17);
 			summaryCheckBox.TabIndex = 17;
-			summaryCheckBox.Text = (string)DecodeString(44082);
+			summaryCheckBox.Text = DecodeString(44082);
 			summaryCheckBox.UseVisualStyleBackColor = true;
 
 			pleaseWaitLabel.AutoSize = true;
-			pleaseWaitLabel.Font = new System.Drawing.Font((string)DecodeString(28602), 48f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, (byte)0);
+			pleaseWaitLabel.Font = new System.Drawing.Font(DecodeString(28602), 48f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, (byte)0);
 			pleaseWaitLabel.Location = new System.Drawing.Point(120, 104);
-			pleaseWaitLabel.Name = (string)DecodeString(52232);
+			pleaseWaitLabel.Name = DecodeString(52232);
 			pleaseWaitLabel.Size = new System.Drawing.Size(494, 79);
 			pleaseWaitLabel.TabIndex = 14;
-			pleaseWaitLabel.Text = (string)DecodeString(51422);
+			pleaseWaitLabel.Text = DecodeString(51422);
 			pleaseWaitLabel.Visible = false;
 
 			progressBar.Location = new System.Drawing.Point(192, 48);
-			progressBar.Name = (string)DecodeString(15030);
+			progressBar.Name = DecodeString(15030);
 			progressBar.Size = new System.Drawing.Size(384, 41);
 			progressBar.TabIndex = 6;
 			progressBar.Visible = false;
@@ -782,24 +782,24 @@ namespace CDRDataAnalysis
 
 			closeButton.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
 			closeButton.Location = new System.Drawing.Point(440, 560);
-			closeButton.Name = (string)DecodeString(26398);
+			closeButton.Name = DecodeString(26398);
 			closeButton.Size = new System.Drawing.Size(72, 24);
 			closeButton.TabIndex = 18;
-			closeButton.Text = (string)DecodeString(2082);
+			closeButton.Text = DecodeString(2082);
 			closeButton.UseVisualStyleBackColor = true;
 			closeButton.Click += new System.EventHandler(closeButton_Click);
 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = GetFormBackColor();
-			this.BackgroundImage = (System.Drawing.Image)resources.GetObject((string)DecodeString(4364));
+			this.BackgroundImage = (System.Drawing.Image)resources.GetObject(DecodeString(4364));
 			this.ClientSize = new System.Drawing.Size(996, 590);
 			this.Controls.Add(closeButton);
 			this.Controls.Add(tablesSplitContainer);
-			this.Icon = (System.Drawing.Icon)resources.GetObject((string)DecodeString(1748));
-			this.Name = (string)DecodeString(52254);
+			this.Icon = (System.Drawing.Icon)resources.GetObject(DecodeString(1748));
+			this.Name = DecodeString(52254);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = (string)DecodeString(52284);
+			this.Text = DecodeString(52284);
 			AddLoadHandler(this, new System.EventHandler(MaxCallReport_Load));
 
 			contactsSplitContainer.Panel1.ResumeLayout(false);

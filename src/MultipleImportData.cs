@@ -120,7 +120,7 @@ namespace CDRDataAnalysis
 
             CallTypeRows();
 
-            SQLiteTransaction outerTransaction = (SQLiteTransaction)cdrDataBase_conn.BeginTransaction();
+            SQLiteTransaction outerTransaction = cdrDataBase_conn.BeginTransaction();
 
             bool headerskipped = false;
 
@@ -539,11 +539,11 @@ namespace CDRDataAnalysis
                 return;
             }
 
-            SQLiteTransaction subscriberTransaction = (SQLiteTransaction)cdrDataBase_conn.BeginTransaction();
+            SQLiteTransaction subscriberTransaction = cdrDataBase_conn.BeginTransaction();
 
-            subscriberCommand = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+            subscriberCommand = cdrDataBase_conn.CreateCommand();
             subscriberCommand.CommandText = "select DISTINCT SUBSCRIBER from '" + SqlText(cdrTableName) + "'";
-            SQLiteDataReader reader_subs = (SQLiteDataReader)subscriberCommand.ExecuteReader();
+            SQLiteDataReader reader_subs = subscriberCommand.ExecuteReader();
 
             progress = 0;
 
@@ -584,7 +584,7 @@ namespace CDRDataAnalysis
                                 string circleid = towerarray[1];
                                 string circle = towerarray[2];
 
-                                SQLiteCommand command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+                                SQLiteCommand command = cdrDataBase_conn.CreateCommand();
                                 command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
                                 command.Parameters.AddWithValue("@subscriber", subscriber);
                                 command.Parameters.AddWithValue("@circleid", circleid);
@@ -592,7 +592,7 @@ namespace CDRDataAnalysis
                                 command.Parameters.AddWithValue("@testsub", testsub);
                                 command.ExecuteNonQuery();
 
-                                command = (SQLiteCommand)cdrDataBase_conn.CreateCommand();
+                                command = cdrDataBase_conn.CreateCommand();
                                 command.CommandText = "UPDATE '" + SqlText(cdrTableName) + "_SUBSCRIBER' SET SUBSCRIBER=@subscriber, CIRCLEKEY=@circleid, CIRCLE=@circle WHERE SUBSCRIBER=@testsub";
                                 command.Parameters.AddWithValue("@subscriber", subscriber);
                                 command.Parameters.AddWithValue("@circleid", circleid);
