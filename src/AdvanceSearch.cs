@@ -164,17 +164,15 @@ namespace CDRDataAnalysis
                     int dataColumnCount = columns.Count;
                     for (int j = 0; j < dataColumnCount; j++)
                     {
-                        string columnValue = columns[j].ToString();
                         try
                         {
-                            string columnHeader = columnValue.ToString();
+                            string columnHeader = columns[j].ToString();
                             OLVColumn titleColumns = new OLVColumn();
                             titleColumns.Width = 100;
                             titleColumns.AspectName = columnHeader;
                             titleColumns.Text = columnHeader;
                             titleColumns.IsEditable = true;
-                            Color headerColor = Color.FromArgb(100, 150, 75);
-                            titleColumns.HeaderForeColor = headerColor;
+                            titleColumns.HeaderForeColor = Color.FromArgb(100, 150, 75);
                             titleColumns.AutoCompleteEditor = true;
                             titleColumns.Searchable = true;
                             resultListView.Columns.Add(titleColumns);

@@ -13,16 +13,13 @@ namespace CDRDataAnalysis
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadCDRData(string selectedtablename, string parentnode)
 		{
-			bool flag = this.tablesTreeView.SelectedNode == null;
-			if (flag)
+			if (this.tablesTreeView.SelectedNode == null)
 			{
 				return;
 			}
-			bool flag2 = parentnode == this.cdrNodeName;
-			if (flag2)
+			if (parentnode == this.cdrNodeName)
 			{
-				bool flag3 = this.TabPageExist(selectedtablename);
-				if (flag3)
+				if (this.TabPageExist(selectedtablename))
 				{
 					return;
 				}
@@ -33,11 +30,9 @@ namespace CDRDataAnalysis
 				backgroundWorker.RunWorkerAsync();
 				return;
 			}
-			bool flag4 = parentnode == "PORTED INBOUND";
-			if (flag4)
+			if (parentnode == "PORTED INBOUND")
 			{
-				bool flag5 = this.maxCallReport != null;
-				if (flag5)
+				if (this.maxCallReport != null)
 				{
 					return;
 				}
@@ -59,13 +54,7 @@ namespace CDRDataAnalysis
 					this.Enabled = true;
 					return;
 				}
-				try
-				{
-					this.portedInboundTableName = selectedtablename;
-				}
-				catch
-				{
-				}
+				this.portedInboundTableName = selectedtablename;
 				this.maxCallReport = new MaxCallReport();
 				this.maxCallReport.Owner = this;
 				this.maxCallReport.SummaryTable = this.numberTable;
@@ -79,11 +68,9 @@ namespace CDRDataAnalysis
 				this.maxCallReport.Show();
 				return;
 			}
-			bool flag6 = parentnode == "PORTED OUTBOUND";
-			if (flag6)
+			if (parentnode == "PORTED OUTBOUND")
 			{
-				bool flag7 = this.maxCallReport != null;
-				if (flag7)
+				if (this.maxCallReport != null)
 				{
 					return;
 				}
@@ -105,13 +92,7 @@ namespace CDRDataAnalysis
 					this.Enabled = true;
 					return;
 				}
-				try
-				{
-					this.portedOutboundTableName = selectedtablename;
-				}
-				catch
-				{
-				}
+				this.portedOutboundTableName = selectedtablename;
 				this.maxCallReport = new MaxCallReport();
 				this.maxCallReport.Owner = this;
 				this.maxCallReport.SummaryTable = this.numberTable;
@@ -125,11 +106,9 @@ namespace CDRDataAnalysis
 				this.maxCallReport.Show();
 				return;
 			}
-			bool flag8 = parentnode == "INBOUND";
-			if (flag8)
+			if (parentnode == "INBOUND")
 			{
-				bool flag9 = this.maxCallReport != null;
-				if (flag9)
+				if (this.maxCallReport != null)
 				{
 					return;
 				}
@@ -151,13 +130,7 @@ namespace CDRDataAnalysis
 					this.Enabled = true;
 					return;
 				}
-				try
-				{
-					this.inboundTableName = selectedtablename;
-				}
-				catch
-				{
-				}
+				this.inboundTableName = selectedtablename;
 				this.maxCallReport = new MaxCallReport();
 				this.maxCallReport.Owner = this;
 				this.maxCallReport.SummaryTable = this.numberTable;
@@ -171,11 +144,9 @@ namespace CDRDataAnalysis
 				this.maxCallReport.Show();
 				return;
 			}
-			bool flag10 = parentnode == "OUTBOUND";
-			if (flag10)
+			if (parentnode == "OUTBOUND")
 			{
-				bool flag11 = this.maxCallReport != null;
-				if (flag11)
+				if (this.maxCallReport != null)
 				{
 					return;
 				}
@@ -197,13 +168,7 @@ namespace CDRDataAnalysis
 					this.Enabled = true;
 					return;
 				}
-				try
-				{
-					this.outboundTableName = selectedtablename;
-				}
-				catch
-				{
-				}
+				this.outboundTableName = selectedtablename;
 				this.maxCallReport = new MaxCallReport();
 				this.maxCallReport.Owner = this;
 				this.maxCallReport.Text = "OUTBOUND";

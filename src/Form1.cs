@@ -38,8 +38,7 @@ namespace CDRDataAnalysis
                 SetColumnText(c, dcc[index].ColumnName);
                 SetColumnVisible(c, true);
 
-                System.Drawing.Color headerColor = ColorFromRgb(100, 150, 75);
-                SetHeaderForeColor(c, headerColor);
+                SetHeaderForeColor(c, ColorFromRgb(100, 150, 75));
 
                 AddColumn(GetAllColumns(towerGroupList), c);
             }
@@ -73,8 +72,7 @@ namespace CDRDataAnalysis
                 SetColumnText(c, dcc[index].ColumnName);
                 SetColumnVisible(c, true);
 
-                System.Drawing.Color headerColor = ColorFromRgb(100, 150, 75);
-                SetHeaderForeColor(c, headerColor);
+                SetHeaderForeColor(c, ColorFromRgb(100, 150, 75));
 
                 AddColumn(GetAllColumns(numberGroupList), c);
             }

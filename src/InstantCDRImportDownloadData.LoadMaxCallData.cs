@@ -186,8 +186,8 @@ namespace CDRDataAnalysis
                                         }
                                         if (mCDRDATA3["LAC"].ToString() != "")
                                         {
-                                            int num7 = Convert.ToInt32(mCDRDATA3["LAC"].ToString());
-                                            array3[5] = num7.ToString();
+                                            int lac = Convert.ToInt32(mCDRDATA3["LAC"].ToString());
+                                            array3[5] = lac.ToString();
                                         }
                                         else
                                         {
@@ -195,8 +195,8 @@ namespace CDRDataAnalysis
                                         }
                                         if (mCDRDATA3["CI"].ToString() != "")
                                         {
-                                            int num6 = Convert.ToInt32(mCDRDATA3["CI"].ToString());
-                                            array3[6] = num6.ToString();
+                                            int cellId = Convert.ToInt32(mCDRDATA3["CI"].ToString());
+                                            array3[6] = cellId.ToString();
                                         }
                                         else
                                         {
@@ -233,43 +233,40 @@ namespace CDRDataAnalysis
             }
             else if (maxCallData != null)
             {
-                string text2 = string.Empty;
+                string line = string.Empty;
                 try
                 {
-                    FileStream fileStream = null;
                     int num = 0;
-                    DateTime now = DateTime.Now;
-                    string text = now.ToString("yyyy_MM_dd");
-                    fileStream = new FileStream(Path.Combine(downloadPath, "mCDRNoData_" + cdrOperator + text + ".csv"), FileMode.Create);
+                    FileStream fileStream = new FileStream(Path.Combine(downloadPath, "mCDRNoData_" + cdrOperator + DateTime.Now.ToString("yyyy_MM_dd") + ".csv"), FileMode.Create);
                     StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.Default, 512);
                     try
                     {
                         foreach (DataColumn column in maxCallData.Columns)
                         {
-                            text2 = text2 + "\"" + column + "\"";
+                            line = line + "\"" + column + "\"";
                             if (num != maxCallData.Columns.Count - 1)
                             {
-                                text2 = text2 + ",";
+                                line = line + ",";
                             }
                             num++;
                         }
-                        streamWriter.WriteLine(text2);
+                        streamWriter.WriteLine(line);
                         streamWriter.Flush();
                         foreach (DataRow row in maxCallData.Rows)
                         {
-                            text2 = "";
+                            line = "";
                             object[] value = row.ItemArray;
                             num = 0;
                             foreach (object arg in value)
                             {
-                                text2 = text2 + "\"" + arg.ToString().Replace(",", "").Replace("\"", "\"\"") + "\"";
+                                line = line + "\"" + arg.ToString().Replace(",", "").Replace("\"", "\"\"") + "\"";
                                 if (num != value.Count() - 1)
                                 {
-                                    text2 = text2 + ",";
+                                    line = line + ",";
                                 }
                                 num++;
                             }
-                            streamWriter.WriteLine(text2);
+                            streamWriter.WriteLine(line);
                             streamWriter.Flush();
                         }
                         streamWriter.Close();

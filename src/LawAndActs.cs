@@ -66,8 +66,7 @@ namespace CDRDataAnalysis
                     column.Text = name;
                     column.AspectName = name;
                     column.WordWrap = true;
-                    Color Color2 = Color.FromArgb(100, 150, 75);
-                    column.HeaderForeColor = Color2;
+                    column.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     column.Sortable = true;
                     column.Searchable = true;
 
@@ -118,8 +117,7 @@ namespace CDRDataAnalysis
                     column.Text = name;
                     column.AspectName = name;
                     column.WordWrap = true;
-                    Color Color2 = Color.FromArgb(100, 150, 75);
-                    column.HeaderForeColor = Color2;
+                    column.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     column.Sortable = true;
                     column.Searchable = true;
 
@@ -169,8 +167,7 @@ namespace CDRDataAnalysis
                     column.Text = name;
                     column.AspectName = name;
                     column.WordWrap = true;
-                    Color Color2 = Color.FromArgb(100, 150, 75);
-                    column.HeaderForeColor = Color2;
+                    column.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     column.Sortable = true;
                     column.Searchable = true;
 
@@ -220,8 +217,7 @@ namespace CDRDataAnalysis
                     column.Text = name;
                     column.AspectName = name;
                     column.WordWrap = true;
-                    Color Color2 = Color.FromArgb(100, 150, 75);
-                    column.HeaderForeColor = Color2;
+                    column.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     column.Sortable = true;
                     column.Searchable = true;
 
@@ -271,8 +267,7 @@ namespace CDRDataAnalysis
                     column.Text = name;
                     column.AspectName = name;
                     column.WordWrap = true;
-                    Color Color2 = Color.FromArgb(100, 150, 75);
-                    column.HeaderForeColor = Color2;
+                    column.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     column.Sortable = true;
                     column.Searchable = true;
 
@@ -322,8 +317,7 @@ namespace CDRDataAnalysis
                     column.Text = name;
                     column.AspectName = name;
                     column.WordWrap = true;
-                    Color Color2 = Color.FromArgb(100, 150, 75);
-                    column.HeaderForeColor = Color2;
+                    column.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     column.Sortable = true;
                     column.Searchable = true;
 

@@ -73,10 +73,9 @@ namespace CDRDataAnalysis
             try
             {
                 DataTable dataTable = new DataTable();
-                string text = MaxCallTableName;
-                text = text.Replace("Called", "Caller");
+                string callerTableName = MaxCallTableName.Replace("Called", "Caller");
                 sqlCommand = cdrDataBase_conn.CreateCommand();
-                sqlCommand.CommandText = "SELECT CallType,minute,sec,Count FROM " + text + " WHERE Number Like @number";
+                sqlCommand.CommandText = "SELECT CallType,minute,sec,Count FROM " + callerTableName + " WHERE Number Like @number";
                 sqlCommand.Parameters.AddWithValue("@number", number);
                 SQLiteDataReader sQLiteDataReader = sqlCommand.ExecuteReader();
                 dataTable.Load(sQLiteDataReader);

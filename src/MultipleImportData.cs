@@ -105,7 +105,7 @@ namespace CDRDataAnalysis
                     }
                     try
                     {
-                        StoreData(cdrDataBase_conn, cdrTableName, t.ToString());
+                        StoreData(cdrDataBase_conn, cdrTableName, t);
                     }
                     catch
                     {
@@ -385,27 +385,27 @@ namespace CDRDataAnalysis
 
                                 qry = String.Format(@"INSERT INTO '{0}_CALLINGSUMMARY' VALUES ('{1}','{2}','{3}',{4},{5},{6},{7},{8},{9},{10},{11},{12},'{13}','{14}')",
                                     SqlText(cdrTableName), SqlText(callingcircle), SqlText(calling), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, pri_smsoutcall, pri_ussdcall, pri_internetcall, pri_gprscall, pri_smsccall, temp_myCallDateTime, subscriberfound);
-                                StoreIntoTable(cdrDataBase_conn, qry.ToString());
+                                StoreIntoTable(cdrDataBase_conn, qry);
 
                                 qry = String.Format(@"INSERT INTO '{0}_CALLEDSUMMARY' VALUES ('{1}','{2}','{3}',{4},{5},{6},{7},{8},{9},{10},{11},{12},'{13}','{14}')",
                                     SqlText(cdrTableName), SqlText(calledcircle), SqlText(called), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, pri_smsoutcall, pri_ussdcall, pri_internetcall, pri_gprscall, pri_smsccall, temp_myCallDateTime, subscriberfound);
-                                StoreIntoTable(cdrDataBase_conn, qry.ToString());
+                                StoreIntoTable(cdrDataBase_conn, qry);
 
                                 qry = String.Format(@"INSERT INTO '{0}_CALLINGDETAIL' VALUES ('{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')",
                                     SqlText(cdrTableName), SqlText(callingcircle), SqlText(calling), SqlText(calltype), SqlText(temp_durationcol), SqlText(voiceinvalue), SqlText(voiceoutvalue), SqlText(datavalue), SqlText(smsinvalue), temp_myCallDateTime, subscriberfound);
-                                StoreIntoTable(cdrDataBase_conn, qry.ToString());
+                                StoreIntoTable(cdrDataBase_conn, qry);
 
                                 qry = String.Format(@"INSERT INTO '{0}_CALLEDDETAIL' VALUES ('{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}','{10}')",
                                     SqlText(cdrTableName), SqlText(calledcircle), SqlText(called), SqlText(calltype), SqlText(temp_durationcol), SqlText(voiceinvalue), SqlText(voiceoutvalue), SqlText(datavalue), SqlText(smsinvalue), temp_myCallDateTime, subscriberfound);
-                                StoreIntoTable(cdrDataBase_conn, qry.ToString());
+                                StoreIntoTable(cdrDataBase_conn, qry);
 
                                 qry = String.Format(@"INSERT INTO '{0}_SUBSCRIBER' VALUES ('{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}')",
                                     SqlText(cdrTableName), SqlText(temp_subscribercol), SqlText(calling), SqlText(calltype), pri_voiceincall, pri_voiceoutcall, pri_datacall, pri_smsincall, temp_myCallDateTime, subscriberfound);
-                                StoreIntoTable(cdrDataBase_conn, qry.ToString());
+                                StoreIntoTable(cdrDataBase_conn, qry);
 
                                 qry = String.Format(@"INSERT INTO '{0}_CELL' VALUES ('{1}','{2}','{3}','{4}')",
                                     SqlText(cdrTableName), SqlText(temp_cellidcol), SqlText(calling), temp_myCallDateTime, subscriberfound);
-                                StoreIntoTable(cdrDataBase_conn, qry.ToString());
+                                StoreIntoTable(cdrDataBase_conn, qry);
                             }
                         }
                         catch (Exception ex)
@@ -431,8 +431,7 @@ namespace CDRDataAnalysis
                             {
                                 if (count < columlist.Count)
                                 {
-                                    string ddata = item;
-                                    ddata = item.Replace("'", "");
+                                    string ddata = item.Replace("'", "");
                                     fdata = fdata + "'" + SqlText(columlist[count]) + "'";
                                     string bdate = "";
 

@@ -51,9 +51,8 @@ namespace CDRDataAnalysis
                 while (i < fieldCount)
                 {
                     OLVColumn idC = new OLVColumn();
-                    string appid = "";
-                    appid = dataColumnCollection[i].ToString();
-                    if (appid.Contains("Is24hrServices"))
+                    string columnName = dataColumnCollection[i].ToString();
+                    if (columnName.Contains("Is24hrServices"))
                     {
                         idC.Width = 50;
                     }
@@ -61,11 +60,10 @@ namespace CDRDataAnalysis
                     {
                         idC.Width = 200;
                     }
-                    idC.AspectName = appid;
-                    idC.Text = appid;
+                    idC.AspectName = columnName;
+                    idC.Text = columnName;
                     idC.IsVisible = true;
-                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
-                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
                     this.handsetList.Columns.Add(idC);
@@ -95,9 +93,8 @@ namespace CDRDataAnalysis
                 while (i < fieldCount)
                 {
                     OLVColumn idC = new OLVColumn();
-                    string appid = "";
-                    appid = dataColumnCollection[i].ToString();
-                    if (appid.Contains("Is24hrServices"))
+                    string columnName = dataColumnCollection[i].ToString();
+                    if (columnName.Contains("Is24hrServices"))
                     {
                         idC.Width = 50;
                     }
@@ -105,11 +102,10 @@ namespace CDRDataAnalysis
                     {
                         idC.Width = 200;
                     }
-                    idC.AspectName = appid;
-                    idC.Text = appid;
+                    idC.AspectName = columnName;
+                    idC.Text = columnName;
                     idC.IsVisible = true;
-                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
-                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
                     this.pincodeList.Columns.Add(idC);
@@ -139,9 +135,8 @@ namespace CDRDataAnalysis
                 while (i < fieldCount)
                 {
                     OLVColumn idC = new OLVColumn();
-                    string appid = "";
-                    appid = dataColumnCollection[i].ToString();
-                    if (appid.Contains("Is24hrServices"))
+                    string columnName = dataColumnCollection[i].ToString();
+                    if (columnName.Contains("Is24hrServices"))
                     {
                         idC.Width = 50;
                     }
@@ -149,11 +144,10 @@ namespace CDRDataAnalysis
                     {
                         idC.Width = 200;
                     }
-                    idC.AspectName = appid;
-                    idC.Text = appid;
+                    idC.AspectName = columnName;
+                    idC.Text = columnName;
                     idC.IsVisible = true;
-                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
-                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
                     this.policeStationList.Columns.Add(idC);
@@ -183,9 +177,8 @@ namespace CDRDataAnalysis
                 while (i < fieldCount)
                 {
                     OLVColumn idC = new OLVColumn();
-                    string appid = "";
-                    appid = dataColumnCollection[i].ToString();
-                    if (appid.Contains("Is24hrServices"))
+                    string columnName = dataColumnCollection[i].ToString();
+                    if (columnName.Contains("Is24hrServices"))
                     {
                         idC.Width = 50;
                     }
@@ -193,11 +186,10 @@ namespace CDRDataAnalysis
                     {
                         idC.Width = 200;
                     }
-                    idC.AspectName = appid;
-                    idC.Text = appid;
+                    idC.AspectName = columnName;
+                    idC.Text = columnName;
                     idC.IsVisible = true;
-                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
-                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
                     this.rtoList.Columns.Add(idC);
@@ -227,9 +219,8 @@ namespace CDRDataAnalysis
                 while (i < fieldCount)
                 {
                     OLVColumn idC = new OLVColumn();
-                    string appid = "";
-                    appid = dataColumnCollection[i].ToString();
-                    if (appid.Contains("Is24hrServices"))
+                    string columnName = dataColumnCollection[i].ToString();
+                    if (columnName.Contains("Is24hrServices"))
                     {
                         idC.Width = 50;
                     }
@@ -237,11 +228,10 @@ namespace CDRDataAnalysis
                     {
                         idC.Width = 200;
                     }
-                    idC.AspectName = appid;
-                    idC.Text = appid;
+                    idC.AspectName = columnName;
+                    idC.Text = columnName;
                     idC.IsVisible = true;
-                    Color BackcolorGroup = Color.FromArgb(100, 150, 75);
-                    idC.HeaderForeColor = BackcolorGroup;
+                    idC.HeaderForeColor = Color.FromArgb(100, 150, 75);
                     idC.Hideable = true;
                     idC.UseInitialLetterForGroup = true;
                     this.lrnList.Columns.Add(idC);
