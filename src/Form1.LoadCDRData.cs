@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 
@@ -10,7 +9,6 @@ namespace CDRDataAnalysis
 {
 	public partial class Form1 : Form
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadCDRData(string selectedtablename, string parentnode)
 		{
 			if (this.tablesTreeView.SelectedNode == null)

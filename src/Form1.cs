@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using BrightIdeasSoftware;
@@ -12,7 +11,6 @@ namespace CDRDataAnalysis
 {
     public partial class Form1 : Form
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void GroupByTower()
         {
             ClearList(towerGroupList);
@@ -46,7 +44,6 @@ namespace CDRDataAnalysis
             SetListObjects(towerGroupList, GetRows(towerTable));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void GroupByNumber()
         {
             ClearList(numberGroupList);
@@ -80,7 +77,6 @@ namespace CDRDataAnalysis
             SetListObjects(numberGroupList, GetRows(numberTable));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void TimedFilter(BrightIdeasSoftware.ObjectListView olv, string txt, int matchKind)
         {
             BrightIdeasSoftware.TextMatchFilter filter = null;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 
@@ -12,7 +11,6 @@ namespace CDRDataAnalysis
 {
     public partial class InstantCDRImportDownloadData : Form
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadMaxCallData(object sender, DoWorkEventArgs doWorkEventArgs)
         {
             try

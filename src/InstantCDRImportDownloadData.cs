@@ -8,7 +8,6 @@ namespace CDRDataAnalysis
 {
     public partial class InstantCDRImportDownloadData : Form
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InstantCDRImportDownloadData));

@@ -3,14 +3,12 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace CDRDataAnalysis
 {
     public partial class MaxCallReport : Form
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             totalLabel.Text = "کل: " + Maintable.Rows.Count.ToString();
@@ -67,7 +65,6 @@ namespace CDRDataAnalysis
             contactsList.SetObjects(Maintable.Rows);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetCallInfo(string number)
         {
             try

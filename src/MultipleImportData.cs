@@ -5,13 +5,11 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data.SQLite;
 using System.Data;
-using System.Runtime.CompilerServices;
 
 namespace CDRDataAnalysis
 {
     public partial class MultipleImportData : Form
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void ImportingData(treeFileInfo tinfo, string cdrname)
         {
             int temp_callingnumber = -1, temp_callednumber = -1, temp_calltype = -1, temp_duration = -1, temp_subscriber = -1, temp_cellid = -1;

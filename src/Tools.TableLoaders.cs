@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Microsoft.Win32;
@@ -14,13 +13,11 @@ namespace CDRDataAnalysis
 {
     public partial class Tools : Form
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Tools()
         {
             this.InitializeComponent();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Tools_Load(object sender, EventArgs e)
         {
             this.OpenConnection();
@@ -34,7 +31,6 @@ namespace CDRDataAnalysis
             this.LoadPincode();
             this.LoadHandSet();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadHandSet()
         {
             try
@@ -76,7 +72,6 @@ namespace CDRDataAnalysis
                 MessageBox.Show(ex.Message, Text);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadPincode()
         {
             try
@@ -118,7 +113,6 @@ namespace CDRDataAnalysis
                 MessageBox.Show(ex.Message, Text);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadPoliceStation()
         {
             try
@@ -160,7 +154,6 @@ namespace CDRDataAnalysis
                 MessageBox.Show(ex.Message, Text);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadRTO()
         {
             try
@@ -202,7 +195,6 @@ namespace CDRDataAnalysis
                 MessageBox.Show(ex.Message, Text);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadLRN()
         {
             try
