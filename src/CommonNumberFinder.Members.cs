@@ -206,12 +206,12 @@ namespace CDRDataAnalysis
             target.Columns.Add("登録");
             foreach (var c in counts.OrderBy(c => c.Table).ThenByDescending(c => c.Count))
                 target.Rows.Add(c.Table, c.Number, c.Count, registered.Contains(c.Number) ? "○" : "");
-            Show(listView_target, target);
-            Show(listView_common, common);
-            Show(listView_detail, cdrRows.Clone());
+            ShowTable(listView_target, target);
+            ShowTable(listView_common, common);
+            ShowTable(listView_detail, cdrRows.Clone());
         }
 
-        private static void Show(FastObjectListView list, DataTable table)
+        private static void ShowTable(FastObjectListView list, DataTable table)
         {
             list.Clear();
             foreach (DataColumn column in table.Columns)
@@ -228,7 +228,7 @@ namespace CDRDataAnalysis
             foreach (DataRow row in RowsInView().Where(r => MaxCallReport.Contact(r) == (string)chosen["番号"]
                 && (column == null || (string)r["TABLENAME"] == (string)chosen[column])))
                 detail.ImportRow(row);
-            Show(listView_detail, detail);
+            ShowTable(listView_detail, detail);
         }
 
         private void listView_common_SelectedIndexChanged(object sender, EventArgs e) { ShowDetail(listView_common, null); }

@@ -14,12 +14,12 @@ namespace CDRDataAnalysis
 {
 	public partial class DumpData : Form
 	{
-		// A row of formaterView: the pushpins of one MSISDN in one group (CDR table). IsTryIcon is the step.
+		// A row of formaterView: the pushpins of one MSISDN in one group (CDR table).
 		public class PushPinGroup
 		{
 			public string Name { get; set; }
 			public int Cut { get; set; }
-			public int IsTryIcon { get; set; }
+			public int Step { get; set; }
 			public bool On { get; set; }
 			public GMapOverlay Overlay;
 		}
@@ -164,7 +164,7 @@ namespace CDRDataAnalysis
 			{
 				return;
 			}
-			PushPinGroup group = new PushPinGroup { Name = msisdn + " " + table, Cut = Number(this.senderCutTxt.Text, 18), IsTryIcon = Number(this.exportStepTxt.Text, 1), On = true };
+			PushPinGroup group = new PushPinGroup { Name = msisdn + " " + table, Cut = Number(this.senderCutTxt.Text, 18), Step = Number(this.exportStepTxt.Text, 1), On = true };
 			group.Overlay = new GMapOverlay(group.Name);
 			Dictionary<string, CellSite> cells = CellSite.Load();
 			SQLiteCommand command = this.cdrDataBase_conn.CreateCommand();
@@ -178,7 +178,7 @@ namespace CDRDataAnalysis
 				{
 					while (reader.Read())
 					{
-						if (call++ % group.IsTryIcon == 0 && cells.TryGetValue(reader["CELLID"].ToString(), out cell))
+						if (call++ % group.Step == 0 && cells.TryGetValue(reader["CELLID"].ToString(), out cell))
 						{
 							GMarkerGoogle marker = new GMarkerGoogle(new PointLatLng(cell.Lat, cell.Lng), GMarkerGoogleType.red_pushpin);
 							marker.Tag = new string[] { reader["CALLEDNUMBER"].ToString(), reader["CDRDATETIME"] + " " + reader["CALLTYPE"] + "\n" + cell.CellId + " " + cell.Address };

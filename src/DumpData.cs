@@ -116,7 +116,7 @@ namespace CDRDataAnalysis
 			this.nameColumn.Text = "Name";
 			this.cutColumn.AspectName = "Cut";
 			this.cutColumn.Text = "Cut";
-			this.stepColumn.AspectName = "IsTryIcon";
+			this.stepColumn.AspectName = "Step";
 			this.stepColumn.Text = "Step";
 			this.visibleColumn.AspectName = "On";
 			this.visibleColumn.Text = "Visible";

@@ -15,7 +15,7 @@ namespace CDRDataAnalysis
     // Export, copy and print of a list: its visible columns (headers first) and its rows as shown.
     public class ExportData
     {
-        public bool SubsciberFind(List<string> list, string number)
+        public bool SubscriberFind(List<string> list, string number)
         {
             return list != null && number != null && list.Contains(number);
         }

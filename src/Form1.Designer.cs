@@ -24,7 +24,7 @@ namespace CDRDataAnalysis
             this.instantCDRImportDownloadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cdrExportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.analysisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.opeenNetInfoMaxtoolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openNetInfoMaxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.advanceSearchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.commonNumberFinderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.numberFinderMapToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -97,16 +97,16 @@ namespace CDRDataAnalysis
             // analysisToolStripMenuItem
             // 
             this.analysisToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.opeenNetInfoMaxtoolStripMenuItem,
+            this.openNetInfoMaxToolStripMenuItem,
             this.advanceSearchToolStripMenuItem,
             this.commonNumberFinderToolStripMenuItem,
             this.numberFinderMapToolStripMenuItem,
             this.pushPinDumpToolStripMenuItem});
             this.analysisToolStripMenuItem.Name = "analysisToolStripMenuItem";
             this.analysisToolStripMenuItem.Text = "Analysis";
-            this.opeenNetInfoMaxtoolStripMenuItem.Name = "opeenNetInfoMaxtoolStripMenuItem";
-            this.opeenNetInfoMaxtoolStripMenuItem.Text = "NetInfo / Max Call";
-            this.opeenNetInfoMaxtoolStripMenuItem.Click += new System.EventHandler(this.opeenNetInfoMaxtoolStripMenuItem_Click);
+            this.openNetInfoMaxToolStripMenuItem.Name = "openNetInfoMaxToolStripMenuItem";
+            this.openNetInfoMaxToolStripMenuItem.Text = "NetInfo / Max Call";
+            this.openNetInfoMaxToolStripMenuItem.Click += new System.EventHandler(this.openNetInfoMaxToolStripMenuItem_Click);
             this.advanceSearchToolStripMenuItem.Name = "advanceSearchToolStripMenuItem";
             this.advanceSearchToolStripMenuItem.Text = "Advance Search";
             this.advanceSearchToolStripMenuItem.Click += new System.EventHandler(this.advanceSearchToolStripMenuItem_Click);
@@ -277,7 +277,7 @@ namespace CDRDataAnalysis
         private System.Windows.Forms.ToolStripMenuItem instantCDRImportDownloadToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cdrExportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem analysisToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem opeenNetInfoMaxtoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openNetInfoMaxToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem advanceSearchToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem commonNumberFinderToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem numberFinderMapToolStripMenuItem;

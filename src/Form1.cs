@@ -112,7 +112,7 @@ namespace CDRDataAnalysis
                 SetItemText(statusLabel, FormatWithThreeArguments(DecodeString(2592), GetCollectionCount(viewableObjects), GetListItemCount(GetListItems(olv)), GetElapsedMilliseconds(sw)));
         }
 
-        private void opeenNetInfoMaxtoolStripMenuItem_Click(object sender, EventArgs e)
+        private void openNetInfoMaxToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!LCheckStatus())
                 return;
@@ -206,20 +206,20 @@ namespace CDRDataAnalysis
 
             if (myTabPage != null && StringsDiffer(GetControlText(myTabPage), ""))
             {
-                foreach (tabslist DataReturns in openTabs)
+                foreach (tabslist openTab in openTabs)
                 {
-                    if (GetTabName(DataReturns) == myTabPage.Name)
+                    if (GetTabName(openTab) == myTabPage.Name)
                     {
-                        currentCallsList = GetTabListView(DataReturns);
-                        cdrTable = GetTabCdrTable(DataReturns);
-                        numberTable = GetTabNumberTable(DataReturns);
-                        portedInboundTableName = GetTabPortedInboundTableName(DataReturns);
-                        portedOutboundTableName = GetTabPortedOutboundTableName(DataReturns);
-                        imeiTable = GetTabImeiTable(DataReturns);
-                        towerTable = GetTabTowerTable(DataReturns);
-                        inboundTableName = GetTabInboundTableName(DataReturns);
-                        durationTable = GetTabDurationTable(DataReturns);
-                        outboundTableName = GetTabOutboundTableName(DataReturns);
+                        currentCallsList = GetTabListView(openTab);
+                        cdrTable = GetTabCdrTable(openTab);
+                        numberTable = GetTabNumberTable(openTab);
+                        portedInboundTableName = GetTabPortedInboundTableName(openTab);
+                        portedOutboundTableName = GetTabPortedOutboundTableName(openTab);
+                        imeiTable = GetTabImeiTable(openTab);
+                        towerTable = GetTabTowerTable(openTab);
+                        inboundTableName = GetTabInboundTableName(openTab);
+                        durationTable = GetTabDurationTable(openTab);
+                        outboundTableName = GetTabOutboundTableName(openTab);
                         break;
                     }
                 }

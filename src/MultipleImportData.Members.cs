@@ -14,7 +14,7 @@ namespace CDRDataAnalysis
     public partial class MultipleImportData
     {
         public List<List<object>> multifilelist = new List<List<object>>();
-        public List<string> columlist = new List<string>();
+        public List<string> columnlist = new List<string>();
         public string separatorchar = ",";
         public bool stopImport;
         public string cdrTableName = "";
@@ -130,12 +130,12 @@ namespace CDRDataAnalysis
             }
         }
 
-        // Fills multifilelist (header row first), separatorchar and columlist from a CSV/TXT file.
+        // Fills multifilelist (header row first), separatorchar and columnlist from a CSV/TXT file.
         private void ReadCdrFile(string path)
         {
             string[] lines = File.ReadAllLines(path).Where(l => l.Trim() != "").ToArray();
             multifilelist = new List<List<object>>();
-            columlist = new List<string>();
+            columnlist = new List<string>();
             if (lines.Length == 0)
                 return;
             separatorchar = new[] { ",", "\t", ";", "|" }.OrderByDescending(s => lines[0].Split(s[0]).Length).First();
@@ -147,9 +147,9 @@ namespace CDRDataAnalysis
                 string known;
                 if (columnNames.TryGetValue(name, out known))
                     name = known;
-                if (name == "" || columlist.Contains(name))
-                    name = (name == "" ? "COLUMN" : name + "_") + columlist.Count;
-                columlist.Add(name);
+                if (name == "" || columnlist.Contains(name))
+                    name = (name == "" ? "COLUMN" : name + "_") + columnlist.Count;
+                columnlist.Add(name);
             }
         }
 

@@ -13,10 +13,10 @@ namespace CDRDataAnalysis
         public void ImportingData(treeFileInfo tinfo, string cdrname)
         {
             int temp_callingnumber = -1, temp_callednumber = -1, temp_calltype = -1, temp_duration = -1, temp_subscriber = -1, temp_cellid = -1;
-            bool is_mem_datetimecolum = false;
-            int mem_calldatetime = -1, mem_calldate_time = -1, mem_eventtimestamp = -1, mem_datecolum = -1, mem_timecolum = -1;
+            bool is_mem_datetimecolumn = false;
+            int mem_calldatetime = -1, mem_calldate_time = -1, mem_eventtimestamp = -1, mem_datecolumn = -1, mem_timecolumn = -1;
             int subscriberfound = 0;
-            int columcount;
+            int columncount;
 
             tinfo.Text = "Importing";
 
@@ -46,59 +46,59 @@ namespace CDRDataAnalysis
             }
             tab_name = cdrTableName;
 
-            columcount = 0;
+            columncount = 0;
 
             //Check all columname to mapping into cdrdatabase columname
-            foreach (string t in columlist)
+            foreach (string t in columnlist)
             {
                 try
                 {
                     if (t == "CALLINGNUMBER")
                     {
-                        temp_callingnumber = columcount;
+                        temp_callingnumber = columncount;
                     }
                     if (t == "CALLEDNUMBER")
                     {
-                        temp_callednumber = columcount;
+                        temp_callednumber = columncount;
                     }
                     if (t == "CALLTYPE")
                     {
-                        temp_calltype = columcount;
+                        temp_calltype = columncount;
                     }
                     if (t == "DURATION")
                     {
-                        temp_duration = columcount;
+                        temp_duration = columncount;
                     }
                     if (t == "SUBSCRIBER")
                     {
-                        temp_subscriber = columcount;
+                        temp_subscriber = columncount;
                     }
                     if (t == "CELLID")
                     {
-                        temp_cellid = columcount;
+                        temp_cellid = columncount;
                     }
                     if (t == "CDRDATETIME")
                     {
-                        mem_datecolum = columcount;
+                        mem_datecolumn = columncount;
                     }
                     if (t == "TIME")
                     {
-                        mem_timecolum = columcount;
+                        mem_timecolumn = columncount;
                     }
                     if (t == "CALLDATETIME" || t == "CALLDATE_TIME" || t == "EVENTTIMESTAMP")
                     {
-                        is_mem_datetimecolum = true;
+                        is_mem_datetimecolumn = true;
                         if (t == "CALLDATETIME")
                         {
-                            mem_calldatetime = columcount;
+                            mem_calldatetime = columncount;
                         }
                         if (t == "CALLDATE_TIME")
                         {
-                            mem_calldate_time = columcount;
+                            mem_calldate_time = columncount;
                         }
                         if (t == "EVENTTIMESTAMP")
                         {
-                            mem_eventtimestamp = columcount;
+                            mem_eventtimestamp = columncount;
                         }
                     }
                     try
@@ -109,7 +109,7 @@ namespace CDRDataAnalysis
                     {
 
                     }
-                    columcount++;
+                    columncount++;
                 }
                 catch
                 {
@@ -252,7 +252,7 @@ namespace CDRDataAnalysis
                         try
                         {
                             //if it is date_time column type then concate all with space
-                            if (is_mem_datetimecolum == true)
+                            if (is_mem_datetimecolumn == true)
                             {
                                 if (arr.Count > mem_calldatetime && arr.Count > mem_calldate_time && arr.Count > mem_eventtimestamp)
                                 {
@@ -266,11 +266,11 @@ namespace CDRDataAnalysis
                                     }
                                 }
                             }
-                            else if (arr.Count > mem_timecolum)
+                            else if (arr.Count > mem_timecolumn)
                             {
-                                if (mem_timecolum != -1)
+                                if (mem_timecolumn != -1)
                                 {
-                                    temp_time = arr[mem_timecolum].ToString();
+                                    temp_time = arr[mem_timecolumn].ToString();
                                 }
                                 else
                                 {
@@ -278,11 +278,11 @@ namespace CDRDataAnalysis
                                 }
                             }
 
-                            if (arr.Count > mem_datecolum)
+                            if (arr.Count > mem_datecolumn)
                             {
-                                if (mem_datecolum != -1)
+                                if (mem_datecolumn != -1)
                                 {
-                                    temp_date = arr[mem_datecolum].ToString();
+                                    temp_date = arr[mem_datecolumn].ToString();
                                 }
 
                                 try
@@ -372,7 +372,7 @@ namespace CDRDataAnalysis
                             if (temp_myCallDateTime != "")
                             {
                                 ExportData exporter = new ExportData();
-                                if (exporter.SubsciberFind(subscriberList, calling) || exporter.SubsciberFind(subscriberList, called))
+                                if (exporter.SubscriberFind(subscriberList, calling) || exporter.SubscriberFind(subscriberList, called))
                                 {
                                     subscriberfound = 1;
                                 }
@@ -427,13 +427,13 @@ namespace CDRDataAnalysis
                         {
                             foreach (var item in dataCollection)
                             {
-                                if (count < columlist.Count)
+                                if (count < columnlist.Count)
                                 {
                                     string ddata = item.Replace("'", "");
-                                    fdata = fdata + "'" + SqlText(columlist[count]) + "'";
+                                    fdata = fdata + "'" + SqlText(columnlist[count]) + "'";
                                     string bdate = "";
 
-                                    if (columlist[count] == "CDRDATETIME")
+                                    if (columnlist[count] == "CDRDATETIME")
                                     {
                                         try
                                         {

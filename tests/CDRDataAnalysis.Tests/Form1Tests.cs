@@ -132,12 +132,12 @@ namespace CDRDataAnalysis.Tests
             using (Form1 form = NewForm())
             {
                 Open(form, table);
-                Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty));
+                Act(() => Call(form, "openNetInfoMaxToolStripMenuItem_Click", form, EventArgs.Empty));
                 var report = Field<MaxCallReport>(form, "maxCallReport");
                 Assert.NotNull(report);
                 Assert.Equal(table, report.TableName);
                 Assert.False(form.Enabled);
-                Act(() => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty));
+                Act(() => Call(form, "openNetInfoMaxToolStripMenuItem_Click", form, EventArgs.Empty));
                 Assert.Same(report, Field<MaxCallReport>(form, "maxCallReport"));
                 report.Close();
                 Assert.True(form.Enabled);
@@ -158,7 +158,7 @@ namespace CDRDataAnalysis.Tests
             string table = MakeTables();
             using (Form1 form = NewForm())
             {
-                Action menu = () => Call(form, "opeenNetInfoMaxtoolStripMenuItem_Click", form, EventArgs.Empty);
+                Action menu = () => Call(form, "openNetInfoMaxToolStripMenuItem_Click", form, EventArgs.Empty);
                 Assert.Equal(new[] { Text(28990) }, Act(menu));
 
                 // A PORTED INBOUND report leaves its table chosen; with no tab open the menu's open then fails and says so.
