@@ -58,7 +58,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J1_MainWindowIsUpWithDatabasesAndTree()
+        public void MainWindowIsUpWithDatabasesAndTree()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -71,7 +71,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J2_TableOpensInATabOnce()
+        public void TableOpensInATabOnce()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -85,7 +85,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J3_GroupedListsCountTheTabsCallsAndClearWithNoTab()
+        public void GroupedListsCountTheTabsCallsAndClearWithNoTab()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -108,7 +108,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J4_FilterNarrowsTheListAndStatusSaysSo()
+        public void FilterNarrowsTheListAndStatusSaysSo()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -126,7 +126,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J5_MaxCallReportOpensOnceAndForm1IsEnabledAfterItCloses()
+        public void MaxCallReportOpensOnceAndForm1IsEnabledAfterItCloses()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -153,7 +153,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J5_NoTableOrNoCaseShowsItsMessageAndAFailedOpenBlocksNoLaterOne()
+        public void NoTableOrNoCaseShowsItsMessageAndAFailedOpenBlocksNoLaterOne()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -179,7 +179,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J5_AnUnreadableTableOpensNoReportAndSaysSo()
+        public void AnUnreadableTableOpensNoReportAndSaysSo()
         {
             string table = MakeTables();
             using (Form1 form = NewForm())
@@ -197,7 +197,7 @@ namespace CDRDataAnalysis.Tests
         }
 
         [Fact]
-        public void J17_UsersOpensAndForm1IsEnabledAfterItCloses()
+        public void UsersOpensAndForm1IsEnabledAfterItCloses()
         {
             using (Form1 form = NewForm())
             {

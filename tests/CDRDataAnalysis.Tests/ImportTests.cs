@@ -18,7 +18,7 @@ namespace CDRDataAnalysis.Tests
 
         static string TempDir()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Unique("j7_"));
+            string dir = Path.Combine(Path.GetTempPath(), Unique("import_"));
             Directory.CreateDirectory(dir);
             return dir;
         }
@@ -54,14 +54,14 @@ namespace CDRDataAnalysis.Tests
         [Fact]
         public void Import_FillsTableAndCompanions()
         {
-            Exec("ReferenceDatabase", "DELETE FROM SERIES WHERE SERIES='9990'; INSERT INTO SERIES VALUES ('9990','J7 Circle');" +
-                "DELETE FROM SUBSYSTEM WHERE SUBSCRIBER='J7SUB'; INSERT INTO SUBSYSTEM VALUES ('J7SUB','J7KEY','J7 Sub Circle');");
+            Exec("ReferenceDatabase", "DELETE FROM SERIES WHERE SERIES='9990'; INSERT INTO SERIES VALUES ('9990','Test Circle');" +
+                "DELETE FROM SUBSYSTEM WHERE SUBSCRIBER='TESTSUB'; INSERT INTO SUBSYSTEM VALUES ('TESTSUB','TESTKEY','Test Sub Circle');");
             string name = Unique("imp"), path = Path.Combine(TempDir(), name + ".csv");
             File.WriteAllLines(path, new[]
             {
                 "Calling Number,Called Number,Call Type,Duration,Subscriber,Cell ID,CDR Date Time,Time,IMEI,Extra",
-                "919990012345,9123456789,Voice Outgoing,60,J7SUB,C1,05/01/2024,10:20:30,IMEI1,\"x, 1\"",
-                ",9990054321,Voice Incoming,30,J7SUB,C2,05/01/2024,11:00:00,IMEI1,y",
+                "919990012345,9123456789,Voice Outgoing,60,TESTSUB,C1,05/01/2024,10:20:30,IMEI1,\"x, 1\"",
+                ",9990054321,Voice Incoming,30,TESTSUB,C2,05/01/2024,11:00:00,IMEI1,y",
                 "",
                 "9990011111,\"9123456789\",SMS Outgoing,0,OTHER,C1,2024-01-06,12:00:00,IMEI2,z"
             });
@@ -69,15 +69,15 @@ namespace CDRDataAnalysis.Tests
             string t = "CDR_" + name;
 
             Assert.Equal("Completed", node.Text);
-            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 10:20:30|2024-01-05 10:20:30|0|J7SUB|J7KEY|J7 Sub Circle|x, 1",
-                "111111111|9990054321|Voice Incoming|2024-01-05 11:00:00|2024-01-05 11:00:00|0|J7SUB|J7KEY|J7 Sub Circle|y",
+            Assert.Equal(new[] { "9990012345|9123456789|Voice Outgoing|2024-01-05 10:20:30|2024-01-05 10:20:30|0|TESTSUB|TESTKEY|Test Sub Circle|x, 1",
+                "111111111|9990054321|Voice Incoming|2024-01-05 11:00:00|2024-01-05 11:00:00|0|TESTSUB|TESTKEY|Test Sub Circle|y",
                 "9990011111|9123456789|SMS Outgoing|2024-01-06 12:00:00|2024-01-06 12:00:00|0|OTHER|||z" },
                 Column("SELECT CALLINGNUMBER, CALLEDNUMBER, CALLTYPE, CDRDATETIME, FILENAME, FILEKEY, SUBSCRIBER, CIRCLEKEY, CIRCLE, EXTRA FROM '" + t + "' ORDER BY rowid"));
-            Assert.Equal(new[] { "J7 Circle|9990012345|1|0|2024-01-05 10:20:30", "|111111111|0|0|2024-01-05 11:00:00", "J7 Circle|9990011111|0|0|2024-01-06 12:00:00" },
+            Assert.Equal(new[] { "Test Circle|9990012345|1|0|2024-01-05 10:20:30", "|111111111|0|0|2024-01-05 11:00:00", "Test Circle|9990011111|0|0|2024-01-06 12:00:00" },
                 Column("SELECT CIRCLE, NUMBER, VOICEOUT, SMSIN, CALLDATETIME FROM '" + t + "_CALLINGSUMMARY' ORDER BY rowid"));
-            Assert.Equal(new[] { "|9123456789|60", "J7 Circle|9990054321|30", "|9123456789|0" }, Column("SELECT CIRCLE, NUMBER, DURATION FROM '" + t + "_CALLEDDETAIL' ORDER BY rowid"));
+            Assert.Equal(new[] { "|9123456789|60", "Test Circle|9990054321|30", "|9123456789|0" }, Column("SELECT CIRCLE, NUMBER, DURATION FROM '" + t + "_CALLEDDETAIL' ORDER BY rowid"));
             Assert.Equal(new[] { "C1|9990012345", "C2|111111111", "C1|9990011111" }, Column("SELECT CELLID, NUMBER FROM '" + t + "_CELL' ORDER BY rowid"));
-            Assert.Equal(new[] { "J7SUB|9990012345|Voice Outgoing" }, Column("SELECT SUBSCRIBER, NUMBER, CALLTYPE FROM '" + t + "_SUBSCRIBER' WHERE rowid=1"));
+            Assert.Equal(new[] { "TESTSUB|9990012345|Voice Outgoing" }, Column("SELECT SUBSCRIBER, NUMBER, CALLTYPE FROM '" + t + "_SUBSCRIBER' WHERE rowid=1"));
             foreach (string companion in new[] { "_CALLEDSUMMARY", "_CALLINGDETAIL", "_SUBSCRIBER" })
                 Assert.Equal("3", Column("SELECT COUNT(*) FROM '" + t + companion + "'")[0]);
             using (Form1 main = new Form1())

@@ -11,7 +11,7 @@ using static CDRDataAnalysis.Tests.Reach;
 
 namespace CDRDataAnalysis.Tests
 {
-    // AdvanceSearch (J10) and CommonNumberFinder (J11) on small CDR tables of their own.
+    // AdvanceSearch and CommonNumberFinder on small CDR tables of their own.
     public class SearchTests : IDisposable
     {
         readonly SQLiteConnection conn = Databases.Open("CdrDatabase");
@@ -147,7 +147,7 @@ namespace CDRDataAnalysis.Tests
             }
         }
 
-        // J14: a list's menu items write its visible columns and shown rows to the file saved; Copy takes the chosen rows.
+        // A list's menu items write its visible columns and shown rows to the file saved; Copy takes the chosen rows.
         [Fact]
         public void ListMenusExportTheShownRowsAndCopyTheChosenOnes()
         {
