@@ -26,17 +26,17 @@ namespace CDRDataAnalysis
         private IContainer components;
         private StatusStrip statusStrip;
         private SplitContainer splitContainerMain;
-        private GroupBox groupBoxOptions;
-        private Label labelOption;
-        private ComboBox comboBoxOption;
-        private TextBox textBoxOption3;
-        private Label labelOption2;
-        private TextBox textBoxOption2;
-        private TextBox textBoxOption1;
+        private GroupBox groupBoxFilter;
+        private Label labelNumberCellId;
+        private ComboBox comboBoxAtLeastOf;
+        private TextBox textBoxAtLeast;
+        private Label labelAtLeast;
+        private TextBox textBoxCellId;
+        private TextBox textBoxNumber;
         private Label labelStatusValue;
         private Label labelStatusCaption;
         private Button buttonRun;
-        private CheckBox checkBoxOption;
+        private CheckBox checkBoxAlwaysShowLabels;
         private GroupBox groupBoxPeriod;
         private DateTimePicker dateTimePickerEndTime;
         private DateTimePicker dateTimePickerStartTime;
@@ -48,22 +48,22 @@ namespace CDRDataAnalysis
         private TreeView treeView;
         private Button buttonApply;
         private Label labelResult;
-        private TextBox textBoxValue2;
+        private TextBox textBoxLongitude;
         private SplitContainer splitContainerMap;
         private FastObjectListView fastObjectListView;
         private ContextMenuStrip contextMenuStrip;
-        private ToolStripMenuItem toolStripMenuItemGroup;
-        private ToolStripMenuItem subMenuItem1;
-        private ToolStripMenuItem subMenuItem2;
-        private ToolStripMenuItem subMenuItem3;
-        private ToolStripMenuItem menuItem2;
-        private ToolStripMenuItem menuItem3;
-        private ToolStripMenuItem menuItem4;
-        private ToolStripMenuItem menuItem5;
+        private ToolStripMenuItem menuItemExport;
+        private ToolStripMenuItem menuItemClipboard;
+        private ToolStripMenuItem menuItemCsv;
+        private ToolStripMenuItem menuItemExcel;
+        private ToolStripMenuItem menuItemFitMap;
+        private ToolStripMenuItem menuItemClearMap;
+        private ToolStripMenuItem menuItemCenterMap;
+        private ToolStripMenuItem menuItemShowAll;
         private TrackBar trackBar;
         private GMapControl gMapControl;
-        private TextBox textBoxValue1;
-        private Label labelInfo;
+        private TextBox textBoxLatitude;
+        private Label labelLatLng;
         private ToolStripSeparator toolStripSeparator;
         private ToolStripButton toolStripButton;
         private SQLiteConnection cdrDataBase_conn;
@@ -74,7 +74,7 @@ namespace CDRDataAnalysis
         {
             InitializeComponent();
             fastObjectListView.Columns.AddRange(new ColumnHeader[] { new OLVColumn("Number", "Number") { Width = 100 }, new OLVColumn("Calls", "Calls") { Width = 50 }, new OLVColumn("Towers", "Towers") { Width = 50 } });
-            comboBoxOption.SelectedIndex = 0;
+            comboBoxAtLeastOf.SelectedIndex = 0;
             trackBar.Minimum = gMapControl.MinZoom;
             trackBar.Maximum = gMapControl.MaxZoom;
             trackBar.Value = (int)gMapControl.Zoom;
@@ -111,7 +111,7 @@ namespace CDRDataAnalysis
             Dictionary<string, List<string>> towers = new Dictionary<string, List<string>>();
             foreach (NumberTowers row in rows)
                 foreach (KeyValuePair<string, int> cell in row.Cells)
-                    if (cellSites.ContainsKey(cell.Key) && (textBoxOption2.Text == "" || cell.Key.Contains(textBoxOption2.Text)))
+                    if (cellSites.ContainsKey(cell.Key) && (textBoxCellId.Text == "" || cell.Key.Contains(textBoxCellId.Text)))
                     {
                         if (!towers.ContainsKey(cell.Key))
                             towers[cell.Key] = new List<string>();
@@ -122,7 +122,7 @@ namespace CDRDataAnalysis
                 CellSite site = cellSites[tower.Key];
                 GMarkerGoogle marker = new GMarkerGoogle(new PointLatLng(site.Lat, site.Lng), GMarkerGoogleType.red_dot);
                 marker.ToolTipText = site.CellId + " " + site.Address + "\n" + string.Join("\n", tower.Value.Take(10));
-                marker.ToolTipMode = checkBoxOption.Checked ? MarkerTooltipMode.Always : MarkerTooltipMode.OnMouseOver;
+                marker.ToolTipMode = checkBoxAlwaysShowLabels.Checked ? MarkerTooltipMode.Always : MarkerTooltipMode.OnMouseOver;
                 marker.Tag = site;
                 towerOverlay.Markers.Add(marker);
             }
@@ -210,9 +210,9 @@ namespace CDRDataAnalysis
         private void buttonApply_Click(object sender, EventArgs e)
         {
             int least;
-            int.TryParse(textBoxOption3.Text, out least);
-            string number = textBoxOption1.Text, cell = textBoxOption2.Text;
-            bool towers = comboBoxOption.SelectedIndex == 1;
+            int.TryParse(textBoxAtLeast.Text, out least);
+            string number = textBoxNumber.Text, cell = textBoxCellId.Text;
+            bool towers = comboBoxAtLeastOf.SelectedIndex == 1;
             fastObjectListView.ModelFilter = new ModelFilter(o =>
             {
                 NumberTowers row = (NumberTowers)o;
@@ -233,31 +233,31 @@ namespace CDRDataAnalysis
                 ShowTowers(new[] { row });
         }
 
-        private void subMenuItem1_Click(object sender, EventArgs e) { ExportData.CopyToClipboard(fastObjectListView); }
+        private void menuItemClipboard_Click(object sender, EventArgs e) { ExportData.CopyToClipboard(fastObjectListView); }
 
-        private void subMenuItem2_Click(object sender, EventArgs e) { ExportData.Export(fastObjectListView, "CSV"); }
+        private void menuItemCsv_Click(object sender, EventArgs e) { ExportData.Export(fastObjectListView, "CSV"); }
 
-        private void subMenuItem3_Click(object sender, EventArgs e) { ExportData.Export(fastObjectListView, "Excel"); }
+        private void menuItemExcel_Click(object sender, EventArgs e) { ExportData.Export(fastObjectListView, "Excel"); }
 
-        private void menuItem2_Click(object sender, EventArgs e)
+        private void menuItemFitMap_Click(object sender, EventArgs e)
         {
             gMapControl.ZoomAndCenterMarkers(null);
         }
 
-        private void menuItem3_Click(object sender, EventArgs e)
+        private void menuItemClearMap_Click(object sender, EventArgs e)
         {
             towerOverlay.Markers.Clear();
             labelResult.Text = "";
         }
 
-        private void menuItem4_Click(object sender, EventArgs e)
+        private void menuItemCenterMap_Click(object sender, EventArgs e)
         {
             List<CellSite> sites = towerOverlay.Markers.Select(m => (CellSite)m.Tag).ToList();
             if (sites.Count > 0)
                 gMapControl.Position = new PointLatLng(sites.Average(s => s.Lat), sites.Average(s => s.Lng));
         }
 
-        private void menuItem5_Click(object sender, EventArgs e)
+        private void menuItemShowAll_Click(object sender, EventArgs e)
         {
             ShowTowers(ShownNumbers());
         }
@@ -275,8 +275,8 @@ namespace CDRDataAnalysis
             if (nearest == null)
                 return;
             CellSite site = (CellSite)nearest.Tag;
-            textBoxValue1.Text = site.Lat.ToString();
-            textBoxValue2.Text = site.Lng.ToString();
+            textBoxLatitude.Text = site.Lat.ToString();
+            textBoxLongitude.Text = site.Lng.ToString();
             labelResult.Text = site.CellId + " " + site.Address;
         }
 

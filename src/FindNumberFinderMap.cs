@@ -19,17 +19,17 @@ namespace CDRDataAnalysis
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FindNumberFinderMap));
             this.statusStrip = new StatusStrip();
             this.splitContainerMain = new SplitContainer();
-            this.groupBoxOptions = new GroupBox();
-            this.labelOption = new Label();
-            this.comboBoxOption = new ComboBox();
-            this.textBoxOption3 = new TextBox();
-            this.labelOption2 = new Label();
-            this.textBoxOption2 = new TextBox();
-            this.textBoxOption1 = new TextBox();
+            this.groupBoxFilter = new GroupBox();
+            this.labelNumberCellId = new Label();
+            this.comboBoxAtLeastOf = new ComboBox();
+            this.textBoxAtLeast = new TextBox();
+            this.labelAtLeast = new Label();
+            this.textBoxCellId = new TextBox();
+            this.textBoxNumber = new TextBox();
             this.labelStatusValue = new Label();
             this.labelStatusCaption = new Label();
             this.buttonRun = new Button();
-            this.checkBoxOption = new CheckBox();
+            this.checkBoxAlwaysShowLabels = new CheckBox();
             this.groupBoxPeriod = new GroupBox();
             this.dateTimePickerEndTime = new DateTimePicker();
             this.dateTimePickerStartTime = new DateTimePicker();
@@ -41,28 +41,28 @@ namespace CDRDataAnalysis
             this.treeView = new TreeView();
             this.buttonApply = new Button();
             this.labelResult = new Label();
-            this.textBoxValue2 = new TextBox();
+            this.textBoxLongitude = new TextBox();
             this.splitContainerMap = new SplitContainer();
             this.fastObjectListView = new FastObjectListView();
             this.contextMenuStrip = new ContextMenuStrip(this.components);
-            this.toolStripMenuItemGroup = new ToolStripMenuItem();
-            this.subMenuItem1 = new ToolStripMenuItem();
-            this.subMenuItem2 = new ToolStripMenuItem();
-            this.subMenuItem3 = new ToolStripMenuItem();
-            this.menuItem2 = new ToolStripMenuItem();
-            this.menuItem3 = new ToolStripMenuItem();
-            this.menuItem4 = new ToolStripMenuItem();
-            this.menuItem5 = new ToolStripMenuItem();
+            this.menuItemExport = new ToolStripMenuItem();
+            this.menuItemClipboard = new ToolStripMenuItem();
+            this.menuItemCsv = new ToolStripMenuItem();
+            this.menuItemExcel = new ToolStripMenuItem();
+            this.menuItemFitMap = new ToolStripMenuItem();
+            this.menuItemClearMap = new ToolStripMenuItem();
+            this.menuItemCenterMap = new ToolStripMenuItem();
+            this.menuItemShowAll = new ToolStripMenuItem();
             this.trackBar = new TrackBar();
             this.gMapControl = new GMapControl();
-            this.textBoxValue1 = new TextBox();
-            this.labelInfo = new Label();
+            this.textBoxLatitude = new TextBox();
+            this.labelLatLng = new Label();
             this.toolStripSeparator = new ToolStripSeparator();
             this.toolStripButton = new ToolStripButton();
             this.splitContainerMain.Panel1.SuspendLayout();
             this.splitContainerMain.Panel2.SuspendLayout();
             this.splitContainerMain.SuspendLayout();
-            this.groupBoxOptions.SuspendLayout();
+            this.groupBoxFilter.SuspendLayout();
             this.groupBoxPeriod.SuspendLayout();
             this.groupBoxTree.SuspendLayout();
             this.splitContainerMap.Panel1.SuspendLayout();
@@ -91,11 +91,11 @@ namespace CDRDataAnalysis
             // 
             // splitContainerMain.Panel1
             // 
-            this.splitContainerMain.Panel1.Controls.Add(this.groupBoxOptions);
+            this.splitContainerMain.Panel1.Controls.Add(this.groupBoxFilter);
             this.splitContainerMain.Panel1.Controls.Add(this.labelStatusValue);
             this.splitContainerMain.Panel1.Controls.Add(this.labelStatusCaption);
             this.splitContainerMain.Panel1.Controls.Add(this.buttonRun);
-            this.splitContainerMain.Panel1.Controls.Add(this.checkBoxOption);
+            this.splitContainerMain.Panel1.Controls.Add(this.checkBoxAlwaysShowLabels);
             this.splitContainerMain.Panel1.Controls.Add(this.groupBoxPeriod);
             this.splitContainerMain.Panel1.Controls.Add(this.groupBoxTree);
             // 
@@ -103,81 +103,81 @@ namespace CDRDataAnalysis
             // 
             this.splitContainerMain.Panel2.Controls.Add(this.buttonApply);
             this.splitContainerMain.Panel2.Controls.Add(this.labelResult);
-            this.splitContainerMain.Panel2.Controls.Add(this.textBoxValue2);
+            this.splitContainerMain.Panel2.Controls.Add(this.textBoxLongitude);
             this.splitContainerMain.Panel2.Controls.Add(this.splitContainerMap);
-            this.splitContainerMain.Panel2.Controls.Add(this.textBoxValue1);
-            this.splitContainerMain.Panel2.Controls.Add(this.labelInfo);
+            this.splitContainerMain.Panel2.Controls.Add(this.textBoxLatitude);
+            this.splitContainerMain.Panel2.Controls.Add(this.labelLatLng);
             this.splitContainerMain.Size = new Size(951, 531);
             this.splitContainerMain.SplitterDistance = 341;
             this.splitContainerMain.TabIndex = 2;
             // 
-            // groupBoxOptions
+            // groupBoxFilter
             // 
-            this.groupBoxOptions.Controls.Add(this.labelOption);
-            this.groupBoxOptions.Controls.Add(this.comboBoxOption);
-            this.groupBoxOptions.Controls.Add(this.textBoxOption3);
-            this.groupBoxOptions.Controls.Add(this.labelOption2);
-            this.groupBoxOptions.Controls.Add(this.textBoxOption2);
-            this.groupBoxOptions.Controls.Add(this.textBoxOption1);
-            this.groupBoxOptions.Location = new Point(8, 280);
-            this.groupBoxOptions.Name = ResolveString(2838);
-            this.groupBoxOptions.Size = new Size(328, 72);
-            this.groupBoxOptions.TabIndex = 50;
-            this.groupBoxOptions.TabStop = false;
-            this.groupBoxOptions.Text = ResolveString(10656);
+            this.groupBoxFilter.Controls.Add(this.labelNumberCellId);
+            this.groupBoxFilter.Controls.Add(this.comboBoxAtLeastOf);
+            this.groupBoxFilter.Controls.Add(this.textBoxAtLeast);
+            this.groupBoxFilter.Controls.Add(this.labelAtLeast);
+            this.groupBoxFilter.Controls.Add(this.textBoxCellId);
+            this.groupBoxFilter.Controls.Add(this.textBoxNumber);
+            this.groupBoxFilter.Location = new Point(8, 280);
+            this.groupBoxFilter.Name = ResolveString(2838);
+            this.groupBoxFilter.Size = new Size(328, 72);
+            this.groupBoxFilter.TabIndex = 50;
+            this.groupBoxFilter.TabStop = false;
+            this.groupBoxFilter.Text = ResolveString(10656);
             // 
-            // labelOption
+            // labelNumberCellId
             // 
-            this.labelOption.AutoSize = true;
-            this.labelOption.Location = new Point(8, 24);
-            this.labelOption.Name = ResolveString(10714);
-            this.labelOption.Size = new Size(95, 13);
-            this.labelOption.TabIndex = 53;
-            this.labelOption.Text = ResolveString(10730);
+            this.labelNumberCellId.AutoSize = true;
+            this.labelNumberCellId.Location = new Point(8, 24);
+            this.labelNumberCellId.Name = ResolveString(10714);
+            this.labelNumberCellId.Size = new Size(95, 13);
+            this.labelNumberCellId.TabIndex = 53;
+            this.labelNumberCellId.Text = ResolveString(10730);
             // 
-            // comboBoxOption
+            // comboBoxAtLeastOf
             // 
-            this.comboBoxOption.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.comboBoxOption.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxOption.FormattingEnabled = true;
-            this.comboBoxOption.Items.AddRange(new object[] {
+            this.comboBoxAtLeastOf.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.comboBoxAtLeastOf.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxAtLeastOf.FormattingEnabled = true;
+            this.comboBoxAtLeastOf.Items.AddRange(new object[] {
                 ResolveString(10770),
                 ResolveString(10792)});
-            this.comboBoxOption.Location = new Point(152, 48);
-            this.comboBoxOption.Name = ResolveString(10806);
-            this.comboBoxOption.Size = new Size(104, 21);
-            this.comboBoxOption.TabIndex = 49;
+            this.comboBoxAtLeastOf.Location = new Point(152, 48);
+            this.comboBoxAtLeastOf.Name = ResolveString(10806);
+            this.comboBoxAtLeastOf.Size = new Size(104, 21);
+            this.comboBoxAtLeastOf.TabIndex = 49;
             // 
-            // textBoxOption3
+            // textBoxAtLeast
             // 
-            this.textBoxOption3.Location = new Point(96, 48);
-            this.textBoxOption3.Name = ResolveString(1640);
-            this.textBoxOption3.Size = new Size(48, 20);
-            this.textBoxOption3.TabIndex = 48;
-            this.textBoxOption3.Text = ResolveString(506);
+            this.textBoxAtLeast.Location = new Point(96, 48);
+            this.textBoxAtLeast.Name = ResolveString(1640);
+            this.textBoxAtLeast.Size = new Size(48, 20);
+            this.textBoxAtLeast.TabIndex = 48;
+            this.textBoxAtLeast.Text = ResolveString(506);
             // 
-            // labelOption2
+            // labelAtLeast
             // 
-            this.labelOption2.AutoSize = true;
-            this.labelOption2.Location = new Point(16, 48);
-            this.labelOption2.Name = ResolveString(10832);
-            this.labelOption2.Size = new Size(58, 13);
-            this.labelOption2.TabIndex = 47;
-            this.labelOption2.Text = ResolveString(10848);
+            this.labelAtLeast.AutoSize = true;
+            this.labelAtLeast.Location = new Point(16, 48);
+            this.labelAtLeast.Name = ResolveString(10832);
+            this.labelAtLeast.Size = new Size(58, 13);
+            this.labelAtLeast.TabIndex = 47;
+            this.labelAtLeast.Text = ResolveString(10848);
             // 
-            // textBoxOption2
+            // textBoxCellId
             // 
-            this.textBoxOption2.Location = new Point(184, 24);
-            this.textBoxOption2.Name = ResolveString(10874);
-            this.textBoxOption2.Size = new Size(72, 20);
-            this.textBoxOption2.TabIndex = 44;
+            this.textBoxCellId.Location = new Point(184, 24);
+            this.textBoxCellId.Name = ResolveString(10874);
+            this.textBoxCellId.Size = new Size(72, 20);
+            this.textBoxCellId.TabIndex = 44;
             // 
-            // textBoxOption1
+            // textBoxNumber
             // 
-            this.textBoxOption1.Location = new Point(104, 24);
-            this.textBoxOption1.Name = ResolveString(10898);
-            this.textBoxOption1.Size = new Size(72, 20);
-            this.textBoxOption1.TabIndex = 43;
+            this.textBoxNumber.Location = new Point(104, 24);
+            this.textBoxNumber.Name = ResolveString(10898);
+            this.textBoxNumber.Size = new Size(72, 20);
+            this.textBoxNumber.TabIndex = 43;
             // 
             // labelStatusValue
             // 
@@ -206,15 +206,15 @@ namespace CDRDataAnalysis
             this.buttonRun.UseVisualStyleBackColor = true;
             this.buttonRun.Click += new EventHandler(this.buttonRun_Click);
             // 
-            // checkBoxOption
+            // checkBoxAlwaysShowLabels
             // 
-            this.checkBoxOption.AutoSize = true;
-            this.checkBoxOption.Location = new Point(8, 360);
-            this.checkBoxOption.Name = ResolveString(11022);
-            this.checkBoxOption.Size = new Size(122, 17);
-            this.checkBoxOption.TabIndex = 3;
-            this.checkBoxOption.Text = ResolveString(11044);
-            this.checkBoxOption.UseVisualStyleBackColor = true;
+            this.checkBoxAlwaysShowLabels.AutoSize = true;
+            this.checkBoxAlwaysShowLabels.Location = new Point(8, 360);
+            this.checkBoxAlwaysShowLabels.Name = ResolveString(11022);
+            this.checkBoxAlwaysShowLabels.Size = new Size(122, 17);
+            this.checkBoxAlwaysShowLabels.TabIndex = 3;
+            this.checkBoxAlwaysShowLabels.Text = ResolveString(11044);
+            this.checkBoxAlwaysShowLabels.UseVisualStyleBackColor = true;
             // 
             // groupBoxPeriod
             // 
@@ -325,13 +325,13 @@ namespace CDRDataAnalysis
             this.labelResult.Size = new Size(0, 13);
             this.labelResult.TabIndex = 1;
             // 
-            // textBoxValue2
+            // textBoxLongitude
             // 
-            this.textBoxValue2.Enabled = false;
-            this.textBoxValue2.Location = new Point(184, 16);
-            this.textBoxValue2.Name = ResolveString(1444);
-            this.textBoxValue2.Size = new Size(72, 20);
-            this.textBoxValue2.TabIndex = 52;
+            this.textBoxLongitude.Enabled = false;
+            this.textBoxLongitude.Location = new Point(184, 16);
+            this.textBoxLongitude.Name = ResolveString(1444);
+            this.textBoxLongitude.Size = new Size(72, 20);
+            this.textBoxLongitude.TabIndex = 52;
             // 
             // splitContainerMap
             // 
@@ -373,80 +373,80 @@ namespace CDRDataAnalysis
             // contextMenuStrip
             // 
             this.contextMenuStrip.Items.AddRange(new ToolStripItem[] {
-                this.toolStripMenuItemGroup,
-                this.menuItem2,
-                this.menuItem3,
-                this.menuItem4,
-                this.menuItem5});
+                this.menuItemExport,
+                this.menuItemFitMap,
+                this.menuItemClearMap,
+                this.menuItemCenterMap,
+                this.menuItemShowAll});
             this.contextMenuStrip.Name = ResolveString(5058);
             this.contextMenuStrip.Size = new Size(215, 114);
             // 
-            // toolStripMenuItemGroup
+            // menuItemExport
             // 
-            this.toolStripMenuItemGroup.DropDownItems.AddRange(new ToolStripItem[] {
-                this.subMenuItem1,
-                this.subMenuItem2,
-                this.subMenuItem3});
-            this.toolStripMenuItemGroup.Image = (Image)resources.GetObject(ResolveString(11362));
-            this.toolStripMenuItemGroup.Name = ResolveString(11424);
-            this.toolStripMenuItemGroup.Size = new Size(214, 22);
-            this.toolStripMenuItemGroup.Text = ResolveString(5188);
+            this.menuItemExport.DropDownItems.AddRange(new ToolStripItem[] {
+                this.menuItemClipboard,
+                this.menuItemCsv,
+                this.menuItemExcel});
+            this.menuItemExport.Image = (Image)resources.GetObject(ResolveString(11362));
+            this.menuItemExport.Name = ResolveString(11424);
+            this.menuItemExport.Size = new Size(214, 22);
+            this.menuItemExport.Text = ResolveString(5188);
             // 
-            // subMenuItem1
+            // menuItemClipboard
             // 
-            this.subMenuItem1.Image = (Image)resources.GetObject(ResolveString(5652));
-            this.subMenuItem1.Name = ResolveString(5708);
-            this.subMenuItem1.Size = new Size(116, 22);
-            this.subMenuItem1.Text = ResolveString(5306);
-            this.subMenuItem1.Click += new EventHandler(this.subMenuItem1_Click);
+            this.menuItemClipboard.Image = (Image)resources.GetObject(ResolveString(5652));
+            this.menuItemClipboard.Name = ResolveString(5708);
+            this.menuItemClipboard.Size = new Size(116, 22);
+            this.menuItemClipboard.Text = ResolveString(5306);
+            this.menuItemClipboard.Click += new EventHandler(this.menuItemClipboard_Click);
             // 
-            // subMenuItem2
+            // menuItemCsv
             // 
-            this.subMenuItem2.Image = (Image)resources.GetObject(ResolveString(5856));
-            this.subMenuItem2.Name = ResolveString(5914);
-            this.subMenuItem2.Size = new Size(116, 22);
-            this.subMenuItem2.Text = ResolveString(5512);
-            this.subMenuItem2.Click += new EventHandler(this.subMenuItem2_Click);
+            this.menuItemCsv.Image = (Image)resources.GetObject(ResolveString(5856));
+            this.menuItemCsv.Name = ResolveString(5914);
+            this.menuItemCsv.Size = new Size(116, 22);
+            this.menuItemCsv.Text = ResolveString(5512);
+            this.menuItemCsv.Click += new EventHandler(this.menuItemCsv_Click);
             // 
-            // subMenuItem3
+            // menuItemExcel
             // 
-            this.subMenuItem3.Image = (Image)resources.GetObject(ResolveString(11474));
-            this.subMenuItem3.Name = ResolveString(11540);
-            this.subMenuItem3.Size = new Size(116, 22);
-            this.subMenuItem3.Text = ResolveString(11594);
-            this.subMenuItem3.Click += new EventHandler(this.subMenuItem3_Click);
+            this.menuItemExcel.Image = (Image)resources.GetObject(ResolveString(11474));
+            this.menuItemExcel.Name = ResolveString(11540);
+            this.menuItemExcel.Size = new Size(116, 22);
+            this.menuItemExcel.Text = ResolveString(11594);
+            this.menuItemExcel.Click += new EventHandler(this.menuItemExcel_Click);
             // 
-            // menuItem2
+            // menuItemFitMap
             // 
-            this.menuItem2.Image = (Image)resources.GetObject(ResolveString(11616));
-            this.menuItem2.Name = ResolveString(11696);
-            this.menuItem2.Size = new Size(214, 22);
-            this.menuItem2.Text = ResolveString(11764);
-            this.menuItem2.Click += new EventHandler(this.menuItem2_Click);
+            this.menuItemFitMap.Image = (Image)resources.GetObject(ResolveString(11616));
+            this.menuItemFitMap.Name = ResolveString(11696);
+            this.menuItemFitMap.Size = new Size(214, 22);
+            this.menuItemFitMap.Text = ResolveString(11764);
+            this.menuItemFitMap.Click += new EventHandler(this.menuItemFitMap_Click);
             // 
-            // menuItem3
+            // menuItemClearMap
             // 
-            this.menuItem3.Image = (Image)resources.GetObject(ResolveString(11820));
-            this.menuItem3.Name = ResolveString(11912);
-            this.menuItem3.Size = new Size(214, 22);
-            this.menuItem3.Text = ResolveString(11992);
-            this.menuItem3.Click += new EventHandler(this.menuItem3_Click);
+            this.menuItemClearMap.Image = (Image)resources.GetObject(ResolveString(11820));
+            this.menuItemClearMap.Name = ResolveString(11912);
+            this.menuItemClearMap.Size = new Size(214, 22);
+            this.menuItemClearMap.Text = ResolveString(11992);
+            this.menuItemClearMap.Click += new EventHandler(this.menuItemClearMap_Click);
             // 
-            // menuItem4
+            // menuItemCenterMap
             // 
-            this.menuItem4.Image = (Image)resources.GetObject(ResolveString(12048));
-            this.menuItem4.Name = ResolveString(12126);
-            this.menuItem4.Size = new Size(214, 22);
-            this.menuItem4.Text = ResolveString(12192);
-            this.menuItem4.Click += new EventHandler(this.menuItem4_Click);
+            this.menuItemCenterMap.Image = (Image)resources.GetObject(ResolveString(12048));
+            this.menuItemCenterMap.Name = ResolveString(12126);
+            this.menuItemCenterMap.Size = new Size(214, 22);
+            this.menuItemCenterMap.Text = ResolveString(12192);
+            this.menuItemCenterMap.Click += new EventHandler(this.menuItemCenterMap_Click);
             // 
-            // menuItem5
+            // menuItemShowAll
             // 
-            this.menuItem5.Image = (Image)resources.GetObject(ResolveString(12246));
-            this.menuItem5.Name = ResolveString(12336);
-            this.menuItem5.Size = new Size(214, 22);
-            this.menuItem5.Text = ResolveString(12414);
-            this.menuItem5.Click += new EventHandler(this.menuItem5_Click);
+            this.menuItemShowAll.Image = (Image)resources.GetObject(ResolveString(12246));
+            this.menuItemShowAll.Name = ResolveString(12336);
+            this.menuItemShowAll.Size = new Size(214, 22);
+            this.menuItemShowAll.Text = ResolveString(12414);
+            this.menuItemShowAll.Click += new EventHandler(this.menuItemShowAll_Click);
             // 
             // trackBar
             // 
@@ -489,22 +489,22 @@ namespace CDRDataAnalysis
             this.gMapControl.Zoom = 9D;
             this.gMapControl.MouseClick += new MouseEventHandler(this.gMapControl_MouseClick);
             // 
-            // textBoxValue1
+            // textBoxLatitude
             // 
-            this.textBoxValue1.Enabled = false;
-            this.textBoxValue1.Location = new Point(104, 16);
-            this.textBoxValue1.Name = ResolveString(1424);
-            this.textBoxValue1.Size = new Size(72, 20);
-            this.textBoxValue1.TabIndex = 51;
+            this.textBoxLatitude.Enabled = false;
+            this.textBoxLatitude.Location = new Point(104, 16);
+            this.textBoxLatitude.Name = ResolveString(1424);
+            this.textBoxLatitude.Size = new Size(72, 20);
+            this.textBoxLatitude.TabIndex = 51;
             // 
-            // labelInfo
+            // labelLatLng
             // 
-            this.labelInfo.AutoSize = true;
-            this.labelInfo.Location = new Point(7, 16);
-            this.labelInfo.Name = ResolveString(12468);
-            this.labelInfo.Size = new Size(95, 13);
-            this.labelInfo.TabIndex = 50;
-            this.labelInfo.Text = ResolveString(12484);
+            this.labelLatLng.AutoSize = true;
+            this.labelLatLng.Location = new Point(7, 16);
+            this.labelLatLng.Name = ResolveString(12468);
+            this.labelLatLng.Size = new Size(95, 13);
+            this.labelLatLng.TabIndex = 50;
+            this.labelLatLng.Text = ResolveString(12484);
             // 
             // toolStripSeparator
             // 
@@ -540,8 +540,8 @@ namespace CDRDataAnalysis
             this.splitContainerMain.Panel2.ResumeLayout(false);
             this.splitContainerMain.Panel2.PerformLayout();
             this.splitContainerMain.ResumeLayout(false);
-            this.groupBoxOptions.ResumeLayout(false);
-            this.groupBoxOptions.PerformLayout();
+            this.groupBoxFilter.ResumeLayout(false);
+            this.groupBoxFilter.PerformLayout();
             this.groupBoxPeriod.ResumeLayout(false);
             this.groupBoxPeriod.PerformLayout();
             this.groupBoxTree.ResumeLayout(false);

@@ -61,17 +61,17 @@ namespace CDRDataAnalysis.Tests
                 // a click on the map shows the nearest marker's cell
                 Point near = map.FromLatLngToLocal(new PointLatLng(28.69, 77.29));
                 Call(form, "gMapControl_MouseClick", map, new MouseEventArgs(MouseButtons.Left, 1, near.X, near.Y, 0));
-                Assert.Equal("28.7", Field<TextBox>(form, "textBoxValue1").Text);
+                Assert.Equal("28.7", Field<TextBox>(form, "textBoxLatitude").Text);
                 Assert.StartsWith(id + "C2", Field<Label>(form, "labelResult").Text);
 
                 // at least 2 towers: only the first number stays
-                Field<TextBox>(form, "textBoxOption3").Text = "2";
-                Field<ComboBox>(form, "comboBoxOption").SelectedIndex = 1;
+                Field<TextBox>(form, "textBoxAtLeast").Text = "2";
+                Field<ComboBox>(form, "comboBoxAtLeastOf").SelectedIndex = 1;
                 Click(form, "buttonApply_Click");
                 Assert.Equal("8000000001", ((FindNumberFinderMap.NumberTowers)list.GetModelObject(0)).Number);
                 Assert.Equal(1, list.GetItemCount());
 
-                Click(form, "menuItem3_Click");
+                Click(form, "menuItemClearMap_Click");
                 Assert.Empty(Shown(map));
 
                 TrackBar track = Field<TrackBar>(form, "trackBar");
